@@ -1,0 +1,1 @@
+namespace Il2CppSystem.Security.Cryptography;
