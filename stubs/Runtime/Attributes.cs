@@ -1,0 +1,26 @@
+/*
+ * REPLACEMENT of the runtime library's scan attributes: the generator's records of a method's
+ * callers and cross-references, kept as data on the wrappers.
+ */
+using System;
+
+namespace Il2CppInterop.Common.Attributes
+{
+    [AttributeUsage(AttributeTargets.Method | AttributeTargets.Constructor)]
+    public class CallerCountAttribute : Attribute
+    {
+        public readonly int Count;
+
+        public CallerCountAttribute(int count)
+        {
+            Count = count;
+        }
+    }
+
+    [AttributeUsage(AttributeTargets.Method | AttributeTargets.Constructor)]
+    public class CachedScanResultsAttribute : Attribute
+    {
+        public int RefRangeStart, RefRangeEnd, XrefRangeStart, XrefRangeEnd;
+        public long MetadataInitTokenRva, MetadataInitFlagRva;
+    }
+}

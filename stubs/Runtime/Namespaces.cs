@@ -1,0 +1,8 @@
+/*
+ * The wrappers' using lines name these namespaces, but call nothing in them yet; a namespace of a
+ * referenced assembly exists only where a type stands in it, so each holds one internal marker.
+ */
+namespace Il2CppInterop.Runtime.Attributes { internal static class NamespaceMarker { } }
+namespace Il2CppInterop.Runtime.Injection { internal static class NamespaceMarker { } }
+namespace Il2CppInterop.Runtime.InteropTypes.Arrays { internal static class NamespaceMarker { } }
+namespace Il2CppSystem.Runtime.InteropServices { internal static class NamespaceMarker { } }
