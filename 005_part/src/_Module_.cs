@@ -1,8 +1,9 @@
 using System;
-using UnhollowerBaseLib;
-using UnhollowerBaseLib.Attributes;
-using UnhollowerBaseLib.Runtime;
-using UnhollowerRuntimeLib;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime.Runtime;
+using Il2CppInterop.Runtime.Injection;
 using Il2CppSystem;
 using Il2CppSystem.Xml;
 using Il2CppSystem.Numerics;

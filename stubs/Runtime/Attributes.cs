@@ -1,6 +1,7 @@
 /*
  * REPLACEMENT of the runtime library's scan attributes: the generator's records of a method's
- * callers and cross-references, kept as data on the wrappers.
+ * callers and cross-references, kept as data on the wrappers, and the native name of a class whose
+ * managed name had to differ.
  */
 using System;
 
@@ -22,5 +23,16 @@ namespace Il2CppInterop.Common.Attributes
     {
         public int RefRangeStart, RefRangeEnd, XrefRangeStart, XrefRangeEnd;
         public long MetadataInitTokenRva, MetadataInitFlagRva;
+    }
+
+    [AttributeUsage(AttributeTargets.All)]
+    public class ObfuscatedNameAttribute : Attribute
+    {
+        public readonly string ObfuscatedName;
+
+        public ObfuscatedNameAttribute(string obfuscatedName)
+        {
+            ObfuscatedName = obfuscatedName;
+        }
     }
 }

@@ -14,8 +14,38 @@ namespace Il2CppInterop.Runtime
         public static IntPtr GetIl2CppClass(string assemblyName, string namespaze, string className)
             => NativeRuntime.GetClass(assemblyName, namespaze, className);
 
+        public static IntPtr GetIl2CppNestedType(IntPtr enclosingType, string nestedTypeName)
+            => NativeRuntime.GetNestedClass(enclosingType, nestedTypeName);
+
+        public static IntPtr GetIl2CppField(IntPtr clazz, string fieldName)
+            => NativeRuntime.GetField(clazz, fieldName);
+
         public static IntPtr GetIl2CppMethodByToken(IntPtr clazz, int token)
             => NativeRuntime.GetMethod(clazz, token);
+
+        /// <summary>The method found by name and signature, for methods that have no token.</summary>
+        public static IntPtr GetIl2CppMethod(IntPtr clazz, bool isGeneric, string methodName, string returnTypeName, params string[] argTypes)
+            => NativeRuntime.GetMethod(clazz, methodName + "(" + string.Join(",", argTypes) + ")");
+
+        public static uint il2cpp_field_get_offset(IntPtr field) => (uint)NativeRuntime.GetFieldOffset(field);
+
+        public static void il2cpp_field_static_get_value(IntPtr field, void* value) => NativeRuntime.GetStaticValue(field, value);
+
+        public static void il2cpp_field_static_set_value(IntPtr field, void* value) => NativeRuntime.SetStaticValue(field, value);
+
+        /// <summary>Stores a reference into an object's field; the host has no collector to tell.</summary>
+        public static void il2cpp_gc_wbarrier_set_field(IntPtr obj, IntPtr targetAddress, IntPtr value)
+            => *(IntPtr*)targetAddress = value;
+
+        public static IntPtr il2cpp_class_get_type(IntPtr klass) => NativeRuntime.GetClassType(klass);
+
+        public static IntPtr il2cpp_class_from_type(IntPtr type) => NativeRuntime.GetTypeClass(type);
+
+        public static IntPtr il2cpp_value_box(IntPtr klass, IntPtr data) => NativeRuntime.Box(klass, data);
+
+        public static IntPtr il2cpp_object_unbox(IntPtr obj) => NativeRuntime.Unbox(obj);
+
+        public static IntPtr il2cpp_array_new(IntPtr elementTypeInfo, ulong length) => NativeRuntime.NewArray(elementTypeInfo, (long)length);
 
         /// <summary>Runs the class's native static initialiser; the host's classes hold none.</summary>
         public static void il2cpp_runtime_class_init(IntPtr klass)
@@ -26,6 +56,14 @@ namespace Il2CppInterop.Runtime
 
         public static IntPtr il2cpp_runtime_invoke(IntPtr method, IntPtr obj, void** param, ref IntPtr exc)
             => NativeRuntime.Invoke(method, obj, param, ref exc);
+
+        public static IntPtr ManagedStringToIl2Cpp(string str)
+            => str == null ? IntPtr.Zero : NativeRuntime.NewString(str);
+
+        public static string Il2CppStringToManaged(IntPtr il2CppString)
+            => il2CppString == IntPtr.Zero ? null : NativeRuntime.ReadString(il2CppString);
+
+        public static IntPtr Il2CppObjectBaseToPtr(Il2CppObjectBase obj) => obj?.Pointer ?? IntPtr.Zero;
 
         public static IntPtr Il2CppObjectBaseToPtrNotNull(Il2CppObjectBase obj)
             => obj?.Pointer ?? throw new NullReferenceException();

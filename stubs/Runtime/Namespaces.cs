@@ -4,5 +4,6 @@
  */
 namespace Il2CppInterop.Runtime.Attributes { internal static class NamespaceMarker { } }
 namespace Il2CppInterop.Runtime.Injection { internal static class NamespaceMarker { } }
-namespace Il2CppInterop.Runtime.InteropTypes.Arrays { internal static class NamespaceMarker { } }
 namespace Il2CppSystem.Runtime.InteropServices { internal static class NamespaceMarker { } }
+namespace Il2CppSystem.Numerics { internal static class NamespaceMarker { } }
+namespace Il2CppSystem.Xml { internal static class NamespaceMarker { } }
