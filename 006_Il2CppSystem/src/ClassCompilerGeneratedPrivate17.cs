@@ -1,18 +1,19 @@
 using System;
 
-using UnhollowerBaseLib;
-using UnhollowerBaseLib.Attributes;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Common.Attributes;
 
 
-[UnhollowerBaseLib.Attributes.ObfuscatedNameAttribute("<Module>")]
-public class ClassCompilerGeneratedPrivate17 : UnhollowerBaseLib.Il2CppObjectBase
+[Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute("<Module>")]
+public class ClassCompilerGeneratedPrivate17 : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase
 {
     /// <summary>
     /// Runs once before first use of the type; every member reading Il2CppClassPointerStore relies
     /// on this lookup having filled NativeClassPtr, keyed by assembly, empty namespace and
     /// "&lt;Module&gt;".
     /// </summary>
-    static ClassCompilerGeneratedPrivate17() { UnhollowerBaseLib.Il2CppClassPointerStore<ClassCompilerGeneratedPrivate17>.NativeClassPtr = UnhollowerBaseLib.IL2CPP.GetIl2CppClass("System.Core.dll", "", "<Module>"); }
+    static ClassCompilerGeneratedPrivate17() { Il2CppInterop.Runtime.Il2CppClassPointerStore<ClassCompilerGeneratedPrivate17>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("System.Core.dll", "", "<Module>"); }
 
     public ClassCompilerGeneratedPrivate17(System.IntPtr pointer) : base(pointer) { }
 

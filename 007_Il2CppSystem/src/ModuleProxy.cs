@@ -1,8 +1,9 @@
 using System;
 using System.Runtime.CompilerServices;
-using UnhollowerBaseLib;
-using UnhollowerBaseLib.Attributes;
-using UnhollowerBaseLib.Runtime;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime.Runtime;
 
 /// <summary>
 /// Binds to the native class literally named "&lt;Module&gt;" in System.dll, which has no

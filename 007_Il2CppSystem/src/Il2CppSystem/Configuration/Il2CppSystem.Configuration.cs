@@ -1,6 +1,7 @@
 using System;
-using UnhollowerBaseLib;
-using UnhollowerBaseLib.Attributes;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Common.Attributes;
 
 namespace Il2CppSystem.Configuration
 {
@@ -97,7 +98,7 @@ namespace Il2CppSystem.Configuration
         /// conversion builds a native delegate that calls back into it.
         /// </summary>
         public static implicit operator SettingsSavingEventHandler(System.Action<Il2CppSystem.Object, Il2CppSystem.ComponentModel.CancelEventArgs> d) =>
-            UnhollowerRuntimeLib.DelegateSupport.ConvertDelegate<SettingsSavingEventHandler>(d);
+            Il2CppInterop.Runtime.DelegateSupport.ConvertDelegate<SettingsSavingEventHandler>(d);
     }
     public sealed class ApplicationSettingsGroup : ConfigurationSectionGroup
     {

@@ -1,7 +1,8 @@
 using System;
 using System.Runtime.CompilerServices;
-using UnhollowerBaseLib;
-using UnhollowerBaseLib.Attributes;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Common.Attributes;
 using Il2CppSystem;
 
 namespace Il2CppSystem.Configuration
