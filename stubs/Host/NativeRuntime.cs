@@ -74,6 +74,7 @@ namespace Il2CppHost
         private static readonly Dictionary<IntPtr, NativeField> Fields = new Dictionary<IntPtr, NativeField>();
         private static readonly Dictionary<(IntPtr, string), IntPtr> MethodsByKey = new Dictionary<(IntPtr, string), IntPtr>();
         private static readonly Dictionary<IntPtr, NativeMethod> Methods = new Dictionary<IntPtr, NativeMethod>();
+        private static readonly Dictionary<IntPtr, (IntPtr Invoke, MethodBody[] Targets)> Delegates = new Dictionary<IntPtr, (IntPtr, MethodBody[])>();
         private static int nextFieldSlot;
 
         /// <summary>The class named so, made on its first lookup.</summary>
@@ -260,11 +261,39 @@ namespace Il2CppHost
         /// <summary>Where a box's value starts.</summary>
         public static IntPtr Unbox(IntPtr box) => box + HeaderSize;
 
+        /// <summary>A new delegate of the class: invoking its Invoke method runs the targets in order.</summary>
+        public static IntPtr NewDelegate(IntPtr klass, IntPtr invokeMethod, MethodBody[] targets)
+        {
+            var del = NewObject(klass);
+            lock (Gate) Delegates.Add(del, (invokeMethod, targets));
+            return del;
+        }
+
+        /// <summary>The Invoke method and targets of a delegate that NewDelegate made.</summary>
+        public static (IntPtr Invoke, MethodBody[] Targets) GetDelegate(IntPtr del)
+        {
+            lock (Gate) return Delegates[del];
+        }
+
         /// <summary>Runs the method's registered body; a body that sets the exception slot reports a native exception.</summary>
         public static IntPtr Invoke(IntPtr method, IntPtr obj, void** args, ref IntPtr exception)
         {
             NativeMethod m;
-            lock (Gate) m = Methods[method];
+            (IntPtr Invoke, MethodBody[] Targets) del = default;
+            bool isDelegate;
+            lock (Gate)
+            {
+                m = Methods[method];
+                isDelegate = obj != IntPtr.Zero && Delegates.TryGetValue(obj, out del) && del.Invoke == method;
+            }
+            if (isDelegate)
+            {
+                var result = IntPtr.Zero;
+                exception = IntPtr.Zero;
+                for (var i = 0; i < del.Targets.Length && exception == IntPtr.Zero; i++)
+                    result = del.Targets[i](obj, args, ref exception);
+                return result;
+            }
             if (m.Body == null)
                 throw new InvalidOperationException($"The host holds no body for method {m.Name} of {GetClassName(m.Class)}.");
             exception = IntPtr.Zero;

@@ -46,6 +46,20 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
         }
     }
 
+    /// <summary>A native array of strings.</summary>
+    public unsafe class Il2CppStringArray : Il2CppArrayBase<string>
+    {
+        public Il2CppStringArray(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public override string this[int index]
+        {
+            get => IL2CPP.Il2CppStringToManaged(*(IntPtr*)ElementAddress(index, IntPtr.Size));
+            set => IL2CPP.il2cpp_gc_wbarrier_set_field(Pointer, ElementAddress(index, IntPtr.Size), IL2CPP.ManagedStringToIl2Cpp(value));
+        }
+    }
+
     public unsafe class Il2CppReferenceArray<T> : Il2CppArrayBase<T> where T : Il2CppObjectBase
     {
         public Il2CppReferenceArray(IntPtr pointer) : base(pointer)

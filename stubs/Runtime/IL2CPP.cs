@@ -52,10 +52,22 @@ namespace Il2CppInterop.Runtime
         {
         }
 
+        /// <summary>The override of a virtual method for the object's class; the host's classes hold no
+        /// vtables, so a method is its own override.</summary>
+        public static IntPtr il2cpp_object_get_virtual_method(IntPtr obj, IntPtr method) => method;
+
         public static IntPtr il2cpp_object_new(IntPtr klass) => NativeRuntime.NewObject(klass);
 
         public static IntPtr il2cpp_runtime_invoke(IntPtr method, IntPtr obj, void** param, ref IntPtr exc)
             => NativeRuntime.Invoke(method, obj, param, ref exc);
+
+        /// <summary>The same call for the wrappers that take the exception as an out argument; C# tells
+        /// the two forms apart only by one more parameter, which no caller passes.</summary>
+        public static IntPtr il2cpp_runtime_invoke(IntPtr method, IntPtr obj, void** param, out IntPtr exc, bool outForm = true)
+        {
+            exc = IntPtr.Zero;
+            return NativeRuntime.Invoke(method, obj, param, ref exc);
+        }
 
         public static IntPtr ManagedStringToIl2Cpp(string str)
             => str == null ? IntPtr.Zero : NativeRuntime.NewString(str);

@@ -7,3 +7,6 @@ namespace Il2CppInterop.Runtime.Injection { internal static class NamespaceMarke
 namespace Il2CppSystem.Runtime.InteropServices { internal static class NamespaceMarker { } }
 namespace Il2CppSystem.Numerics { internal static class NamespaceMarker { } }
 namespace Il2CppSystem.Xml { internal static class NamespaceMarker { } }
+namespace Il2CppInterop.Runtime.InteropTypes.Fields { internal static class NamespaceMarker { } }
+namespace Il2CppInterop.Common.XrefScans { internal static class NamespaceMarker { } }
+namespace Il2CppInterop.Runtime.Runtime.VTableBuilding { internal static class NamespaceMarker { } }
