@@ -23,6 +23,9 @@ namespace Il2CppInterop.Runtime
         public static IntPtr GetIl2CppMethodByToken(IntPtr clazz, int token)
             => NativeRuntime.GetMethod(clazz, token);
 
+        /// <summary>The same lookup for the wrappers that write the token unsigned.</summary>
+        public static IntPtr GetIl2CppMethodByToken(IntPtr clazz, uint token) => NativeRuntime.GetMethod(clazz, (int)token);
+
         /// <summary>The method found by name and signature, for methods that have no token.</summary>
         public static IntPtr GetIl2CppMethod(IntPtr clazz, bool isGeneric, string methodName, string returnTypeName, params string[] argTypes)
             => NativeRuntime.GetMethod(clazz, methodName + "(" + string.Join(",", argTypes) + ")");
@@ -67,6 +70,21 @@ namespace Il2CppInterop.Runtime
         {
             exc = IntPtr.Zero;
             return NativeRuntime.Invoke(method, obj, param, ref exc);
+        }
+
+        /// <summary>The managed value of a native result of type T: a string, a proxy (null for zero), or a value
+        /// read from the box or, for a field, from where the pointer points.</summary>
+        public static T PointerToValueGeneric<T>(IntPtr objectPointer, bool isFieldPointer, bool valueTypeWouldBeBoxed)
+        {
+            if (isFieldPointer && (typeof(T) == typeof(string) || typeof(Il2CppObjectBase).IsAssignableFrom(typeof(T))))
+                objectPointer = *(IntPtr*)objectPointer;
+            if (typeof(T) == typeof(string))
+                return (T)(object)Il2CppStringToManaged(objectPointer);
+            if (typeof(Il2CppObjectBase).IsAssignableFrom(typeof(T)))
+                return Runtime.Il2CppObjectPool.Get<T>(objectPointer);
+            if (valueTypeWouldBeBoxed && !isFieldPointer)
+                objectPointer = il2cpp_object_unbox(objectPointer);
+            return System.Runtime.CompilerServices.Unsafe.Read<T>((void*)objectPointer);
         }
 
         public static IntPtr ManagedStringToIl2Cpp(string str)

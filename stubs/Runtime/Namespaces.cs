@@ -10,3 +10,9 @@ namespace Il2CppSystem.Xml { internal static class NamespaceMarker { } }
 namespace Il2CppInterop.Runtime.InteropTypes.Fields { internal static class NamespaceMarker { } }
 namespace Il2CppInterop.Common.XrefScans { internal static class NamespaceMarker { } }
 namespace Il2CppInterop.Runtime.Runtime.VTableBuilding { internal static class NamespaceMarker { } }
+namespace Il2CppInterop.Runtime.Runtime.VersionSpecific.Assembly { internal static class NamespaceMarker { } }
+namespace Il2CppInterop.Runtime.Runtime.VersionSpecific.Class { internal static class NamespaceMarker { } }
+namespace Il2CppInterop.Runtime.Runtime.VersionSpecific.MethodInfo { internal static class NamespaceMarker { } }
+namespace Il2CppInterop.Runtime.Runtime.VersionSpecific.FieldInfo { internal static class NamespaceMarker { } }
+namespace Il2CppInterop.Runtime.Runtime.VersionSpecific.PropertyInfo { internal static class NamespaceMarker { } }
+namespace Il2CppSystem.Diagnostics { internal static class NamespaceMarker { } }

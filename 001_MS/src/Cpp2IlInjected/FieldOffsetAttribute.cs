@@ -1,7 +1,8 @@
 using System;
 using System.Runtime.InteropServices;
-using UnhollowerBaseLib;
-using UnhollowerBaseLib.Attributes;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Common.Attributes;
 
 namespace Cpp2IlInjected
 {

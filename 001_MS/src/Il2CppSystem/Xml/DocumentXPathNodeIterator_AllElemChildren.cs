@@ -13,7 +13,7 @@ public class DocumentXPathNodeIterator_AllElemChildren : DocumentXPathNodeIterat
     {
         get
         {
-            return Il2CppSystem.Type.internal_from_handle(UnhollowerBaseLib.IL2CPP.il2cpp_class_get_type(UnhollowerBaseLib.Il2CppClassPointerStore<DocumentXPathNodeIterator_AllElemChildren>.NativeClassPtr));
+            return Il2CppSystem.Type.internal_from_handle(Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppInterop.Runtime.Il2CppClassPointerStore<DocumentXPathNodeIterator_AllElemChildren>.NativeClassPtr));
         }
     }
 
@@ -29,75 +29,75 @@ public class DocumentXPathNodeIterator_AllElemChildren : DocumentXPathNodeIterat
     /// The chained constructor allocates a fresh native object. This body then runs the native
     /// constructor on it, passing nav as the only argument.
     /// </summary>
-    [UnhollowerBaseLib.Attributes.CallerCount(0)]
+    [Il2CppInterop.Common.Attributes.CallerCount(0)]
     public unsafe DocumentXPathNodeIterator_AllElemChildren(DocumentXPathNavigator nav)
-        : this(UnhollowerBaseLib.IL2CPP.il2cpp_object_new(UnhollowerBaseLib.Il2CppClassPointerStore<DocumentXPathNodeIterator_AllElemChildren>.NativeClassPtr))
+        : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<DocumentXPathNodeIterator_AllElemChildren>.NativeClassPtr))
     {
         IntPtr intPtr = IntPtr.Zero;
         // Holds one slot per native parameter, because il2cpp_runtime_invoke reads its arguments
         // from this array.
         IntPtr* ptr = stackalloc IntPtr[1];
-        *ptr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(nav);
-        IntPtr ptr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_DocumentXPathNavigator_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+        *ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(nav);
+        IntPtr ptr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_DocumentXPathNavigator_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
         // intPtr stays zero unless the native call threw. This rethrows that exception, which
         // would otherwise be silently dropped.
-        UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
-    [UnhollowerBaseLib.Attributes.CallerCount(0)]
-    [UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 160109, XrefRangeEnd = 160110, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    [Il2CppInterop.Common.Attributes.CallerCount(0)]
+    [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 160109, XrefRangeEnd = 160110, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe DocumentXPathNodeIterator_AllElemChildren(DocumentXPathNodeIterator_AllElemChildren other)
-        : this(UnhollowerBaseLib.IL2CPP.il2cpp_object_new(UnhollowerBaseLib.Il2CppClassPointerStore<DocumentXPathNodeIterator_AllElemChildren>.NativeClassPtr))
+        : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<DocumentXPathNodeIterator_AllElemChildren>.NativeClassPtr))
     {
         IntPtr intPtr = IntPtr.Zero;
         IntPtr* ptr = stackalloc IntPtr[1];
-        *ptr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(other);
-        IntPtr ptr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_DocumentXPathNodeIterator_AllElemChildren_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-        UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        *ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(other);
+        IntPtr ptr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_DocumentXPathNodeIterator_AllElemChildren_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
-    [UnhollowerBaseLib.Attributes.CallerCount(0)]
-    [UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 160110, XrefRangeEnd = 160113, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    [Il2CppInterop.Common.Attributes.CallerCount(0)]
+    [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 160110, XrefRangeEnd = 160113, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public override unsafe Il2CppSystem.Xml.XPath.XPathNodeIterator Clone()
     {
-        UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = IntPtr.Zero;
         void** ptr = null;
         // The method is resolved on the object's actual native class, so a native override runs
         // instead of this class's version.
-        IntPtr ptr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Clone_Public_Virtual_XPathNodeIterator_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-        UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        IntPtr ptr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Clone_Public_Virtual_XPathNodeIterator_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
         IntPtr intPtr2 = ptr2;
         // A zero pointer becomes null. The result is wrapped as the base XPathNodeIterator proxy,
         // so a plain C# cast to this class will not succeed.
         return (ptr2 != IntPtr.Zero) ? new Il2CppSystem.Xml.XPath.XPathNodeIterator(intPtr2) : null;
     }
 
-    [UnhollowerBaseLib.Attributes.CallerCount(0)]
+    [Il2CppInterop.Common.Attributes.CallerCount(0)]
     public unsafe override bool Match(XmlNode node)
     {
-        UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = IntPtr.Zero;
         IntPtr* ptr = stackalloc IntPtr[1];
-        *ptr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(node);
-        IntPtr ptr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Match_Protected_Virtual_Boolean_XmlNode_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-        UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        *ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(node);
+        IntPtr ptr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Match_Protected_Virtual_Boolean_XmlNode_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
         // Native value-type results come back boxed, so the bool is read through the unboxed
         // pointer.
-        return *(bool*)(IntPtr)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(ptr2);
+        return *(bool*)(IntPtr)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ptr2);
     }
 
     static DocumentXPathNodeIterator_AllElemChildren()
     {
         // The class pointer must be stored first, because class init and every method lookup below
         // read it.
-        UnhollowerBaseLib.Il2CppClassPointerStore<DocumentXPathNodeIterator_AllElemChildren>.NativeClassPtr = UnhollowerBaseLib.IL2CPP.GetIl2CppClass("System.Xml.dll", "System.Xml", "DocumentXPathNodeIterator_AllElemChildren");
+        Il2CppInterop.Runtime.Il2CppClassPointerStore<DocumentXPathNodeIterator_AllElemChildren>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("System.Xml.dll", "System.Xml", "DocumentXPathNodeIterator_AllElemChildren");
         // Runs native static initialization before any method pointer is fetched or invoked.
-        UnhollowerBaseLib.IL2CPP.il2cpp_runtime_class_init(UnhollowerBaseLib.Il2CppClassPointerStore<DocumentXPathNodeIterator_AllElemChildren>.NativeClassPtr);
-        NativeMethodInfoPtr__ctor_Internal_Void_DocumentXPathNavigator_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<DocumentXPathNodeIterator_AllElemChildren>.NativeClassPtr, 100665986);
-        NativeMethodInfoPtr__ctor_Internal_Void_DocumentXPathNodeIterator_AllElemChildren_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<DocumentXPathNodeIterator_AllElemChildren>.NativeClassPtr, 100665987);
-        NativeMethodInfoPtr_Clone_Public_Virtual_XPathNodeIterator_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<DocumentXPathNodeIterator_AllElemChildren>.NativeClassPtr, 100665988);
-        NativeMethodInfoPtr_Match_Protected_Virtual_Boolean_XmlNode_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<DocumentXPathNodeIterator_AllElemChildren>.NativeClassPtr, 100665989);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<DocumentXPathNodeIterator_AllElemChildren>.NativeClassPtr);
+        NativeMethodInfoPtr__ctor_Internal_Void_DocumentXPathNavigator_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<DocumentXPathNodeIterator_AllElemChildren>.NativeClassPtr, 100665986);
+        NativeMethodInfoPtr__ctor_Internal_Void_DocumentXPathNodeIterator_AllElemChildren_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<DocumentXPathNodeIterator_AllElemChildren>.NativeClassPtr, 100665987);
+        NativeMethodInfoPtr_Clone_Public_Virtual_XPathNodeIterator_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<DocumentXPathNodeIterator_AllElemChildren>.NativeClassPtr, 100665988);
+        NativeMethodInfoPtr_Match_Protected_Virtual_Boolean_XmlNode_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<DocumentXPathNodeIterator_AllElemChildren>.NativeClassPtr, 100665989);
     }
 
     /// <summary>

@@ -13,7 +13,7 @@ public sealed class DocumentXPathNodeIterator_AllElemChildren_AndSelf : Document
     {
         get
         {
-            return Il2CppSystem.Type.internal_from_handle(UnhollowerBaseLib.IL2CPP.il2cpp_class_get_type(UnhollowerBaseLib.Il2CppClassPointerStore<DocumentXPathNodeIterator_AllElemChildren_AndSelf>.NativeClassPtr));
+            return Il2CppSystem.Type.internal_from_handle(Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppInterop.Runtime.Il2CppClassPointerStore<DocumentXPathNodeIterator_AllElemChildren_AndSelf>.NativeClassPtr));
         }
     }
 
@@ -29,75 +29,75 @@ public sealed class DocumentXPathNodeIterator_AllElemChildren_AndSelf : Document
     /// Allocates a new native object through the chained constructor, then runs the native
     /// constructor with nav as the single argument.
     /// </summary>
-    [UnhollowerBaseLib.Attributes.CallerCount(0)]
+    [Il2CppInterop.Common.Attributes.CallerCount(0)]
     public unsafe DocumentXPathNodeIterator_AllElemChildren_AndSelf(DocumentXPathNavigator nav)
-        : this(UnhollowerBaseLib.IL2CPP.il2cpp_object_new(UnhollowerBaseLib.Il2CppClassPointerStore<DocumentXPathNodeIterator_AllElemChildren_AndSelf>.NativeClassPtr))
+        : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<DocumentXPathNodeIterator_AllElemChildren_AndSelf>.NativeClassPtr))
     {
         IntPtr intPtr = IntPtr.Zero;
         IntPtr* ptr = stackalloc IntPtr[1];
-        *ptr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(nav);
-        IntPtr ptr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_DocumentXPathNavigator_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-        UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        *ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(nav);
+        IntPtr ptr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_DocumentXPathNavigator_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
     /// <summary>
     /// Allocates a new native object and runs the native constructor that takes other as its single
     /// argument.
     /// </summary>
-    [UnhollowerBaseLib.Attributes.CallerCount(0)]
+    [Il2CppInterop.Common.Attributes.CallerCount(0)]
     public unsafe DocumentXPathNodeIterator_AllElemChildren_AndSelf(DocumentXPathNodeIterator_AllElemChildren_AndSelf other)
-        : this(UnhollowerBaseLib.IL2CPP.il2cpp_object_new(UnhollowerBaseLib.Il2CppClassPointerStore<DocumentXPathNodeIterator_AllElemChildren_AndSelf>.NativeClassPtr))
+        : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<DocumentXPathNodeIterator_AllElemChildren_AndSelf>.NativeClassPtr))
     {
         IntPtr intPtr = IntPtr.Zero;
         IntPtr* ptr = stackalloc IntPtr[1];
-        *ptr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(other);
-        IntPtr ptr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_DocumentXPathNodeIterator_AllElemChildren_AndSelf_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+        *ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(other);
+        IntPtr ptr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_DocumentXPathNodeIterator_AllElemChildren_AndSelf_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
         // Rethrows any native exception. Without this call a failed construction would go
         // unreported.
-        UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
-    [UnhollowerBaseLib.Attributes.CallerCount(0)]
-    [UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 160113, XrefRangeEnd = 160116, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    [Il2CppInterop.Common.Attributes.CallerCount(0)]
+    [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 160113, XrefRangeEnd = 160116, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public override unsafe Il2CppSystem.Xml.XPath.XPathNodeIterator Clone()
     {
-        UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = IntPtr.Zero;
         void** ptr = null;
         // Unlike the base class, this invokes the stored pointer directly with no virtual lookup,
         // so this class's native Clone always runs.
-        IntPtr ptr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clone_Public_Virtual_XPathNodeIterator_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-        UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        IntPtr ptr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clone_Public_Virtual_XPathNodeIterator_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
         IntPtr intPtr2 = ptr2;
         // A zero pointer becomes null. The wrapper is the base XPathNodeIterator proxy, not this
         // sealed class.
         return (ptr2 != IntPtr.Zero) ? new Il2CppSystem.Xml.XPath.XPathNodeIterator(intPtr2) : null;
     }
 
-    [UnhollowerBaseLib.Attributes.CallerCount(0)]
-    [UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 160116, XrefRangeEnd = 160119, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    [Il2CppInterop.Common.Attributes.CallerCount(0)]
+    [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 160116, XrefRangeEnd = 160119, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public override unsafe bool MoveNext()
     {
-        UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = IntPtr.Zero;
         // MoveNext takes no parameters, so the argument array is null.
         void** ptr = null;
-        IntPtr ptr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Public_Virtual_Boolean_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-        UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        IntPtr ptr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Public_Virtual_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
         // The native bool arrives boxed and is read through the unboxed pointer.
-        return *(bool*)(IntPtr)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(ptr2);
+        return *(bool*)(IntPtr)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ptr2);
     }
 
     static DocumentXPathNodeIterator_AllElemChildren_AndSelf()
     {
         // Must run before the lines below, which all read this class pointer.
-        UnhollowerBaseLib.Il2CppClassPointerStore<DocumentXPathNodeIterator_AllElemChildren_AndSelf>.NativeClassPtr = UnhollowerBaseLib.IL2CPP.GetIl2CppClass("System.Xml.dll", "System.Xml", "DocumentXPathNodeIterator_AllElemChildren_AndSelf");
+        Il2CppInterop.Runtime.Il2CppClassPointerStore<DocumentXPathNodeIterator_AllElemChildren_AndSelf>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("System.Xml.dll", "System.Xml", "DocumentXPathNodeIterator_AllElemChildren_AndSelf");
         // Runs native static initialization before any method lookup or call.
-        UnhollowerBaseLib.IL2CPP.il2cpp_runtime_class_init(UnhollowerBaseLib.Il2CppClassPointerStore<DocumentXPathNodeIterator_AllElemChildren_AndSelf>.NativeClassPtr);
-        NativeMethodInfoPtr__ctor_Internal_Void_DocumentXPathNavigator_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<DocumentXPathNodeIterator_AllElemChildren_AndSelf>.NativeClassPtr, 100665990);
-        NativeMethodInfoPtr__ctor_Internal_Void_DocumentXPathNodeIterator_AllElemChildren_AndSelf_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<DocumentXPathNodeIterator_AllElemChildren_AndSelf>.NativeClassPtr, 100665991);
-        NativeMethodInfoPtr_Clone_Public_Virtual_XPathNodeIterator_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<DocumentXPathNodeIterator_AllElemChildren_AndSelf>.NativeClassPtr, 100665992);
-        NativeMethodInfoPtr_MoveNext_Public_Virtual_Boolean_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<DocumentXPathNodeIterator_AllElemChildren_AndSelf>.NativeClassPtr, 100665993);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<DocumentXPathNodeIterator_AllElemChildren_AndSelf>.NativeClassPtr);
+        NativeMethodInfoPtr__ctor_Internal_Void_DocumentXPathNavigator_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<DocumentXPathNodeIterator_AllElemChildren_AndSelf>.NativeClassPtr, 100665990);
+        NativeMethodInfoPtr__ctor_Internal_Void_DocumentXPathNodeIterator_AllElemChildren_AndSelf_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<DocumentXPathNodeIterator_AllElemChildren_AndSelf>.NativeClassPtr, 100665991);
+        NativeMethodInfoPtr_Clone_Public_Virtual_XPathNodeIterator_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<DocumentXPathNodeIterator_AllElemChildren_AndSelf>.NativeClassPtr, 100665992);
+        NativeMethodInfoPtr_MoveNext_Public_Virtual_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<DocumentXPathNodeIterator_AllElemChildren_AndSelf>.NativeClassPtr, 100665993);
     }
 
     /// <summary>

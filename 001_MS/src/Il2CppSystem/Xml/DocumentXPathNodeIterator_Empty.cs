@@ -1,10 +1,11 @@
 using System;
 using Il2CppSystem;
 using Il2CppSystem.Collections;
-using UnhollowerBaseLib;
-using UnhollowerBaseLib.Attributes;
-using UnhollowerRuntimeLib;
-using UnhollowerRuntimeLib.XrefScans;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Common.XrefScans;
 
 namespace Il2CppSystem.Xml
 {

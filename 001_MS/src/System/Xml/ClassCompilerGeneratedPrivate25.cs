@@ -1,6 +1,7 @@
 using System;
-using UnhollowerBaseLib;
-using UnhollowerBaseLib.Attributes;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Common.Attributes;
 
 namespace System.Xml
 {

@@ -1,9 +1,10 @@
 using System;
 using Il2CppSystem;
-using UnhollowerBaseLib;
-using UnhollowerBaseLib.Attributes;
-using UnhollowerRuntimeLib;
-using UnhollowerRuntimeLib.XrefScans;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Common.XrefScans;
 
 namespace Il2CppSystem.Xml.XPath {
     /// <summary>

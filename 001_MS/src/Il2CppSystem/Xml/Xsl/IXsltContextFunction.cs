@@ -1,6 +1,8 @@
 using System;
-using UnhollowerBaseLib;
-using UnhollowerBaseLib.Attributes;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppInterop.Common.Attributes;
 
 namespace Il2CppSystem.Xml.Xsl
 {

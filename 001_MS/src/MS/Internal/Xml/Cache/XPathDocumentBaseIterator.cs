@@ -1,8 +1,9 @@
 namespace MS.Internal.Xml.Cache;
 
 using System;
-using UnhollowerBaseLib;
-using UnhollowerBaseLib.Attributes;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Common.Attributes;
 
 /// <summary>
 /// Managed proxy for the native XPathDocumentBaseIterator. It follows the same forwarding pattern

@@ -1,10 +1,11 @@
 using System;
 using System.Runtime.CompilerServices;
 using Il2CppSystem.Xml.XPath;
-using UnhollowerBaseLib;
-using UnhollowerBaseLib.Attributes;
-using UnhollowerBaseLib.Runtime;
-using UnhollowerRuntimeLib;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime.Runtime;
+using Il2CppInterop.Runtime;
 
 namespace MS.Internal.Xml.XPath
 {

@@ -1,9 +1,11 @@
 using System;
 using System.Runtime.CompilerServices;
 using Il2CppSystem.Collections.Generic;
-using UnhollowerBaseLib;
-using UnhollowerBaseLib.Attributes;
-using UnhollowerBaseLib.Runtime;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime.Runtime;
 
 namespace MS.Internal.Xml.XPath
 {

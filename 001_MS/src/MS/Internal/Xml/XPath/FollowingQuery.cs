@@ -1,8 +1,9 @@
 using System;
-using UnhollowerBaseLib;
-using UnhollowerBaseLib.Attributes;
-using UnhollowerRuntimeLib;
-using IL2CPP = UnhollowerBaseLib.IL2CPP;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime;
+using IL2CPP = Il2CppInterop.Runtime.IL2CPP;
 namespace MS.Internal.Xml.XPath;
 
 /// <summary>

@@ -7,9 +7,11 @@ using Il2CppSystem.Xml;
 using Il2CppSystem.Xml.XPath;
 using Il2CppSystem.Xml.Xsl;
 using MS.Internal.Xml.XPath;
-using UnhollowerBaseLib;
-using UnhollowerBaseLib.Attributes;
-using UnhollowerRuntimeLib;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime;
 
 namespace MS.Internal.Xml.XPath
 {

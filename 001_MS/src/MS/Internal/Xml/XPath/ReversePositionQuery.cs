@@ -1,7 +1,8 @@
 using System;
 using Il2CppSystem.Xml.XPath;
-using UnhollowerBaseLib;
-using UnhollowerBaseLib.Attributes;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Common.Attributes;
 
 namespace MS.Internal.Xml.XPath
 {

@@ -1,6 +1,6 @@
 using System;
 using Il2CppSystem.Xml.XPath;
-using UnhollowerBaseLib.Attributes;
+using Il2CppInterop.Common.Attributes;
 
 namespace MS.Internal.Xml.XPath;
 
@@ -56,7 +56,7 @@ public class XPathAxisIterator : XPathNodeIterator
 	}
 
 	[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
-	public new static global::Il2CppSystem.Type Il2CppType => global::Il2CppSystem.Type.internal_from_handle(global::UnhollowerBaseLib.IL2CPP.il2cpp_class_get_type(global::UnhollowerBaseLib.Il2CppClassPointerStore<XPathAxisIterator>.NativeClassPtr));
+	public new static global::Il2CppSystem.Type Il2CppType => global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<XPathAxisIterator>.NativeClassPtr));
 
 	public unsafe global::Il2CppSystem.Xml.XPath.XPathNavigator nav
 	{
@@ -64,20 +64,20 @@ public class XPathAxisIterator : XPathNodeIterator
 		{
 			// The NotNull conversion throws when this wrapper has no native object behind it,
 			// before any pointer arithmetic is done.
-			nint num = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			nint num = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			global::System.IntPtr value;
 			// A zero field reads as null; otherwise a fresh wrapper is built on each get, so
 			// reference equality between two reads does not hold.
-			global::Il2CppSystem.Xml.XPath.XPathNavigator result = (((value = *(global::System.IntPtr*)(void*)(num + (nint)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(XPathAxisIterator.NativeFieldInfoPtr_nav))) == global::System.IntPtr.Zero) ? null : new global::Il2CppSystem.Xml.XPath.XPathNavigator(value));
+			global::Il2CppSystem.Xml.XPath.XPathNavigator result = (((value = *(global::System.IntPtr*)(void*)(num + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(XPathAxisIterator.NativeFieldInfoPtr_nav))) == global::System.IntPtr.Zero) ? null : new global::Il2CppSystem.Xml.XPath.XPathNavigator(value));
 			return result;
 		}
 		set
 		{
-			nint num = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			nint num = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Reference stores go through the write barrier so the native garbage collector sees
 			// the new reference; a plain pointer write could let it be collected or missed.
 			// Assigning null stores zero.
-			global::UnhollowerBaseLib.IL2CPP.il2cpp_gc_wbarrier_set_field(num, num + (nint)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(XPathAxisIterator.NativeFieldInfoPtr_nav), global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value));
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(num, num + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(XPathAxisIterator.NativeFieldInfoPtr_nav), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -89,13 +89,13 @@ public class XPathAxisIterator : XPathNodeIterator
 	{
 		get
 		{
-			nint num = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			global::Il2CppSystem.Xml.XPath.XPathNodeType result = *(global::Il2CppSystem.Xml.XPath.XPathNodeType*)(void*)(num + (nint)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(XPathAxisIterator.NativeFieldInfoPtr_type));
+			nint num = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			global::Il2CppSystem.Xml.XPath.XPathNodeType result = *(global::Il2CppSystem.Xml.XPath.XPathNodeType*)(void*)(num + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(XPathAxisIterator.NativeFieldInfoPtr_type));
 			return result;
 		}
 		set
 		{
-			*(global::Il2CppSystem.Xml.XPath.XPathNodeType*)(void*)(global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(XPathAxisIterator.NativeFieldInfoPtr_type)) = value;
+			*(global::Il2CppSystem.Xml.XPath.XPathNodeType*)(void*)(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(XPathAxisIterator.NativeFieldInfoPtr_type)) = value;
 		}
 	}
 
@@ -103,18 +103,18 @@ public class XPathAxisIterator : XPathNodeIterator
 	{
 		get
 		{
-			nint num = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			nint num = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Each read copies the native string into a new managed string; editing the result
 			// does not change the iterator.
-			string result = global::UnhollowerBaseLib.IL2CPP.Il2CppStringToManaged(*(nint*)(void*)(num + (nint)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(XPathAxisIterator.NativeFieldInfoPtr_name)));
+			string result = global::Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(*(nint*)(void*)(num + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(XPathAxisIterator.NativeFieldInfoPtr_name)));
 			return result;
 		}
 		set
 		{
-			nint num = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			nint num = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The managed string is copied into a new native string and that reference is stored
 			// with a barrier.
-			global::UnhollowerBaseLib.IL2CPP.il2cpp_gc_wbarrier_set_field(num, num + (nint)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(XPathAxisIterator.NativeFieldInfoPtr_name), global::UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value));
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(num, num + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(XPathAxisIterator.NativeFieldInfoPtr_name), global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 
@@ -122,14 +122,14 @@ public class XPathAxisIterator : XPathNodeIterator
 	{
 		get
 		{
-			nint num = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			string result = global::UnhollowerBaseLib.IL2CPP.Il2CppStringToManaged(*(nint*)(void*)(num + (nint)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(XPathAxisIterator.NativeFieldInfoPtr_uri)));
+			nint num = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			string result = global::Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(*(nint*)(void*)(num + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(XPathAxisIterator.NativeFieldInfoPtr_uri)));
 			return result;
 		}
 		set
 		{
-			nint num = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			global::UnhollowerBaseLib.IL2CPP.il2cpp_gc_wbarrier_set_field(num, num + (nint)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(XPathAxisIterator.NativeFieldInfoPtr_uri), global::UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value));
+			nint num = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(num, num + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(XPathAxisIterator.NativeFieldInfoPtr_uri), global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 
@@ -137,13 +137,13 @@ public class XPathAxisIterator : XPathNodeIterator
 	{
 		get
 		{
-			nint num = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			int result = *(int*)(void*)(num + (nint)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(XPathAxisIterator.NativeFieldInfoPtr_position));
+			nint num = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			int result = *(int*)(void*)(num + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(XPathAxisIterator.NativeFieldInfoPtr_position));
 			return result;
 		}
 		set
 		{
-			*(int*)(void*)(global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(XPathAxisIterator.NativeFieldInfoPtr_position)) = value;
+			*(int*)(void*)(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(XPathAxisIterator.NativeFieldInfoPtr_position)) = value;
 		}
 	}
 
@@ -151,15 +151,15 @@ public class XPathAxisIterator : XPathNodeIterator
 	{
 		get
 		{
-			nint num = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			nint num = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Native booleans occupy one byte; any nonzero byte reads as true and writes store
 			// exactly 1 or 0.
-			bool result = *(byte*)(void*)(num + (nint)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(XPathAxisIterator.NativeFieldInfoPtr_matchSelf)) != 0;
+			bool result = *(byte*)(void*)(num + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(XPathAxisIterator.NativeFieldInfoPtr_matchSelf)) != 0;
 			return result;
 		}
 		set
 		{
-			*(byte*)(void*)(global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(XPathAxisIterator.NativeFieldInfoPtr_matchSelf)) = (byte)(value ? 1 : 0);
+			*(byte*)(void*)(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(XPathAxisIterator.NativeFieldInfoPtr_matchSelf)) = (byte)(value ? 1 : 0);
 		}
 	}
 
@@ -167,13 +167,13 @@ public class XPathAxisIterator : XPathNodeIterator
 	{
 		get
 		{
-			nint num = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			bool result = *(byte*)(void*)(num + (nint)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(XPathAxisIterator.NativeFieldInfoPtr_first)) != 0;
+			nint num = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			bool result = *(byte*)(void*)(num + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(XPathAxisIterator.NativeFieldInfoPtr_first)) != 0;
 			return result;
 		}
 		set
 		{
-			*(byte*)(void*)(global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(XPathAxisIterator.NativeFieldInfoPtr_first)) = (byte)(value ? 1 : 0);
+			*(byte*)(void*)(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(XPathAxisIterator.NativeFieldInfoPtr_first)) = (byte)(value ? 1 : 0);
 		}
 	}
 
@@ -183,24 +183,24 @@ public class XPathAxisIterator : XPathNodeIterator
 	/// </summary>
 	static XPathAxisIterator()
 	{
-		global::UnhollowerBaseLib.Il2CppClassPointerStore<XPathAxisIterator>.NativeClassPtr = global::UnhollowerBaseLib.IL2CPP.GetIl2CppClass("System.Xml.dll", "MS.Internal.Xml.XPath", "XPathAxisIterator");
-		global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_class_init(global::UnhollowerBaseLib.Il2CppClassPointerStore<XPathAxisIterator>.NativeClassPtr);
-		XPathAxisIterator.NativeFieldInfoPtr_nav = global::UnhollowerBaseLib.IL2CPP.GetIl2CppField(global::UnhollowerBaseLib.Il2CppClassPointerStore<XPathAxisIterator>.NativeClassPtr, "nav");
-		XPathAxisIterator.NativeFieldInfoPtr_type = global::UnhollowerBaseLib.IL2CPP.GetIl2CppField(global::UnhollowerBaseLib.Il2CppClassPointerStore<XPathAxisIterator>.NativeClassPtr, "type");
-		XPathAxisIterator.NativeFieldInfoPtr_name = global::UnhollowerBaseLib.IL2CPP.GetIl2CppField(global::UnhollowerBaseLib.Il2CppClassPointerStore<XPathAxisIterator>.NativeClassPtr, "name");
-		XPathAxisIterator.NativeFieldInfoPtr_uri = global::UnhollowerBaseLib.IL2CPP.GetIl2CppField(global::UnhollowerBaseLib.Il2CppClassPointerStore<XPathAxisIterator>.NativeClassPtr, "uri");
-		XPathAxisIterator.NativeFieldInfoPtr_position = global::UnhollowerBaseLib.IL2CPP.GetIl2CppField(global::UnhollowerBaseLib.Il2CppClassPointerStore<XPathAxisIterator>.NativeClassPtr, "position");
-		XPathAxisIterator.NativeFieldInfoPtr_matchSelf = global::UnhollowerBaseLib.IL2CPP.GetIl2CppField(global::UnhollowerBaseLib.Il2CppClassPointerStore<XPathAxisIterator>.NativeClassPtr, "matchSelf");
-		XPathAxisIterator.NativeFieldInfoPtr_first = global::UnhollowerBaseLib.IL2CPP.GetIl2CppField(global::UnhollowerBaseLib.Il2CppClassPointerStore<XPathAxisIterator>.NativeClassPtr, "first");
+		global::Il2CppInterop.Runtime.Il2CppClassPointerStore<XPathAxisIterator>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("System.Xml.dll", "MS.Internal.Xml.XPath", "XPathAxisIterator");
+		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<XPathAxisIterator>.NativeClassPtr);
+		XPathAxisIterator.NativeFieldInfoPtr_nav = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<XPathAxisIterator>.NativeClassPtr, "nav");
+		XPathAxisIterator.NativeFieldInfoPtr_type = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<XPathAxisIterator>.NativeClassPtr, "type");
+		XPathAxisIterator.NativeFieldInfoPtr_name = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<XPathAxisIterator>.NativeClassPtr, "name");
+		XPathAxisIterator.NativeFieldInfoPtr_uri = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<XPathAxisIterator>.NativeClassPtr, "uri");
+		XPathAxisIterator.NativeFieldInfoPtr_position = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<XPathAxisIterator>.NativeClassPtr, "position");
+		XPathAxisIterator.NativeFieldInfoPtr_matchSelf = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<XPathAxisIterator>.NativeClassPtr, "matchSelf");
+		XPathAxisIterator.NativeFieldInfoPtr_first = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<XPathAxisIterator>.NativeClassPtr, "first");
 		// Methods are found by metadata token, so these numbers must match the loaded assembly; a
 		// mismatch yields wrong or missing method handles.
-		XPathAxisIterator.NativeMethodInfoPtr__ctor_Public_Void_XPathNavigator_Boolean_0 = global::UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(global::UnhollowerBaseLib.Il2CppClassPointerStore<XPathAxisIterator>.NativeClassPtr, 100663746);
-		XPathAxisIterator.NativeMethodInfoPtr__ctor_Public_Void_XPathNavigator_XPathNodeType_Boolean_0 = global::UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(global::UnhollowerBaseLib.Il2CppClassPointerStore<XPathAxisIterator>.NativeClassPtr, 100663747);
-		XPathAxisIterator.NativeMethodInfoPtr__ctor_Public_Void_XPathNavigator_String_String_Boolean_0 = global::UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(global::UnhollowerBaseLib.Il2CppClassPointerStore<XPathAxisIterator>.NativeClassPtr, 100663748);
-		XPathAxisIterator.NativeMethodInfoPtr__ctor_Public_Void_XPathAxisIterator_0 = global::UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(global::UnhollowerBaseLib.Il2CppClassPointerStore<XPathAxisIterator>.NativeClassPtr, 100663749);
-		XPathAxisIterator.NativeMethodInfoPtr_get_Current_Public_Virtual_XPathNavigator_0 = global::UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(global::UnhollowerBaseLib.Il2CppClassPointerStore<XPathAxisIterator>.NativeClassPtr, 100663750);
-		XPathAxisIterator.NativeMethodInfoPtr_get_CurrentPosition_Public_Virtual_Int32_0 = global::UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(global::UnhollowerBaseLib.Il2CppClassPointerStore<XPathAxisIterator>.NativeClassPtr, 100663751);
-		XPathAxisIterator.NativeMethodInfoPtr_get_Matches_Protected_Virtual_New_Boolean_0 = global::UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(global::UnhollowerBaseLib.Il2CppClassPointerStore<XPathAxisIterator>.NativeClassPtr, 100663752);
+		XPathAxisIterator.NativeMethodInfoPtr__ctor_Public_Void_XPathNavigator_Boolean_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<XPathAxisIterator>.NativeClassPtr, 100663746);
+		XPathAxisIterator.NativeMethodInfoPtr__ctor_Public_Void_XPathNavigator_XPathNodeType_Boolean_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<XPathAxisIterator>.NativeClassPtr, 100663747);
+		XPathAxisIterator.NativeMethodInfoPtr__ctor_Public_Void_XPathNavigator_String_String_Boolean_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<XPathAxisIterator>.NativeClassPtr, 100663748);
+		XPathAxisIterator.NativeMethodInfoPtr__ctor_Public_Void_XPathAxisIterator_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<XPathAxisIterator>.NativeClassPtr, 100663749);
+		XPathAxisIterator.NativeMethodInfoPtr_get_Current_Public_Virtual_XPathNavigator_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<XPathAxisIterator>.NativeClassPtr, 100663750);
+		XPathAxisIterator.NativeMethodInfoPtr_get_CurrentPosition_Public_Virtual_Int32_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<XPathAxisIterator>.NativeClassPtr, 100663751);
+		XPathAxisIterator.NativeMethodInfoPtr_get_Matches_Protected_Virtual_New_Boolean_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<XPathAxisIterator>.NativeClassPtr, 100663752);
 	}
 
 	/// <summary>
@@ -210,15 +210,15 @@ public class XPathAxisIterator : XPathNodeIterator
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 150815, XrefRangeEnd = 150816, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe XPathAxisIterator(XPathAxisIterator it)
-		: this(global::UnhollowerBaseLib.IL2CPP.il2cpp_object_new(global::UnhollowerBaseLib.Il2CppClassPointerStore<XPathAxisIterator>.NativeClassPtr))
+		: this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<XPathAxisIterator>.NativeClassPtr))
 	{
 		global::System.IntPtr zero = global::System.IntPtr.Zero;
 		void** ptr = stackalloc void*[1];
-		*ptr = (void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(it);
+		*ptr = (void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(it);
 		// The native call reports a thrown exception through the out pointer instead of unwinding;
 		// the next line turns a nonzero value into a managed exception.
-		global::System.IntPtr intPtr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(XPathAxisIterator.NativeMethodInfoPtr__ctor_Public_Void_XPathAxisIterator_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
-		global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(zero);
+		global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(XPathAxisIterator.NativeMethodInfoPtr__ctor_Public_Void_XPathAxisIterator_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 
 	/// <summary>
@@ -230,11 +230,11 @@ public class XPathAxisIterator : XPathNodeIterator
 		[CallerCount(64)]
 		get
 		{
-			global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			global::System.IntPtr zero = global::System.IntPtr.Zero;
 			void** args = null;
-			global::System.IntPtr intPtr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), XPathAxisIterator.NativeMethodInfoPtr_get_Current_Public_Virtual_XPathNavigator_0), global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref zero);
-			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(zero);
+			global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), XPathAxisIterator.NativeMethodInfoPtr_get_Current_Public_Virtual_XPathNavigator_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref zero);
+			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
 			global::System.IntPtr value = intPtr;
 			XPathNavigator result = ((value == global::System.IntPtr.Zero) ? null : new XPathNavigator(value));
 			return result;
@@ -246,13 +246,13 @@ public class XPathAxisIterator : XPathNodeIterator
 		[CallerCount(14)]
 		get
 		{
-			global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			global::System.IntPtr zero = global::System.IntPtr.Zero;
 			void** args = null;
-			global::System.IntPtr intPtr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), XPathAxisIterator.NativeMethodInfoPtr_get_CurrentPosition_Public_Virtual_Int32_0), global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref zero);
-			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(zero);
+			global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), XPathAxisIterator.NativeMethodInfoPtr_get_CurrentPosition_Public_Virtual_Int32_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref zero);
+			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
 			// The runtime returns value types boxed, so the int is read from the unboxed payload.
-			int result = *(int*)(void*)global::UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(intPtr);
+			int result = *(int*)(void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
 			return result;
 		}
 	}
@@ -267,12 +267,12 @@ public class XPathAxisIterator : XPathNodeIterator
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 150816, XrefRangeEnd = 150818, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		get
 		{
-			global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			global::System.IntPtr zero = global::System.IntPtr.Zero;
 			void** args = null;
-			global::System.IntPtr intPtr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), XPathAxisIterator.NativeMethodInfoPtr_get_Matches_Protected_Virtual_New_Boolean_0), global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref zero);
-			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(zero);
-			bool result = *(byte*)(void*)global::UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(intPtr) != 0;
+			global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), XPathAxisIterator.NativeMethodInfoPtr_get_Matches_Protected_Virtual_New_Boolean_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref zero);
+			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
+			bool result = *(byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr) != 0;
 			return result;
 		}
 	}

@@ -1,6 +1,6 @@
 using System;
 using Il2CppSystem.Xml.XPath;
-using UnhollowerBaseLib.Attributes;
+using Il2CppInterop.Common.Attributes;
 
 namespace MS.Internal.Xml.XPath;
 
@@ -36,15 +36,15 @@ public class XPathChildIterator : XPathAxisIterator
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 150819, XrefRangeEnd = 150820, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe XPathChildIterator(XPathNavigator nav, string name, string namespaceURI)
-		: this(global::UnhollowerBaseLib.IL2CPP.il2cpp_object_new(global::UnhollowerBaseLib.Il2CppClassPointerStore<XPathChildIterator>.NativeClassPtr))
+		: this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<XPathChildIterator>.NativeClassPtr))
 	{
 		global::System.IntPtr zero = global::System.IntPtr.Zero;
 		void** ptr = stackalloc void*[3];
-		*ptr = (void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(nav);
-		ptr[1] = (void*)global::UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(name);
-		ptr[2] = (void*)global::UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(namespaceURI);
-		global::System.IntPtr intPtr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(XPathChildIterator.NativeMethodInfoPtr__ctor_Public_Void_XPathNavigator_String_String_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
-		global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(zero);
+		*ptr = (void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(nav);
+		ptr[1] = (void*)global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(name);
+		ptr[2] = (void*)global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(namespaceURI);
+		global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(XPathChildIterator.NativeMethodInfoPtr__ctor_Public_Void_XPathNavigator_String_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 
 	/// <summary>
@@ -52,13 +52,13 @@ public class XPathChildIterator : XPathAxisIterator
 	/// </summary>
 	[CallerCount(0)]
 	public unsafe XPathChildIterator(XPathChildIterator it)
-		: this(global::UnhollowerBaseLib.IL2CPP.il2cpp_object_new(global::UnhollowerBaseLib.Il2CppClassPointerStore<XPathChildIterator>.NativeClassPtr))
+		: this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<XPathChildIterator>.NativeClassPtr))
 	{
 		global::System.IntPtr zero = global::System.IntPtr.Zero;
 		void** ptr = stackalloc void*[1];
-		*ptr = (void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(it);
-		global::System.IntPtr intPtr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(XPathChildIterator.NativeMethodInfoPtr__ctor_Public_Void_XPathChildIterator_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
-		global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(zero);
+		*ptr = (void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(it);
+		global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(XPathChildIterator.NativeMethodInfoPtr__ctor_Public_Void_XPathChildIterator_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 
 	/// <summary>
@@ -69,11 +69,11 @@ public class XPathChildIterator : XPathAxisIterator
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 150820, XrefRangeEnd = 150823, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public override unsafe XPathNodeIterator Clone()
 	{
-		global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		global::System.IntPtr zero = global::System.IntPtr.Zero;
 		void** args = null;
-		global::System.IntPtr intPtr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), XPathChildIterator.NativeMethodInfoPtr_Clone_Public_Virtual_XPathNodeIterator_0), global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref zero);
-		global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(zero);
+		global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), XPathChildIterator.NativeMethodInfoPtr_Clone_Public_Virtual_XPathNodeIterator_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref zero);
+		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
 		global::System.IntPtr value = intPtr;
 		XPathNodeIterator result = ((value == global::System.IntPtr.Zero) ? null : new XPathNodeIterator(value));
 		return result;
@@ -87,12 +87,12 @@ public class XPathChildIterator : XPathAxisIterator
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 150823, XrefRangeEnd = 150824, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public override unsafe bool MoveNext()
 	{
-		global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		global::System.IntPtr zero = global::System.IntPtr.Zero;
 		void** args = null;
-		global::System.IntPtr intPtr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), XPathChildIterator.NativeMethodInfoPtr_MoveNext_Public_Virtual_Boolean_0), global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref zero);
-		global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(zero);
-		bool result = *(byte*)(void*)global::UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(intPtr) != 0;
+		global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), XPathChildIterator.NativeMethodInfoPtr_MoveNext_Public_Virtual_Boolean_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref zero);
+		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
+		bool result = *(byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr) != 0;
 		return result;
 	}
 
@@ -102,15 +102,15 @@ public class XPathChildIterator : XPathAxisIterator
 	/// </summary>
 	static XPathChildIterator()
 	{
-		global::UnhollowerBaseLib.Il2CppClassPointerStore<XPathChildIterator>.NativeClassPtr = global::UnhollowerBaseLib.IL2CPP.GetIl2CppClass("System.Xml.dll", "MS.Internal.Xml.XPath", "XPathChildIterator");
-		global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_class_init(global::UnhollowerBaseLib.Il2CppClassPointerStore<XPathChildIterator>.NativeClassPtr);
-		XPathChildIterator.NativeMethodInfoPtr__ctor_Public_Void_XPathNavigator_XPathNodeType_0 = global::UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(global::UnhollowerBaseLib.Il2CppClassPointerStore<XPathChildIterator>.NativeClassPtr, 100663753);
-		XPathChildIterator.NativeMethodInfoPtr__ctor_Public_Void_XPathNavigator_String_String_0 = global::UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(global::UnhollowerBaseLib.Il2CppClassPointerStore<XPathChildIterator>.NativeClassPtr, 100663754);
-		XPathChildIterator.NativeMethodInfoPtr__ctor_Public_Void_XPathChildIterator_0 = global::UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(global::UnhollowerBaseLib.Il2CppClassPointerStore<XPathChildIterator>.NativeClassPtr, 100663755);
-		XPathChildIterator.NativeMethodInfoPtr_Clone_Public_Virtual_XPathNodeIterator_0 = global::UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(global::UnhollowerBaseLib.Il2CppClassPointerStore<XPathChildIterator>.NativeClassPtr, 100663756);
-		XPathChildIterator.NativeMethodInfoPtr_MoveNext_Public_Virtual_Boolean_0 = global::UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(global::UnhollowerBaseLib.Il2CppClassPointerStore<XPathChildIterator>.NativeClassPtr, 100663757);
+		global::Il2CppInterop.Runtime.Il2CppClassPointerStore<XPathChildIterator>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("System.Xml.dll", "MS.Internal.Xml.XPath", "XPathChildIterator");
+		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<XPathChildIterator>.NativeClassPtr);
+		XPathChildIterator.NativeMethodInfoPtr__ctor_Public_Void_XPathNavigator_XPathNodeType_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<XPathChildIterator>.NativeClassPtr, 100663753);
+		XPathChildIterator.NativeMethodInfoPtr__ctor_Public_Void_XPathNavigator_String_String_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<XPathChildIterator>.NativeClassPtr, 100663754);
+		XPathChildIterator.NativeMethodInfoPtr__ctor_Public_Void_XPathChildIterator_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<XPathChildIterator>.NativeClassPtr, 100663755);
+		XPathChildIterator.NativeMethodInfoPtr_Clone_Public_Virtual_XPathNodeIterator_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<XPathChildIterator>.NativeClassPtr, 100663756);
+		XPathChildIterator.NativeMethodInfoPtr_MoveNext_Public_Virtual_Boolean_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<XPathChildIterator>.NativeClassPtr, 100663757);
 	}
 
 	[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
-	public new static global::Il2CppSystem.Type Il2CppType => global::Il2CppSystem.Type.internal_from_handle(global::UnhollowerBaseLib.IL2CPP.il2cpp_class_get_type(global::UnhollowerBaseLib.Il2CppClassPointerStore<XPathChildIterator>.NativeClassPtr));
+	public new static global::Il2CppSystem.Type Il2CppType => global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<XPathChildIterator>.NativeClassPtr));
 }

@@ -1,7 +1,8 @@
 using System;
 using Il2CppSystem.Xml.XPath;
-using UnhollowerBaseLib;
-using UnhollowerBaseLib.Attributes;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Common.Attributes;
 
 namespace MS.Internal.Xml.XPath
 {
@@ -15,11 +16,11 @@ namespace MS.Internal.Xml.XPath
 			// One slot per native parameter: the argument array passed to il2cpp_runtime_invoke
 			// must match the native signature's arity and order.
 			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(it);
+			*ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(it);
 			// The native constructor runs on the object allocated by the chained constructor; its
 			// exception slot is filled instead of throwing across the native boundary, so a
 			// non-zero value must be rethrown here or the failure is lost.
-			IL2CPP.il2cpp_runtime_invoke(MethodInfoPtrXPathSelectionIteratorXPathSelectionIteratorIt, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(MethodInfoPtrXPathSelectionIteratorXPathSelectionIteratorIt, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			IntPtr intPtr2 = intPtr;
 			if (intPtr2 != IntPtr.Zero)
 			{
@@ -36,9 +37,9 @@ namespace MS.Internal.Xml.XPath
 			// Two slots, ordered as the native signature expects: navigator first, then query.
 			// Swapping them passes the wrong object types to native code.
 			IntPtr* ptr = stackalloc IntPtr[2];
-			*ptr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(nav);
-			ptr[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(query);
-			IL2CPP.il2cpp_runtime_invoke(MethodInfoPtrXPathSelectionIteratorXPathNavigatorQuery, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			*ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(nav);
+			ptr[1] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(query);
+			IL2CPP.il2cpp_runtime_invoke(MethodInfoPtrXPathSelectionIteratorXPathNavigatorQuery, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			IntPtr intPtr2 = intPtr;
 			if (intPtr2 != IntPtr.Zero)
 			{
@@ -55,7 +56,7 @@ namespace MS.Internal.Xml.XPath
 			void** ptr = null;
 			// The method is looked up on the runtime object's own class, so a native subclass
 			// override of Reset runs rather than this class's version.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), MethodInfoPtrReset), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), MethodInfoPtrReset), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			IntPtr intPtr3 = intPtr;
 			if (intPtr3 != IntPtr.Zero)
 			{
@@ -72,7 +73,7 @@ namespace MS.Internal.Xml.XPath
 			void** ptr = null;
 			// Dispatches virtually like Reset; the boxed native bool is unboxed below, so the
 			// result is only read after any native exception has been raised.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), MethodInfoPtrMoveNext), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), MethodInfoPtrMoveNext), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			IntPtr intPtr3 = intPtr;
 			if (intPtr3 != IntPtr.Zero)
 			{
@@ -80,7 +81,7 @@ namespace MS.Internal.Xml.XPath
 			}
 			// Reads the return through the unbox pointer; a zero return pointer is not guarded, so
 			// this relies on the exception check above having thrown first.
-			return *(bool*)(void*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(bool*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 
 		public override unsafe int Count
@@ -91,7 +92,7 @@ namespace MS.Internal.Xml.XPath
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
 				void** ptr = null;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), MethodInfoPtrCount), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), MethodInfoPtrCount), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 				IntPtr intPtr3 = intPtr;
 				if (intPtr3 != IntPtr.Zero)
 				{
@@ -99,7 +100,7 @@ namespace MS.Internal.Xml.XPath
 				}
 				// Count comes back boxed as a native int and is copied out of the box before
 				// returning.
-				return *(int*)(void*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(intPtr2);
+				return *(int*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr2);
 			}
 		}
 
@@ -111,7 +112,7 @@ namespace MS.Internal.Xml.XPath
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
 				void** ptr = null;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), MethodInfoPtrCurrent), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), MethodInfoPtrCurrent), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 				IntPtr intPtr3 = intPtr;
 				if (intPtr3 != IntPtr.Zero)
 				{
@@ -143,13 +144,13 @@ namespace MS.Internal.Xml.XPath
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
 				void** ptr = null;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), MethodInfoPtrCurrentPosition), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), MethodInfoPtrCurrentPosition), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 				IntPtr intPtr3 = intPtr;
 				if (intPtr3 != IntPtr.Zero)
 				{
 					Il2CppException.RaiseExceptionIfNecessary(intPtr3);
 				}
-				return *(int*)(void*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(intPtr2);
+				return *(int*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr2);
 			}
 		}
 
@@ -160,7 +161,7 @@ namespace MS.Internal.Xml.XPath
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			void** ptr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), MethodInfoPtrClone), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), MethodInfoPtrClone), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			IntPtr intPtr3 = intPtr;
 			if (intPtr3 != IntPtr.Zero)
 			{
@@ -246,7 +247,7 @@ namespace MS.Internal.Xml.XPath
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Reference fields are written through the garbage collector's write barrier; a
 				// plain pointer store could let the collector miss the new reference.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(FieldInfoPtrNav)), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(FieldInfoPtrNav)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -270,7 +271,7 @@ namespace MS.Internal.Xml.XPath
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(FieldInfoPtrQuery)), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(FieldInfoPtrQuery)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 

@@ -1,7 +1,8 @@
 using System;
 using Il2CppSystem.Xml.XPath;
-using UnhollowerBaseLib;
-using UnhollowerBaseLib.Attributes;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Common.Attributes;
 
 namespace MS.Internal.Xml.XPath
 {
@@ -16,10 +17,10 @@ namespace MS.Internal.Xml.XPath
 		{
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(other);
+			*ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(other);
 			// The copy constructor's native failure is surfaced through the exception slot,
 			// exactly as in the other constructors.
-			IL2CPP.il2cpp_runtime_invoke(MethodInfoPtrXPathSelfQueryXPathSelfQueryOther, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(MethodInfoPtrXPathSelfQueryXPathSelfQueryOther, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			IntPtr intPtr2 = intPtr;
 			if (intPtr2 != IntPtr.Zero)
 			{
@@ -36,7 +37,7 @@ namespace MS.Internal.Xml.XPath
 			void** ptr = null;
 			// Calls the cached method handle directly, with no virtual lookup, so an override in a
 			// native subclass would not be reached through this wrapper.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoPtrAdvance, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoPtrAdvance, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			IntPtr intPtr3 = intPtr;
 			if (intPtr3 != IntPtr.Zero)
 			{
@@ -63,7 +64,7 @@ namespace MS.Internal.Xml.XPath
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			void** ptr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoPtrClone, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoPtrClone, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			IntPtr intPtr3 = intPtr;
 			if (intPtr3 != IntPtr.Zero)
 			{

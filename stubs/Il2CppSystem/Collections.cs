@@ -1,0 +1,75 @@
+/*
+ * STAND-IN wrappers of mscorlib's collection classes and Encoding that the parts only name, pass on
+ * or derive from, in the parts' wrapper style: the class lookup and the pointer constructor.
+ */
+using System;
+using Il2CppInterop.Runtime;
+
+namespace Il2CppSystem.Collections
+{
+    public class IEnumerator : Object
+    {
+        static IEnumerator()
+        {
+            Il2CppClassPointerStore<IEnumerator>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System.Collections", "IEnumerator");
+        }
+
+        public IEnumerator(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+
+    public class IList : Object
+    {
+        static IList()
+        {
+            Il2CppClassPointerStore<IList>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System.Collections", "IList");
+        }
+
+        public IList(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+}
+
+namespace Il2CppSystem.Collections.Generic
+{
+    public class IEnumerable<T> : Object
+    {
+        static IEnumerable()
+        {
+            Il2CppClassPointerStore<IEnumerable<T>>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System.Collections.Generic", "IEnumerable`1");
+        }
+
+        public IEnumerable(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+
+    public class List<T> : Object
+    {
+        static List()
+        {
+            Il2CppClassPointerStore<List<T>>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System.Collections.Generic", "List`1");
+        }
+
+        public List(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+}
+
+namespace Il2CppSystem.Text
+{
+    public class Encoding : Object
+    {
+        static Encoding()
+        {
+            Il2CppClassPointerStore<Encoding>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System.Text", "Encoding");
+        }
+
+        public Encoding(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+}
