@@ -21,8 +21,22 @@ namespace Il2CppInterop.Common.Attributes
     [AttributeUsage(AttributeTargets.Method | AttributeTargets.Constructor)]
     public class CachedScanResultsAttribute : Attribute
     {
-        public int RefRangeStart, RefRangeEnd, XrefRangeStart, XrefRangeEnd;
+        public long RefRangeStart, RefRangeEnd, XrefRangeStart, XrefRangeEnd;
         public long MetadataInitTokenRva, MetadataInitFlagRva;
+    }
+
+    /// <summary>The native assembly, namespace and name of a type whose managed name differs.</summary>
+    [AttributeUsage(AttributeTargets.All)]
+    public class OriginalNameAttribute : Attribute
+    {
+        public readonly string AssemblyName, Namespace, Name;
+
+        public OriginalNameAttribute(string assemblyName, string @namespace, string name)
+        {
+            AssemblyName = assemblyName;
+            Namespace = @namespace;
+            Name = name;
+        }
     }
 
     [AttributeUsage(AttributeTargets.All)]
