@@ -59,6 +59,21 @@ namespace Il2CppSystem.Collections.Generic
     }
 }
 
+namespace Il2CppSystem.Collections.ObjectModel
+{
+    public class ReadOnlyCollection<T> : Object
+    {
+        static ReadOnlyCollection()
+        {
+            Il2CppClassPointerStore<ReadOnlyCollection<T>>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System.Collections.ObjectModel", "ReadOnlyCollection`1");
+        }
+
+        public ReadOnlyCollection(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+}
+
 namespace Il2CppSystem.Text
 {
     public class Encoding : Object

@@ -37,8 +37,8 @@ namespace Il2CppInterop.Runtime
         public static void il2cpp_field_static_set_value(IntPtr field, void* value) => NativeRuntime.SetStaticValue(field, value);
 
         /// <summary>Stores a reference into an object's field; the host has no collector to tell.</summary>
-        public static void il2cpp_gc_wbarrier_set_field(IntPtr obj, IntPtr targetAddress, IntPtr value)
-            => *(IntPtr*)targetAddress = value;
+        public static void il2cpp_gc_wbarrier_set_field(IntPtr encapsulator, IntPtr target, IntPtr fieldValue)
+            => *(IntPtr*)target = fieldValue;
 
         public static IntPtr il2cpp_class_get_type(IntPtr klass) => NativeRuntime.GetClassType(klass);
 
