@@ -6,6 +6,8 @@ using System;
 using System.Collections.Generic;
 using Il2CppHost;
 using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.Runtime;
 
 public static unsafe class HostBodies
 {
@@ -27,8 +29,45 @@ public static unsafe class HostBodies
 
     public static IntPtr GUIUtility => IL2CPP.GetIl2CppClass("UnityEngine.IMGUIModule.dll", "UnityEngine", "GUIUtility");
 
+    public static IntPtr Class<T>() => Il2CppClassPointerStore<T>.NativeClassPtr;
+
+    public static IntPtr* Slot(IntPtr obj, IntPtr klass, string field)
+        => (IntPtr*)(obj + (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(klass, field)));
+
+    public static IntPtr NativeException(string name) => IL2CPP.il2cpp_object_new(IL2CPP.GetIl2CppClass("mscorlib.dll", "System", name));
+
+    public static IntPtr BoxInt(int value) => IL2CPP.il2cpp_value_box(Class<int>(), (IntPtr)(&value));
+
+    /// <summary>The class a type object stands for.</summary>
+    public static IntPtr ClassOfType(IntPtr type)
+        => IL2CPP.il2cpp_class_from_type(*Slot(type, HostBodies.RuntimeType, "_impl"));
+
+    /// <summary>The type object of T's class.</summary>
+    public static Il2CppSystem.Type TypeOf<T>() => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Class<T>()));
+
+    /// <summary>A new native object of T's class, seen through T, as the host hands objects out.</summary>
+    public static T NewNative<T>() where T : Il2CppObjectBase => Il2CppObjectPool.Get<T>(IL2CPP.il2cpp_object_new(Class<T>()));
+
+    public static string ClassName(IntPtr obj) => NativeRuntime.GetClassName(NativeRuntime.GetObjectClass(obj));
+
+    public static string ClassOf(Il2CppSystem.Type type) => NativeRuntime.GetClassName(IL2CPP.il2cpp_class_from_type(type.TypeHandle.value));
+
+    public static string Caught(Action action)
+    {
+        try
+        {
+            action();
+            return "nothing raised";
+        }
+        catch (Il2CppException e)
+        {
+            return "raised " + e.Message;
+        }
+    }
+
     public static void Register()
     {
+        RegisterDelegates();
         NativeRuntime.SetBody(IL2CPP.GetIl2CppClass("UnityEngine.IMGUIModule.dll", "UnityEngine", "ExitGUIException"), ExitGUIExceptionCtor,
             (IntPtr instance, void** args, ref IntPtr exception) =>
             {
@@ -69,6 +108,37 @@ public static unsafe class HostBodies
         NativeRuntime.SetBody(typeClass, "get_TypeHandle()",
             (IntPtr instance, void** args, ref IntPtr exception) =>
                 IL2CPP.il2cpp_value_box(typeHandleClass, instance + (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(RuntimeType, "_impl"))));
+    }
+
+    /// <summary>
+    /// Delegate.Combine and Remove, which the delegates' + and - operators call: Combine runs a's targets, then
+    /// b's, either side null giving the other; Remove drops the last run of value's targets from source's, and
+    /// gives null when nothing is left.
+    /// </summary>
+    private static void RegisterDelegates()
+    {
+        var delegateClass = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "Delegate");
+        NativeRuntime.SetBody(delegateClass, "Combine(System.Delegate,System.Delegate)", (IntPtr instance, void** args, ref IntPtr exception) =>
+        {
+            IntPtr a = (IntPtr)args[0], b = (IntPtr)args[1];
+            if (a == IntPtr.Zero || b == IntPtr.Zero) return a == IntPtr.Zero ? b : a;
+            var first = NativeRuntime.GetDelegate(a);
+            return NativeRuntime.NewDelegate(NativeRuntime.GetObjectClass(a), first.Invoke, [.. first.Targets, .. NativeRuntime.GetDelegate(b).Targets]);
+        });
+        NativeRuntime.SetBody(delegateClass, "Remove(System.Delegate,System.Delegate)", (IntPtr instance, void** args, ref IntPtr exception) =>
+        {
+            IntPtr source = (IntPtr)args[0], value = (IntPtr)args[1];
+            if (source == IntPtr.Zero || value == IntPtr.Zero) return source;
+            var from = NativeRuntime.GetDelegate(source);
+            var drop = NativeRuntime.GetDelegate(value).Targets;
+            for (var at = from.Targets.Length - drop.Length; at >= 0; at--)
+            {
+                if (!from.Targets.AsSpan(at, drop.Length).SequenceEqual(drop)) continue;
+                MethodBody[] left = [.. from.Targets.AsSpan(0, at), .. from.Targets.AsSpan(at + drop.Length)];
+                return left.Length == 0 ? IntPtr.Zero : NativeRuntime.NewDelegate(NativeRuntime.GetObjectClass(source), from.Invoke, left);
+            }
+            return source;
+        });
     }
 
     /// <summary>Calls the host's GUIUtility.ExitGUI with the exception object, as a wrapper would.</summary>

@@ -35,6 +35,7 @@ public static class Program
         var moduleType = _Module_.Il2CppType;
         var moduleClass = IL2CPP.il2cpp_class_from_type(moduleType.TypeHandle.value);
         Console.WriteLine($"005 _Module_.Il2CppType names the class {NativeRuntime.GetClassName(moduleClass)}; it is the module class: {moduleClass == Il2CppClassPointerStore<_Module_>.NativeClassPtr}");
+        CoreJobs.Register(); CoreJobs.Run();
         SystemJobs.Register(); SystemJobs.Run();
     }
 }

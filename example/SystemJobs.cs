@@ -16,6 +16,7 @@ using Il2CppSystem.Configuration;
 using Il2CppSystem.Net;
 using Il2CppSystem.Net.Configuration;
 using ObjCRuntimeInternal;
+using static HostBodies;
 
 public static unsafe class SystemJobs
 {
@@ -51,64 +52,12 @@ public static unsafe class SystemJobs
     private static readonly Dictionary<string, IntPtr> ConfigSections = new Dictionary<string, IntPtr>();
     private static readonly Dictionary<IntPtr, Dictionary<string, string>> NameValues = new Dictionary<IntPtr, Dictionary<string, string>>();
 
-    private static IntPtr Class<T>() => Il2CppClassPointerStore<T>.NativeClassPtr;
-
-    private static IntPtr* Slot(IntPtr obj, IntPtr klass, string field)
-        => (IntPtr*)(obj + (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(klass, field)));
-
-    private static IntPtr NativeException(string name) => IL2CPP.il2cpp_object_new(IL2CPP.GetIl2CppClass("mscorlib.dll", "System", name));
-
-    private static IntPtr BoxInt(int value) => IL2CPP.il2cpp_value_box(Class<int>(), (IntPtr)(&value));
-
-    /// <summary>The class a type object stands for.</summary>
-    private static IntPtr ClassOfType(IntPtr type)
-        => IL2CPP.il2cpp_class_from_type(*Slot(type, HostBodies.RuntimeType, "_impl"));
-
-    /// <summary>The type object of T's class.</summary>
-    public static Il2CppSystem.Type TypeOf<T>() => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Class<T>()));
-
-    /// <summary>A new native object of T's class, seen through T, as the host hands objects out.</summary>
-    public static T NewNative<T>() where T : Il2CppObjectBase => Il2CppObjectPool.Get<T>(IL2CPP.il2cpp_object_new(Class<T>()));
-
     public static void Register()
     {
         HostBodies.Register();
-        RegisterDelegates();
         RegisterNet();
         RegisterComponentModel();
         RegisterConfiguration();
-    }
-
-    /// <summary>
-    /// Delegate.Combine and Remove, which SimpleAsyncCallback's operators call (written here, as
-    /// example/DelegateBodies.cs did not come): Combine runs a's targets, then b's, either side
-    /// null giving the other; Remove drops the last run of value's targets from source's, and
-    /// gives null when nothing is left.
-    /// </summary>
-    private static void RegisterDelegates()
-    {
-        var delegateClass = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "Delegate");
-        NativeRuntime.SetBody(delegateClass, "Combine(System.Delegate,System.Delegate)", (IntPtr instance, void** args, ref IntPtr exception) =>
-        {
-            IntPtr a = (IntPtr)args[0], b = (IntPtr)args[1];
-            if (a == IntPtr.Zero || b == IntPtr.Zero) return a == IntPtr.Zero ? b : a;
-            var first = NativeRuntime.GetDelegate(a);
-            return NativeRuntime.NewDelegate(NativeRuntime.GetObjectClass(a), first.Invoke, [.. first.Targets, .. NativeRuntime.GetDelegate(b).Targets]);
-        });
-        NativeRuntime.SetBody(delegateClass, "Remove(System.Delegate,System.Delegate)", (IntPtr instance, void** args, ref IntPtr exception) =>
-        {
-            IntPtr source = (IntPtr)args[0], value = (IntPtr)args[1];
-            if (source == IntPtr.Zero || value == IntPtr.Zero) return source;
-            var from = NativeRuntime.GetDelegate(source);
-            var drop = NativeRuntime.GetDelegate(value).Targets;
-            for (var at = from.Targets.Length - drop.Length; at >= 0; at--)
-            {
-                if (!from.Targets.AsSpan(at, drop.Length).SequenceEqual(drop)) continue;
-                MethodBody[] left = [.. from.Targets.AsSpan(0, at), .. from.Targets.AsSpan(at + drop.Length)];
-                return left.Length == 0 ? IntPtr.Zero : NativeRuntime.NewDelegate(NativeRuntime.GetObjectClass(source), from.Invoke, left);
-            }
-            return source;
-        });
     }
 
     private static void RegisterNet()
@@ -438,23 +387,6 @@ public static unsafe class SystemJobs
         {
             lock (CollectionItems) return BoxInt(Items(instance).IndexOf((IntPtr)args[0]));
         });
-    }
-
-    private static string ClassName(IntPtr obj) => NativeRuntime.GetClassName(NativeRuntime.GetObjectClass(obj));
-
-    private static string ClassOf(Il2CppSystem.Type type) => NativeRuntime.GetClassName(IL2CPP.il2cpp_class_from_type(type.TypeHandle.value));
-
-    private static string Caught(Action action)
-    {
-        try
-        {
-            action();
-            return "nothing raised";
-        }
-        catch (Il2CppException e)
-        {
-            return "raised " + e.Message;
-        }
     }
 
     public static void Run()

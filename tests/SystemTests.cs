@@ -18,7 +18,7 @@ public unsafe class SystemTests
     [Fact]
     public void WebConnectionDataKeepsItsRequestAndReportsItsReadState()
     {
-        var request = SystemJobs.NewNative<HttpWebRequest>();
+        var request = HostBodies.NewNative<HttpWebRequest>();
         var data = new WebConnectionData(request);
         data._readState = ReadState.Headers;
         Assert.Equal(request.Pointer, data.request.Pointer);
@@ -32,7 +32,7 @@ public unsafe class SystemTests
         SimpleAsyncCallback first = (Action<SimpleAsyncResult>)(r => calls.Add("first"));
         SimpleAsyncCallback second = (Action<SimpleAsyncResult>)(r => calls.Add("second"));
         var both = first + second;
-        both.Invoke(SystemJobs.NewNative<SimpleAsyncResult>());
+        both.Invoke(HostBodies.NewNative<SimpleAsyncResult>());
         (both - first).Invoke(null);
         Assert.Equal(new[] { "first", "second", "second" }, calls);
         Assert.Null(both - first - second);
@@ -41,9 +41,9 @@ public unsafe class SystemTests
     [Fact]
     public void NestedContainerSitesAreNamedUnderTheOwnersSite()
     {
-        var form = SystemJobs.NewNative<IComponent>();
-        var button = SystemJobs.NewNative<IComponent>();
-        var formSite = new NestedContainer(SystemJobs.NewNative<IComponent>()).CreateSite(form, "form").Cast<NestedContainer.Site>();
+        var form = HostBodies.NewNative<IComponent>();
+        var button = HostBodies.NewNative<IComponent>();
+        var formSite = new NestedContainer(HostBodies.NewNative<IComponent>()).CreateSite(form, "form").Cast<NestedContainer.Site>();
         var inForm = new NestedContainer(form);
         var buttonSite = inForm.CreateSite(button, "ok").Cast<NestedContainer.Site>();
         Assert.Equal("form", inForm.OwnerName);
@@ -57,7 +57,7 @@ public unsafe class SystemTests
     [Fact]
     public void LicenseExceptionNamesTheLicensedTypeAndInstance()
     {
-        var instance = SystemJobs.NewNative<IComponent>();
+        var instance = HostBodies.NewNative<IComponent>();
         var licensed = new LicenseException(NestedContainer.Il2CppType, instance);
         Assert.Equal(Il2CppClassPointerStore<NestedContainer>.NativeClassPtr, IL2CPP.il2cpp_class_from_type(licensed.LicensedType.TypeHandle.value));
         Assert.Equal(instance.Pointer, licensed.instance.Pointer);
@@ -117,8 +117,8 @@ public unsafe class SystemTests
     public void OtherConfigurationClassesReadSettingsAndHandTheSenderOn()
     {
         var reader = new AppSettingsReader();
-        Assert.Equal(3, *(int*)IL2CPP.il2cpp_object_unbox(reader.GetValue("retries", SystemJobs.TypeOf<int>()).Pointer));
-        Assert.Equal("hello", IL2CPP.Il2CppStringToManaged(reader.GetValue("greeting", SystemJobs.TypeOf<string>()).Pointer));
+        Assert.Equal(3, *(int*)IL2CPP.il2cpp_object_unbox(reader.GetValue("retries", HostBodies.TypeOf<int>()).Pointer));
+        Assert.Equal("hello", IL2CPP.Il2CppStringToManaged(reader.GetValue("greeting", HostBodies.TypeOf<string>()).Pointer));
 
         var section = new ClientSettingsSection();
         Assert.Equal(section.Settings.Pointer, section.Settings.Pointer);
@@ -139,8 +139,8 @@ public unsafe class SystemTests
     [Fact]
     public void ZeroNativeResultsReadAsNull()
     {
-        var container = new NestedContainer(SystemJobs.NewNative<IComponent>());
-        var site = container.CreateSite(SystemJobs.NewNative<IComponent>(), "x").Cast<NestedContainer.Site>();
+        var container = new NestedContainer(HostBodies.NewNative<IComponent>());
+        var site = container.CreateSite(HostBodies.NewNative<IComponent>(), "x").Cast<NestedContainer.Site>();
         var schemes = new SchemeSettingElementCollection();
         Assert.Null(new WebConnectionData().request);
         Assert.Null(container.OwnerName);
@@ -157,9 +157,9 @@ public unsafe class SystemTests
     public void NativeExceptionsSetByHostBodiesAreRaisedCarryingThem()
     {
         var aborted = new WebConnectionData { _readState = ReadState.Aborted };
-        Assert.Contains("System.ObjectDisposedException", Assert.Throws<Il2CppException>(() => aborted.request = SystemJobs.NewNative<HttpWebRequest>()).Message);
+        Assert.Contains("System.ObjectDisposedException", Assert.Throws<Il2CppException>(() => aborted.request = HostBodies.NewNative<HttpWebRequest>()).Message);
         Assert.Contains("System.ArgumentNullException", Assert.Throws<Il2CppException>(() => new NestedContainer(null)).Message);
         Assert.Contains("System.ArgumentNullException", Assert.Throws<Il2CppException>(() => new AuthenticationModuleElementCollection().Add(null)).Message);
-        Assert.Contains("System.InvalidOperationException", Assert.Throws<Il2CppException>(() => new AppSettingsReader().GetValue("timeout", SystemJobs.TypeOf<string>())).Message);
+        Assert.Contains("System.InvalidOperationException", Assert.Throws<Il2CppException>(() => new AppSettingsReader().GetValue("timeout", HostBodies.TypeOf<string>())).Message);
     }
 }
