@@ -421,7 +421,8 @@ public static unsafe class CoreJobs
         return stream;
     }
 
-    private static string Hex(Il2CppStructArray<byte> digest)
+    /// <summary>A native digest in lower-case hex.</summary>
+    public static string Hex(Il2CppStructArray<byte> digest)
     {
         var bytes = new byte[digest.Length];
         for (var at = 0; at < bytes.Length; at++) bytes[at] = digest[at];

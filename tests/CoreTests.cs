@@ -15,12 +15,7 @@ public unsafe class CoreTests
 {
     public CoreTests() => CoreJobs.Register();
 
-    private static string Hex(Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<byte> digest)
-    {
-        var bytes = new byte[digest.Length];
-        for (var at = 0; at < bytes.Length; at++) bytes[at] = digest[at];
-        return Convert.ToHexString(bytes);
-    }
+    private static string Hex(Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<byte> digest) => CoreJobs.Hex(digest).ToUpperInvariant();
 
     private static void Write(PipeStream stream, string text)
     {
