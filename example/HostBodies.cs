@@ -4,9 +4,11 @@
  */
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using Il2CppHost;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 
 public static unsafe class HostBodies
@@ -108,6 +110,14 @@ public static unsafe class HostBodies
         NativeRuntime.SetBody(typeClass, "get_TypeHandle()",
             (IntPtr instance, void** args, ref IntPtr exception) =>
                 IL2CPP.il2cpp_value_box(typeHandleClass, instance + (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(RuntimeType, "_impl"))));
+        // A generic type made of a definition and type arguments is the type of the host's class of that name.
+        NativeRuntime.SetBody(typeClass, "MakeGenericType(System.Type[])",
+            (IntPtr instance, void** args, ref IntPtr exception) =>
+            {
+                var arguments = new Il2CppReferenceArray<Il2CppSystem.Type>((IntPtr)args[0]);
+                var closed = NativeRuntime.MakeGenericClass(ClassOfType(instance), [.. Enumerable.Range(0, arguments.Length).Select(k => ClassOfType(arguments[k].Pointer))]);
+                return Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(closed)).Pointer;
+            });
     }
 
     /// <summary>

@@ -37,5 +37,6 @@ public static class Program
         Console.WriteLine($"005 _Module_.Il2CppType names the class {NativeRuntime.GetClassName(moduleClass)}; it is the module class: {moduleClass == Il2CppClassPointerStore<_Module_>.NativeClassPtr}");
         CoreJobs.Register(); CoreJobs.Run();
         SystemJobs.Register(); SystemJobs.Run();
+        XmlJobs.Register(); XmlJobs.Run();
     }
 }

@@ -106,6 +106,14 @@ namespace Il2CppHost
             return GetClass(c.Assembly, c.Namespace, c.Name + "/" + name);
         }
 
+        /// <summary>The generic class made of the definition and these type arguments, named Definition[Argument,…].</summary>
+        public static IntPtr MakeGenericClass(IntPtr definition, IntPtr[] arguments)
+        {
+            NativeClass d;
+            lock (Gate) d = Classes[definition];
+            return GetClass(d.Assembly, d.Namespace, d.Name + "[" + string.Join(",", Array.ConvertAll(arguments, GetClassName)) + "]");
+        }
+
         /// <summary>The class's full name, namespace first.</summary>
         public static string GetClassName(IntPtr klass)
         {
