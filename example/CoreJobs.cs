@@ -63,16 +63,6 @@ public static unsafe class CoreJobs
 
     private static IntPtr Mscorlib(string ns, string name) => IL2CPP.GetIl2CppClass("mscorlib.dll", ns, name);
 
-    private static IntPtr Box<T>(IntPtr klass, T value) where T : unmanaged => IL2CPP.il2cpp_value_box(klass, (IntPtr)(&value));
-
-    private static IntPtr Invoke(IntPtr klass, int token, IntPtr instance, void** args)
-    {
-        IntPtr exc = default;
-        var result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.GetIl2CppMethodByToken(klass, token), instance, args, ref exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
-        return result;
-    }
-
     public static void Register()
     {
         HostBodies.Register();

@@ -40,6 +40,17 @@ public static unsafe class HostBodies
 
     public static IntPtr BoxInt(int value) => IL2CPP.il2cpp_value_box(Class<int>(), (IntPtr)(&value));
 
+    public static IntPtr Box<T>(IntPtr klass, T value) where T : unmanaged => IL2CPP.il2cpp_value_box(klass, (IntPtr)(&value));
+
+    /// <summary>Runs the class's method with this token, as a wrapper would, raising the native exception it reports.</summary>
+    public static IntPtr Invoke(IntPtr klass, int token, IntPtr instance, void** args)
+    {
+        IntPtr exc = default;
+        var result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.GetIl2CppMethodByToken(klass, token), instance, args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return result;
+    }
+
     /// <summary>The class a type object stands for.</summary>
     public static IntPtr ClassOfType(IntPtr type)
         => IL2CPP.il2cpp_class_from_type(*Slot(type, HostBodies.RuntimeType, "_impl"));
@@ -104,12 +115,12 @@ public static unsafe class HostBodies
             (IntPtr instance, void** args, ref IntPtr exception) =>
             {
                 var type = IL2CPP.il2cpp_object_new(RuntimeType);
-                *(IntPtr*)(type + (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(RuntimeType, "_impl"))) = *(IntPtr*)args[0];
+                *Slot(type, RuntimeType, "_impl") = *(IntPtr*)args[0];
                 return type;
             });
         NativeRuntime.SetBody(typeClass, "get_TypeHandle()",
             (IntPtr instance, void** args, ref IntPtr exception) =>
-                IL2CPP.il2cpp_value_box(typeHandleClass, instance + (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(RuntimeType, "_impl"))));
+                IL2CPP.il2cpp_value_box(typeHandleClass, (IntPtr)Slot(instance, RuntimeType, "_impl")));
         // A generic type made of a definition and type arguments is the type of the host's class of that name.
         NativeRuntime.SetBody(typeClass, "MakeGenericType(System.Type[])",
             (IntPtr instance, void** args, ref IntPtr exception) =>
@@ -156,8 +167,6 @@ public static unsafe class HostBodies
     {
         var args = stackalloc void*[1];
         args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(toThrow);
-        IntPtr exc = default;
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.GetIl2CppMethodByToken(GUIUtility, GUIUtilityExitGUI), IntPtr.Zero, args, ref exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
+        Invoke(GUIUtility, GUIUtilityExitGUI, IntPtr.Zero, args);
     }
 }

@@ -160,13 +160,11 @@ public static unsafe class XmlJobs
                 slots[k] = &values[k];
             }
         }
-        IntPtr exception = default;
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.GetIl2CppMethodByToken(Class<T>(), ctor), made, slots, ref exception);
-        Il2CppException.RaiseExceptionIfNecessary(exception);
+        Invoke(Class<T>(), ctor, made, slots);
         return Il2CppObjectPool.Get<T>(made);
     }
 
-    private static IntPtr BoxBool(bool value) => IL2CPP.il2cpp_value_box(Class<bool>(), (IntPtr)(&value));
+    private static IntPtr BoxBool(bool value) => Box(Class<bool>(), value);
 
     private static void On(IntPtr klass, MethodBody body, params int[] tokens)
     {
@@ -212,7 +210,6 @@ public static unsafe class XmlJobs
         var walk = Walks[from];
         Walks[to] = new Walk { Nodes = walk.Nodes, Position = walk.Position };
         if (Steps.TryGetValue(from, out var step)) Steps[to] = step;
-        if (Held.TryGetValue(from, out var held)) Held[to] = held;
         return to;
     }
 
@@ -609,7 +606,7 @@ public static unsafe class XmlJobs
     private static IntPtr ToNative(object value) => value switch
     {
         string text => IL2CPP.ManagedStringToIl2Cpp(text),
-        double number => IL2CPP.il2cpp_value_box(Class<double>(), (IntPtr)(&number)),
+        double number => Box(Class<double>(), number),
         _ => BoxBool((bool)value),
     };
 
