@@ -19,6 +19,42 @@ namespace Il2CppSystem.Collections
         }
     }
 
+    public class IEnumerable : Object
+    {
+        static IEnumerable()
+        {
+            Il2CppClassPointerStore<IEnumerable>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System.Collections", "IEnumerable");
+        }
+
+        public IEnumerable(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+
+    public class IDictionary : Object
+    {
+        static IDictionary()
+        {
+            Il2CppClassPointerStore<IDictionary>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System.Collections", "IDictionary");
+        }
+
+        public IDictionary(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+
+    public class IDictionaryEnumerator : Object
+    {
+        static IDictionaryEnumerator()
+        {
+            Il2CppClassPointerStore<IDictionaryEnumerator>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System.Collections", "IDictionaryEnumerator");
+        }
+
+        public IDictionaryEnumerator(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+
     public class IList : Object
     {
         static IList()
@@ -42,6 +78,42 @@ namespace Il2CppSystem.Collections.Generic
         }
 
         public IEnumerable(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+
+    public class IEnumerator<T> : Object
+    {
+        static IEnumerator()
+        {
+            Il2CppClassPointerStore<IEnumerator<T>>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System.Collections.Generic", "IEnumerator`1");
+        }
+
+        public IEnumerator(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+
+    public class IDictionary<TKey, TValue> : Object
+    {
+        static IDictionary()
+        {
+            Il2CppClassPointerStore<IDictionary<TKey, TValue>>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System.Collections.Generic", "IDictionary`2");
+        }
+
+        public IDictionary(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+
+    public sealed class KeyValuePair<TKey, TValue> : ValueType
+    {
+        static KeyValuePair()
+        {
+            Il2CppClassPointerStore<KeyValuePair<TKey, TValue>>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System.Collections.Generic", "KeyValuePair`2");
+        }
+
+        public KeyValuePair(IntPtr pointer) : base(pointer)
         {
         }
     }

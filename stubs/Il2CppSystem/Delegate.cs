@@ -1,5 +1,5 @@
 /*
- * STAND-IN wrappers of mscorlib's System.Delegate, MulticastDelegate and AsyncCallback, in the parts'
+ * STAND-IN wrappers of mscorlib's System.Delegate, MulticastDelegate, AsyncCallback, Func`2 and Action`2, in the parts'
  * wrapper style, called members only. Their methods have no token here, so they are found by name.
  */
 using System;
@@ -62,6 +62,30 @@ namespace Il2CppSystem
         }
 
         public AsyncCallback(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+
+    public sealed class Func<T, TResult> : MulticastDelegate
+    {
+        static Func()
+        {
+            Il2CppClassPointerStore<Func<T, TResult>>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "Func`2");
+        }
+
+        public Func(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+
+    public sealed class Action<T1, T2> : MulticastDelegate
+    {
+        static Action()
+        {
+            Il2CppClassPointerStore<Action<T1, T2>>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "Action`2");
+        }
+
+        public Action(IntPtr pointer) : base(pointer)
         {
         }
     }

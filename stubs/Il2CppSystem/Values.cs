@@ -1,11 +1,62 @@
 /*
- * STAND-IN wrappers of mscorlib's generic value types and tasks that the parts pass on, in the parts' wrapper style, called members only.
+ * STAND-IN wrappers of mscorlib's blittable and generic value types and tasks that the parts pass on, in the parts' wrapper style, called members only.
  */
 using System;
 using Il2CppInterop.Runtime;
 
 namespace Il2CppSystem
 {
+    /// <summary>A blittable value: its native layout, the ticks and kind packed in one 64-bit field.</summary>
+    public struct DateTime
+    {
+        public ulong _dateData;
+
+        static DateTime()
+        {
+            Il2CppClassPointerStore<DateTime>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "DateTime");
+        }
+    }
+
+    /// <summary>A blittable value: the UTC date and time and the offset in minutes.</summary>
+    public struct DateTimeOffset
+    {
+        public DateTime _dateTime;
+        public short _offsetMinutes;
+
+        static DateTimeOffset()
+        {
+            Il2CppClassPointerStore<DateTimeOffset>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "DateTimeOffset");
+        }
+    }
+
+    /// <summary>A blittable value: the sign and scale, then the 96-bit integer as its high 32 bits and low 64 bits.</summary>
+    public struct Decimal
+    {
+        public int flags;
+        public int hi;
+        public int lo;
+        public int mid;
+
+        static Decimal()
+        {
+            Il2CppClassPointerStore<Decimal>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "Decimal");
+        }
+    }
+
+    /// <summary>A blittable value: the sixteen bytes of the identifier in their native fields.</summary>
+    public struct Guid
+    {
+        public int _a;
+        public short _b;
+        public short _c;
+        public byte _d, _e, _f, _g, _h, _i, _j, _k;
+
+        static Guid()
+        {
+            Il2CppClassPointerStore<Guid>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "Guid");
+        }
+    }
+
     public sealed class Nullable<T> : ValueType
     {
         static Nullable()

@@ -18,6 +18,17 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
 
         public abstract T this[int index] { get; set; }
 
+        /// <summary>The proxy of a native array whose elements are T: values, strings or wrapped objects; null for a null array.</summary>
+        public static Il2CppArrayBase<T> WrapNativeGenericArrayPointer(IntPtr pointer)
+        {
+            if (pointer == IntPtr.Zero)
+                return null;
+            var proxy = typeof(T) == typeof(string) ? typeof(Il2CppStringArray)
+                : typeof(Il2CppObjectBase).IsAssignableFrom(typeof(T)) ? typeof(Il2CppReferenceArray<>).MakeGenericType(typeof(T))
+                : typeof(Il2CppStructArray<>).MakeGenericType(typeof(T));
+            return (Il2CppArrayBase<T>)Activator.CreateInstance(proxy, pointer);
+        }
+
         /// <summary>Where the element lies in native memory; an index outside the array is refused.</summary>
         protected IntPtr ElementAddress(int index, int elementSize)
         {

@@ -40,6 +40,9 @@ namespace Il2CppInterop.Runtime
         public static void il2cpp_gc_wbarrier_set_field(IntPtr encapsulator, IntPtr target, IntPtr fieldValue)
             => *(IntPtr*)target = fieldValue;
 
+        public static void FieldWriteWbarrierStub(IntPtr encapsulator, IntPtr target, IntPtr fieldValue)
+            => il2cpp_gc_wbarrier_set_field(encapsulator, target, fieldValue);
+
         public static IntPtr il2cpp_class_get_type(IntPtr klass) => NativeRuntime.GetClassType(klass);
 
         public static IntPtr il2cpp_class_from_type(IntPtr type) => NativeRuntime.GetTypeClass(type);

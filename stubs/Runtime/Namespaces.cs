@@ -16,3 +16,4 @@ namespace Il2CppInterop.Runtime.Runtime.VersionSpecific.MethodInfo { internal st
 namespace Il2CppInterop.Runtime.Runtime.VersionSpecific.FieldInfo { internal static class NamespaceMarker { } }
 namespace Il2CppInterop.Runtime.Runtime.VersionSpecific.PropertyInfo { internal static class NamespaceMarker { } }
 namespace Il2CppSystem.Diagnostics { internal static class NamespaceMarker { } }
+namespace Il2CppSystem.Text.Encodings.Web { internal static class NamespaceMarker { } }

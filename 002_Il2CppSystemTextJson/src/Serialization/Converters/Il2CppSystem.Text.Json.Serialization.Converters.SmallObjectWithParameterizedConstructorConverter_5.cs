@@ -14,7 +14,7 @@ namespace Il2CppSystem.Text.Json.Serialization.Converters;
 /// distinct set of type arguments is its own closed type here, with its own static fields and
 /// native class.
 /// </summary>
-public sealed class SmallObjectWithParameterizedConstructorConverter<T, TArg0, TArg1, TArg2, TArg3> : ObjectWithParameterizedConstructorConverter<T>
+public class SmallObjectWithParameterizedConstructorConverter<T, TArg0, TArg1, TArg2, TArg3> : ObjectWithParameterizedConstructorConverter<T>
 {
     private static readonly nint NativeMethodInfoPtr_ConfigureJsonTypeInfoUsingReflection_Internal_Virtual_Void_JsonTypeInfo_JsonSerializerOptions_0;
 
