@@ -38,5 +38,6 @@ public static class Program
         CoreJobs.Register(); CoreJobs.Run();
         SystemJobs.Register(); SystemJobs.Run();
         XmlJobs.Register(); XmlJobs.Run();
+        JsonJobs.Register(); JsonJobs.Run();
     }
 }

@@ -49,6 +49,8 @@ namespace Il2CppHost
             public IntPtr Type;
             /// <summary>Size of the value a box of this class holds; zero for a reference type.</summary>
             public int ValueSize;
+            /// <summary>The type arguments a generic class was made of; empty otherwise.</summary>
+            public IntPtr[] Arguments = Array.Empty<IntPtr>();
         }
 
         private sealed class NativeField
@@ -111,7 +113,15 @@ namespace Il2CppHost
         {
             NativeClass d;
             lock (Gate) d = Classes[definition];
-            return GetClass(d.Assembly, d.Namespace, d.Name + "[" + string.Join(",", Array.ConvertAll(arguments, GetClassName)) + "]");
+            var made = GetClass(d.Assembly, d.Namespace, d.Name + "[" + string.Join(",", Array.ConvertAll(arguments, GetClassName)) + "]");
+            lock (Gate) Classes[made].Arguments = arguments;
+            return made;
+        }
+
+        /// <summary>The type arguments the generic class was made of.</summary>
+        public static IntPtr[] GetGenericArguments(IntPtr klass)
+        {
+            lock (Gate) return Classes[klass].Arguments;
         }
 
         /// <summary>The class's full name, namespace first.</summary>
@@ -240,12 +250,20 @@ namespace Il2CppHost
         public static string ReadString(IntPtr str)
             => new string((char*)(str + StringCharsOffset), 0, *(int*)(str + HeaderSize));
 
+        /// <summary>The class of arrays of the element class, named Element[].</summary>
+        public static IntPtr GetArrayClass(IntPtr elementClass)
+        {
+            NativeClass element;
+            lock (Gate) element = Classes[elementClass];
+            return GetClass(element.Assembly, element.Namespace, element.Name + "[]");
+        }
+
         /// <summary>A new zeroed array of the element class; its elements are references unless the class is a value type.</summary>
         public static IntPtr NewArray(IntPtr elementClass, long length)
         {
             NativeClass element;
             lock (Gate) element = Classes[elementClass];
-            var arrayClass = GetClass(element.Assembly, element.Namespace, element.Name + "[]");
+            var arrayClass = GetArrayClass(elementClass);
             var size = element.ValueSize == 0 ? IntPtr.Size : element.ValueSize;
             var array = (IntPtr)NativeMemory.AllocZeroed((nuint)(ArrayDataOffset + length * size));
             *(IntPtr*)array = arrayClass;

@@ -40,6 +40,11 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
 
     public unsafe class Il2CppStructArray<T> : Il2CppArrayBase<T> where T : unmanaged
     {
+        static Il2CppStructArray()
+        {
+            Il2CppClassPointerStore<Il2CppStructArray<T>>.NativeClassPtr = IL2CPP.il2cpp_array_class_get(Il2CppClassPointerStore<T>.NativeClassPtr, 1);
+        }
+
         public Il2CppStructArray(IntPtr pointer) : base(pointer)
         {
         }

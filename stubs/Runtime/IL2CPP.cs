@@ -51,6 +51,8 @@ namespace Il2CppInterop.Runtime
 
         public static IntPtr il2cpp_object_unbox(IntPtr obj) => NativeRuntime.Unbox(obj);
 
+        public static IntPtr il2cpp_array_class_get(IntPtr elementClass, uint rank) => NativeRuntime.GetArrayClass(elementClass);
+
         public static IntPtr il2cpp_array_new(IntPtr elementTypeInfo, ulong length) => NativeRuntime.NewArray(elementTypeInfo, (long)length);
 
         /// <summary>Runs the class's native static initialiser; the host's classes hold none.</summary>
