@@ -621,7 +621,7 @@ public static unsafe class JsonJobs
         polymorphic._TypeDiscriminatorPropertyName_k__BackingField = "$kind";
         polymorphic._UnknownDerivedTypeHandling_k__BackingField = JsonUnknownDerivedTypeHandling.FallBackToBaseType;
         Console.WriteLine($"002 attributes: JsonIgnoreAttribute {before}, then {ignore.Condition}; JsonConverterAttribute(JsonConverterInt32) keeps {ClassOf(converterAttribute._ConverterType_k__BackingField)} and makes a {ClassName(converterAttribute.CreateConverter(TypeOf<int>()).Pointer)}; "
-            + $"JsonPropertyNameAttribute \"{name._Name_k__BackingField}\"; JsonPolymorphicAttribute \"{polymorphic._TypeDiscriminatorPropertyName_k__BackingField}\", {polymorphic._UnknownDerivedTypeHandling_k__BackingField}");
+            + $"without a converter type it makes {new JsonConverterAttribute(null).CreateConverter(TypeOf<int>())?.ToString() ?? "nothing"}; JsonPropertyNameAttribute \"{name._Name_k__BackingField}\"; JsonPolymorphicAttribute \"{polymorphic._TypeDiscriminatorPropertyName_k__BackingField}\", {polymorphic._UnknownDerivedTypeHandling_k__BackingField}");
 
         var property = new Il2CppSystem.Text.Json.JsonPropertyInfoNotNullable<Il2CppSystem.Object, int, int, int>();
         var uninitialized = Caught(() => property.GetDictionaryConcreteType());
@@ -650,7 +650,7 @@ public static unsafe class JsonJobs
         Console.WriteLine($"002 helpers: HexConverter.ToCharUpper 10 -> {ToCharUpper(10)}, 3 -> {ToCharUpper(3)}; SR is {NativeRuntime.GetClassName(Class<FxResources.System.Text.Json.SR>())}; "
             + $"AppContextSwitchHelper reflection fallback {Il2CppSystem.Text.Json.AppContextSwitchHelper._IsSourceGenReflectionFallbackEnabled_k__BackingField}; "
             + $"ReferenceEqualityComparer same {comparer.Equals(one, one)}, equal boxes {comparer.Equals(one, new Il2CppSystem.Object(BoxInt(7)))}, hash of null {comparer.GetHashCode(null)}; "
-            + $"JsonValueTrimmable<int> writes {Written(written)} with its {ClassName(value._converter.Pointer)}");
+            + $"JsonValueTrimmable<int> writes {Written(written)} with its {ClassName(value._converter.Pointer)}, to no writer {Caught(() => value.WriteTo(null))}");
     }
 
     /// <summary>Runs the creator's delegate over a list, as CreateImmutableEnumerable does.</summary>
