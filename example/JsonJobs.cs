@@ -82,8 +82,9 @@ public static unsafe class JsonJobs
     {
         foreach (var (klass, token) in PlainConstructors)
             NativeRuntime.SetBody(klass(), token, (IntPtr instance, void** args, ref IntPtr exception) => IntPtr.Zero);
-        foreach (var value in new[] { Class<Il2CppSystem.DateTime>(), Class<Il2CppSystem.Guid>(), Class<Il2CppSystem.Decimal>() })
-            NativeRuntime.SetValueSize(value, value == Class<Il2CppSystem.DateTime>() ? sizeof(Il2CppSystem.DateTime) : 16);
+        NativeRuntime.SetValueSize(Class<Il2CppSystem.DateTime>(), sizeof(Il2CppSystem.DateTime));
+        NativeRuntime.SetValueSize(Class<Il2CppSystem.Guid>(), sizeof(Il2CppSystem.Guid));
+        NativeRuntime.SetValueSize(Class<Il2CppSystem.Decimal>(), sizeof(Il2CppSystem.Decimal));
         NativeRuntime.SetValueSize(Class<Il2CppSystem.ReadOnlyMemory<byte>>(), sizeof(MemoryData));
         NativeRuntime.SetValueSize(Class<Il2CppSystem.Collections.Generic.KeyValuePair<string, int>>(), sizeof(PairData));
         RegisterNaming();
@@ -418,7 +419,7 @@ public static unsafe class JsonJobs
             var made = IL2CPP.il2cpp_object_new(holder);
             var klass = ClassOfType(args[0]);
             long zero = 0;
-            *Slot(made, holder, "<DefaultValue>k__BackingField") = IsValueClass(klass) ? IL2CPP.il2cpp_value_box(klass, (IntPtr)(&zero)) : IntPtr.Zero;
+            *Slot(made, holder, "<DefaultValue>k__BackingField") = NativeRuntime.IsValueClass(klass) ? IL2CPP.il2cpp_value_box(klass, (IntPtr)(&zero)) : IntPtr.Zero;
             return made;
         }, 1);
         Body(holder, DefaultValueHolderGetDefaultValue, (instance, args) => *Slot(instance, holder, "<DefaultValue>k__BackingField"));
@@ -434,20 +435,6 @@ public static unsafe class JsonJobs
                 calls.Add(name);
                 return IntPtr.Zero;
             });
-    }
-
-    private static bool IsValueClass(IntPtr klass)
-    {
-        try
-        {
-            long probe = 0;
-            IL2CPP.il2cpp_value_box(klass, (IntPtr)(&probe));
-            return true;
-        }
-        catch (InvalidOperationException)
-        {
-            return false;
-        }
     }
 
     // ---- helpers.
@@ -514,6 +501,7 @@ public static unsafe class JsonJobs
                 Il2CppSystem.DateTime date => FromNative(date).ToString("o"),
                 Il2CppSystem.Guid guid => (*(Guid*)&guid).ToString(),
                 Il2CppSystem.Decimal number => (*(decimal*)&number).ToString(System.Globalization.CultureInfo.InvariantCulture),
+                Il2CppSystem.Collections.Generic.KeyValuePair<string, int> pair => Pair(pair),
                 Il2CppStructArray<byte> bytes => "[" + string.Join(",", Enumerable.Range(0, bytes.Length).Select(k => bytes[k])) + "]",
                 IFormattable number => number.ToString(null, System.Globalization.CultureInfo.InvariantCulture),
                 _ => value?.ToString() ?? "null",
@@ -531,20 +519,6 @@ public static unsafe class JsonJobs
         var writer = NewWriter();
         converter.Write(writer, value, null);
         return Written(writer);
-    }
-
-    /// <summary>The pair the converter reads from this JSON, or the native exception it raises.</summary>
-    public static string ReadPair(JsonKeyValuePairConverter<string, int> converter, string json)
-    {
-        var reader = NewReader(json);
-        try
-        {
-            return Pair(converter.Read(ref reader, null, null));
-        }
-        catch (Il2CppException e)
-        {
-            return "raised " + e.Message;
-        }
     }
 
     public static string Pair(Il2CppSystem.Collections.Generic.KeyValuePair<string, int> pair)
@@ -596,8 +570,8 @@ public static unsafe class JsonJobs
         var pairs = new JsonKeyValuePairConverter<string, int>();
         var made = new JsonKeyValuePairConverter<string, int>(factory.CreateConverter(TypeOf<Il2CppSystem.Collections.Generic.KeyValuePair<string, int>>(), null).Pointer);
         Console.WriteLine($"002 key-value pair: the factory converts KeyValuePair<string, int> {factory.CanConvert(TypeOf<Il2CppSystem.Collections.Generic.KeyValuePair<string, int>>())}, Int32 {factory.CanConvert(TypeOf<int>())}, "
-            + $"and makes a {ClassName(made.Pointer)}, which reads {{\"Key\":\"a\",\"Value\":1}} as {ReadPair(made, "{\"Key\":\"a\",\"Value\":1}")}; "
-            + $"JsonKeyValuePairConverter<string, int> reads {{\"Key\":\"b\",\"Value\":-2}} as {ReadPair(pairs, "{\"Key\":\"b\",\"Value\":-2}")}, {{\"Key\":\"a\"}}: {ReadPair(pairs, "{\"Key\":\"a\"}")}");
+            + $"and makes a {ClassName(made.Pointer)}, which reads {{\"Key\":\"a\",\"Value\":1}} as {ReadWith(made, "{\"Key\":\"a\",\"Value\":1}")}; "
+            + $"JsonKeyValuePairConverter<string, int> reads {{\"Key\":\"b\",\"Value\":-2}} as {ReadWith(pairs, "{\"Key\":\"b\",\"Value\":-2}")}, {{\"Key\":\"a\"}}: {ReadWith(pairs, "{\"Key\":\"a\"}")}");
         var stackInfo = NewNative<JsonTypeInfo>();
         var pairInfo = NewNative<JsonTypeInfo>();
         new StackOrQueueConverterWithReflection<Il2CppSystem.Collections.IList>().ConfigureJsonTypeInfoUsingReflection(stackInfo, null);

@@ -86,9 +86,9 @@ public class JsonTests
         var made = factory.CreateConverter(TypeOf<KeyValuePair>(), null);
         Assert.Equal(Class<JsonKeyValuePairConverter<string, int>>(), Il2CppHost.NativeRuntime.GetObjectClass(made.Pointer));
         var pairs = new JsonKeyValuePairConverter<string, int>(made.Pointer);
-        Assert.Equal("[k, 3]", JsonJobs.ReadPair(pairs, "{\"Key\":\"k\",\"Value\":3}"));
-        Assert.Equal("raised Native exception System.Text.Json.JsonException", JsonJobs.ReadPair(pairs, "{\"Key\":\"k\",\"Value\":3,\"Extra\":0}"));
-        Assert.Equal("raised Native exception System.Text.Json.JsonException", JsonJobs.ReadPair(pairs, "[1]"));
+        Assert.Equal("[k, 3]", JsonJobs.ReadWith(pairs, "{\"Key\":\"k\",\"Value\":3}"));
+        Assert.Equal("raised Native exception System.Text.Json.JsonException", JsonJobs.ReadWith(pairs, "{\"Key\":\"k\",\"Value\":3,\"Extra\":0}"));
+        Assert.Equal("raised Native exception System.Text.Json.JsonException", JsonJobs.ReadWith(pairs, "[1]"));
     }
 
     [Fact]

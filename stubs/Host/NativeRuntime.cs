@@ -140,6 +140,12 @@ namespace Il2CppHost
             lock (Gate) Classes[klass].ValueSize = size;
         }
 
+        /// <summary>Whether the class is a value type, whose boxes hold a value.</summary>
+        public static bool IsValueClass(IntPtr klass)
+        {
+            lock (Gate) return Classes[klass].ValueSize != 0;
+        }
+
         public static IntPtr GetClassType(IntPtr klass)
         {
             lock (Gate) return Classes[klass].Type;
