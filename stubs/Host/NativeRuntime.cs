@@ -51,6 +51,10 @@ namespace Il2CppHost
             public int ValueSize;
             /// <summary>The type arguments a generic class was made of; empty otherwise.</summary>
             public IntPtr[] Arguments = Array.Empty<IntPtr>();
+            /// <summary>The generic definition a closed class was made of; zero otherwise.</summary>
+            public IntPtr Definition;
+            /// <summary>Whether the class's static initialiser has run.</summary>
+            public bool Initialized;
         }
 
         private sealed class NativeField
@@ -66,6 +70,8 @@ namespace Il2CppHost
             public IntPtr Class;
             public string Name;
             public MethodBody Body;
+            /// <summary>The key the method was looked up by: its token or its name.</summary>
+            public string Key;
         }
 
         private static readonly object Gate = new object();
@@ -114,7 +120,11 @@ namespace Il2CppHost
             NativeClass d;
             lock (Gate) d = Classes[definition];
             var made = GetClass(d.Assembly, d.Namespace, d.Name + "[" + string.Join(",", Array.ConvertAll(arguments, GetClassName)) + "]");
-            lock (Gate) Classes[made].Arguments = arguments;
+            lock (Gate)
+            {
+                Classes[made].Arguments = arguments;
+                Classes[made].Definition = definition;
+            }
             return made;
         }
 
@@ -219,7 +229,7 @@ namespace Il2CppHost
                 {
                     method = (IntPtr)NativeMemory.AllocZeroed(1);
                     MethodsByKey.Add((klass, name), method);
-                    Methods.Add(method, new NativeMethod { Class = klass, Name = name });
+                    Methods.Add(method, new NativeMethod { Class = klass, Name = name, Key = name });
                 }
                 return method;
             }
@@ -228,11 +238,33 @@ namespace Il2CppHost
         /// <summary>Registers the body that runs when the method with this token in this class is invoked.</summary>
         public static void SetBody(IntPtr klass, int token, MethodBody body) => SetBody(klass, "token " + token, body);
 
-        /// <summary>Registers the body that runs when the method with this name in this class is invoked.</summary>
+        /// <summary>Registers the body that runs when the method with this name in this class is invoked; a body
+        /// registered for one closure of a generic class serves every closure that has none of its own.</summary>
         public static void SetBody(IntPtr klass, string name, MethodBody body)
         {
             var method = GetMethod(klass, name);
-            lock (Gate) Methods[method].Body = body;
+            IntPtr definition;
+            lock (Gate)
+            {
+                Methods[method].Body = body;
+                definition = Classes[klass].Definition;
+            }
+            if (definition != IntPtr.Zero)
+                SetBody(definition, name, body);
+        }
+
+        /// <summary>Runs the body registered for the class's static initialiser (".cctor") once, if it has one.</summary>
+        public static void InitClass(IntPtr klass)
+        {
+            MethodBody body = null;
+            lock (Gate)
+            {
+                if (Classes[klass].Initialized || !MethodsByKey.TryGetValue((klass, ".cctor"), out var method) || (body = Methods[method].Body) == null)
+                    return;
+                Classes[klass].Initialized = true;
+            }
+            var exception = IntPtr.Zero;
+            body(IntPtr.Zero, null, ref exception);
         }
 
         /// <summary>A new zeroed object of the class.</summary>
@@ -326,10 +358,15 @@ namespace Il2CppHost
                     result = del.Targets[i](obj, args, ref exception);
                 return result;
             }
-            if (m.Body == null)
+            var body = m.Body;
+            if (body == null)
+                lock (Gate)
+                    if (Classes[m.Class].Definition != IntPtr.Zero && MethodsByKey.TryGetValue((Classes[m.Class].Definition, m.Key), out var shared))
+                        body = Methods[shared].Body;
+            if (body == null)
                 throw new InvalidOperationException($"The host holds no body for method {m.Name} of {GetClassName(m.Class)}.");
             exception = IntPtr.Zero;
-            return m.Body(obj, args, ref exception);
+            return body(obj, args, ref exception);
         }
     }
 }

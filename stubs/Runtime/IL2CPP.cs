@@ -55,10 +55,8 @@ namespace Il2CppInterop.Runtime
 
         public static IntPtr il2cpp_array_new(IntPtr elementTypeInfo, ulong length) => NativeRuntime.NewArray(elementTypeInfo, (long)length);
 
-        /// <summary>Runs the class's native static initialiser; the host's classes hold none.</summary>
-        public static void il2cpp_runtime_class_init(IntPtr klass)
-        {
-        }
+        /// <summary>Runs the class's native static initialiser, once, where the host holds a body for it.</summary>
+        public static void il2cpp_runtime_class_init(IntPtr klass) => NativeRuntime.InitClass(klass);
 
         /// <summary>The override of a virtual method for the object's class; the host's classes hold no
         /// vtables, so a method is its own override.</summary>
