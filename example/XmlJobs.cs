@@ -13,11 +13,13 @@ using System.Collections.Generic;
 using NumberStyles = System.Globalization.NumberStyles;
 using System.IO;
 using System.Linq;
+using System.Text.RegularExpressions;
 using Il2CppHost;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
+using SystemXml::Cpp2IlInjected;
 using SystemXml::Il2CppSystem.Xml;
 using SystemXml::Il2CppSystem.Xml.XPath;
 using SystemXml::Il2CppSystem.Xml.Xsl;
@@ -35,7 +37,7 @@ public static unsafe class XmlJobs
     public const int ResetableReset = 100663671, ResetableCurrentPosition = 100663672;
     public const int CompileExpression = 100667193, CreateNavigator = 100667170, GetNode = 100666721;
     public const int ChildrenQueryCtor = 100663384, FollowingQueryCtor = 100663469, ParentQueryCtor = 100663623, SelfQueryCtor = 100663832,
-        LogicalExprCtor = 100663523, DescendantIteratorCtor = 100663758, KindChildIteratorCtor = 100663853, ElementDescendantIteratorCtor = 100663857;
+        LogicalExprCtor = 100663523, NodeSetCtor = 100663565, DescendantIteratorCtor = 100663758, KindChildIteratorCtor = 100663853, ElementDescendantIteratorCtor = 100663857;
     public const int XsltResolveVariable = 100670807, XsltResolveFunction = 100670808, FunctionReturnType = 100670802, FunctionInvoke = 100670803,
         VariableType = 100670804, VariableEvaluate = 100670805;
     public const int DOMTextWriterCtor = 100665411, DOMWriteStartElement = 100665412, DOMWriteStartAttribute = 100665413;
@@ -52,23 +54,30 @@ public static unsafe class XmlJobs
         ["upper"] = (XPathResultType.String, 1, 1, args => Convert.ToString(args[0], System.Globalization.CultureInfo.InvariantCulture).ToUpperInvariant()),
         ["concat"] = (XPathResultType.String, 2, int.MaxValue, args => string.Concat(args.Select(arg => Convert.ToString(arg, System.Globalization.CultureInfo.InvariantCulture)))),
     };
-    public static readonly Dictionary<string, object> ContextVariables = new() { ["greeting"] = "hello", ["limit"] = 2.0 };
+    public static readonly Dictionary<string, object> ContextVariables = new() { ["greeting"] = "hello", ["limit"] = 2.0, ["strict"] = true };
+    /// <summary>The namespaces the application's XSLT context gives its prefixes.</summary>
+    public static readonly Dictionary<string, string> ContextNamespaces = new() { ["x"] = "urn:x" };
 
     /// <summary>A native iterator's or query's walk: the nodes it gives, in order, and how many it has given.</summary>
     private sealed class Walk
     {
         public List<Managed> Nodes = new List<Managed>();
         public int Position;
+        /// <summary>The node it stands on before its first MoveNext, if any.</summary>
+        public Managed Start;
     }
 
-    /// <summary>How a query was made: the query it reads, and the name and node type its step keeps.</summary>
-    private sealed record Step(IntPtr Input, string Name, XPathNodeType Type);
+    /// <summary>
+    /// How a query was made: the query it reads, its axis, the name, prefix and node type its step keeps, and the namespace
+    /// an XSLT context gave the prefix (none: any namespace).
+    /// </summary>
+    private sealed record Step(IntPtr Input, Func<Managed, IEnumerable<Managed>> Axis, string Name, string Prefix, XPathNodeType Type, string Uri = null);
 
     private static readonly ConcurrentDictionary<IntPtr, Managed> Navigators = new();
     private static readonly ConcurrentDictionary<IntPtr, System.Xml.XmlNode> DomNodes = new();
     private static readonly ConcurrentDictionary<IntPtr, Walk> Walks = new();
     private static readonly ConcurrentDictionary<IntPtr, Step> Steps = new();
-    /// <summary>What else a native object stands for: a document, a compiled expression, a writer, a function's or variable's name, a list's items.</summary>
+    /// <summary>What else a native object stands for: a document, a compiled expression, a writer, a function's or variable's name, a list's items, an XSLT context's state.</summary>
     private static readonly ConcurrentDictionary<IntPtr, object> Held = new();
     private static readonly Dictionary<IntPtr, Func<Managed, IEnumerable<Managed>>> Axes = new();
 
@@ -144,7 +153,10 @@ public static unsafe class XmlJobs
         return names.Count == 0 ? "none" : string.Join(", ", names);
     }
 
-    /// <summary>A native object of T made by running its native constructor with these arguments, as the host's own code makes it.</summary>
+    /// <summary>
+    /// A native object of T made by running its native constructor with these arguments, as the host's own code makes it;
+    /// a value type's constructor runs on its unboxed value.
+    /// </summary>
     public static T Made<T>(int ctor, params object[] args) where T : Il2CppObjectBase
     {
         var made = IL2CPP.il2cpp_object_new(Class<T>());
@@ -160,11 +172,17 @@ public static unsafe class XmlJobs
                 slots[k] = &values[k];
             }
         }
-        Invoke(Class<T>(), ctor, made, slots);
+        Invoke(Class<T>(), ctor, typeof(Il2CppSystem.ValueType).IsAssignableFrom(typeof(T)) ? IL2CPP.il2cpp_object_unbox(made) : made, slots);
         return Il2CppObjectPool.Get<T>(made);
     }
 
     private static IntPtr BoxBool(bool value) => Box(Class<bool>(), value);
+
+    /// <summary>A field of a value whose method runs on it unboxed: the field's offset counts from the start of its box.</summary>
+    private static IntPtr* ValueSlot(IntPtr value, IntPtr klass, string field) => Slot(value - NativeRuntime.HeaderSize, klass, field);
+
+    /// <summary>The native exception of the class that .NET's refusal has, raised by a body instead of letting it out.</summary>
+    private static IntPtr Refused(Exception e) => IL2CPP.il2cpp_object_new(IL2CPP.GetIl2CppClass("mscorlib.dll", e.GetType().Namespace, e.GetType().Name));
 
     private static void On(IntPtr klass, MethodBody body, params int[] tokens)
     {
@@ -182,12 +200,13 @@ public static unsafe class XmlJobs
             exception = NativeException("InvalidCastException");
             return IntPtr.Zero;
         });
-        // An expression is compiled by the host's XPath; one it can't read raises an XPathException.
-        NativeRuntime.SetBody(Class<XPathExpression>(), CompileExpression, (IntPtr instance, void** args, ref IntPtr exception) =>
+        // An expression is compiled by the host's XPath, its prefixes read through the resolver when given one; an expression
+        // it can't read, or a prefix the resolver lacks, raises an XPathException, as SetContext does.
+        MethodBody Compile(bool resolved) => (IntPtr instance, void** args, ref IntPtr exception) =>
         {
             try
             {
-                var compiled = System.Xml.XPath.XPathExpression.Compile(IL2CPP.Il2CppStringToManaged((IntPtr)args[0]));
+                var compiled = System.Xml.XPath.XPathExpression.Compile(StringArg((IntPtr)args, 0), resolved ? Resolver((IntPtr)args[1]) : null);
                 var made = IL2CPP.il2cpp_object_new(IL2CPP.GetIl2CppClass("System.Xml.dll", "MS.Internal.Xml.XPath", "CompiledXpathExpr"));
                 Held[made] = compiled;
                 return made;
@@ -197,7 +216,38 @@ public static unsafe class XmlJobs
                 exception = IL2CPP.il2cpp_object_new(XPathException);
                 return IntPtr.Zero;
             }
-        });
+        };
+        var expression = Class<XPathExpression>();
+        NativeRuntime.SetBody(expression, CompileExpression, Compile(false));
+        NativeRuntime.SetBody(expression, 100667194, Compile(true));
+        // The base constructor leaves an expression holding nothing compiled, which takes no context.
+        NativeRuntime.SetBody(expression, 100667190, (IntPtr instance, void** args, ref IntPtr exception) => IntPtr.Zero);
+        On(expression, (IntPtr instance, void** args, ref IntPtr exception) =>
+        {
+            try
+            {
+                if (Held.GetValueOrDefault(instance) is System.Xml.XPath.XPathExpression compiled)
+                    compiled.SetContext(Resolver((IntPtr)args[0]));
+                else
+                    exception = NativeException("NotSupportedException");
+            }
+            catch (System.Xml.XPath.XPathException)
+            {
+                exception = IL2CPP.il2cpp_object_new(XPathException);
+            }
+            return IntPtr.Zero;
+        }, 100667191, 100667192);
+    }
+
+    /// <summary>The namespaces a native resolver stands for: an XsltContext's, or those in scope at a navigator's node.</summary>
+    private static System.Xml.IXmlNamespaceResolver Resolver(IntPtr native)
+        => native == IntPtr.Zero ? null : Held.TryGetValue(native, out var held) ? (System.Xml.IXmlNamespaceResolver)held : Navigators[native];
+
+    /// <summary>The names of the nodes the host's XPath selects with the compiled expression from the navigator's node.</summary>
+    public static string SelectedNames(XPathExpression expression, XPathNavigator at)
+    {
+        var names = Selected(Navigators[at.Pointer].Select((System.Xml.XPath.XPathExpression)Held[expression.Pointer])).Select(node => node.Name).ToList();
+        return names.Count == 0 ? "none" : string.Join(", ", names);
     }
 
     /// <summary>What the host compiled an expression to give: NodeSet, Number, String or Boolean.</summary>
@@ -208,7 +258,7 @@ public static unsafe class XmlJobs
     private static IntPtr Copy(IntPtr from, IntPtr to)
     {
         var walk = Walks[from];
-        Walks[to] = new Walk { Nodes = walk.Nodes, Position = walk.Position };
+        Walks[to] = new Walk { Nodes = walk.Nodes, Position = walk.Position, Start = walk.Start };
         if (Steps.TryGetValue(from, out var step)) Steps[to] = step;
         return to;
     }
@@ -238,7 +288,7 @@ public static unsafe class XmlJobs
     private static Managed CurrentOf(IntPtr iterator)
     {
         var walk = Walks[iterator];
-        return walk.Position == 0 || walk.Position > walk.Nodes.Count ? null : walk.Nodes[walk.Position - 1];
+        return walk.Position == 0 ? walk.Start : walk.Position > walk.Nodes.Count ? null : walk.Nodes[walk.Position - 1];
     }
 
     private static IntPtr Clone(IntPtr iterator) => Copy(iterator, IL2CPP.il2cpp_object_new(NativeRuntime.GetObjectClass(iterator)));
@@ -254,14 +304,23 @@ public static unsafe class XmlJobs
         Walks[instance].Position = 0;
         return IntPtr.Zero;
     };
-    private static readonly MethodBody GetEnumeratorBody = (IntPtr instance, void** args, ref IntPtr exception)
-        => Made<XPathNodeIterator.Enumerator>(EnumeratorCtor, new XPathNodeIterator(instance)).Pointer;
+    /// <summary>An iterator's enumerator goes on from where the iterator stands; an array iterator's walks its whole list.</summary>
+    private static readonly MethodBody GetEnumeratorBody = (IntPtr instance, void** args, ref IntPtr exception) =>
+    {
+        if (NativeRuntime.GetObjectClass(instance) == Class<XPathArrayIterator>())
+            Walks[instance = Clone(instance)].Position = 0;
+        return Made<XPathNodeIterator.Enumerator>(EnumeratorCtor, new XPathNodeIterator(instance)).Pointer;
+    };
 
-    /// <summary>A constructor body that starts the object's walk over the nodes its arguments select.</summary>
-    private static void Ctor(IntPtr klass, int token, Func<IntPtr, IEnumerable<Managed>> select)
+    /// <summary>
+    /// A constructor body that starts the object's walk over the nodes its arguments select; an iterator made on its
+    /// navigator (the first argument) may stand on it from the start.
+    /// </summary>
+    private static void Ctor(IntPtr klass, int token, Func<IntPtr, IEnumerable<Managed>> select, bool onNavigator = false)
         => NativeRuntime.SetBody(klass, token, (IntPtr instance, void** args, ref IntPtr exception) =>
         {
             Walks[instance] = Over(select((IntPtr)args));
+            if (onNavigator) Walks[instance].Start = NavArg((IntPtr)args, 0).Clone();
             return IntPtr.Zero;
         });
 
@@ -281,6 +340,12 @@ public static unsafe class XmlJobs
         On(Class<XPathNodeIterator>(), GetEnumeratorBody, IteratorGetEnumerator);
         On(Class<ResetableIterator>(), ResetBody, ResetableReset);
         On(Class<ResetableIterator>(), PositionBody, ResetableCurrentPosition);
+        // The base iterators, made on their own, give no nodes; a copy goes on from where its original stands, and
+        // ResetCount starts the count of nodes given over.
+        Ctor(Class<XPathNodeIterator>(), 100667282, args => []);
+        Ctor(Class<ResetableIterator>(), 100663668, args => []);
+        On(Class<ResetableIterator>(), CopyBody, 100663669);
+        On(Class<ResetableIterator>(), ResetBody, 100663670);
 
         // The enumerator walks a clone of the iterator it was made on, started by its first MoveNext.
         var enumerator = Class<XPathNodeIterator.Enumerator>();
@@ -325,6 +390,8 @@ public static unsafe class XmlJobs
         On(Class<XPathAxisIterator>(), CurrentBody, 100663750);
         On(Class<XPathAxisIterator>(), PositionBody, 100663751);
         On(Class<XPathAxisIterator>(), CopyBody, 100663749);
+        // Its walk holds only the nodes its axis selects, so it matches while it stands on one of them.
+        On(Class<XPathAxisIterator>(), (IntPtr instance, void** args, ref IntPtr exception) => BoxBool(CurrentOf(instance) != null), 100663752);
         Ctor(Class<XPathChildIterator>(), 100663754, args => Children(NavArg(args, 0)).Where(node
             => node.NodeType == System.Xml.XPath.XPathNodeType.Element && node.LocalName == StringArg(args, 1) && node.NamespaceURI == StringArg(args, 2)));
         On(Class<XPathChildIterator>(), CopyBody, 100663755);
@@ -335,7 +402,7 @@ public static unsafe class XmlJobs
         On(Class<XPathDescendantIterator>(), CopyBody, 100663760);
         On(Class<XPathDescendantIterator>(), CloneBody, 100663761);
         On(Class<XPathDescendantIterator>(), MoveNextBody, 100663762);
-        Ctor(Class<XPathSingletonIterator>(), 100663836, args => [NavArg(args, 0)]);
+        Ctor(Class<XPathSingletonIterator>(), 100663836, args => [NavArg(args, 0)], onNavigator: true);
         On(Class<XPathSingletonIterator>(), CopyBody, 100663838);
         On(Class<XPathSingletonIterator>(), CloneBody, 100663839);
         On(Class<XPathSingletonIterator>(), CurrentBody, 100663840);
@@ -384,16 +451,20 @@ public static unsafe class XmlJobs
         On(Class<XPathArrayIterator>(), ResetBody, 100663744);
         On(Class<XPathArrayIterator>(), GetEnumeratorBody, 100663745);
 
-        // The DOM's element iterators: the elements under the navigator's node, and the node itself for the _AndSelf ones.
+        // The DOM's element iterators: the elements under the navigator's node, and the node itself for the _AndSelf ones; they
+        // match element nodes.
         var descendants = Class<DocumentXPathNodeIterator_ElemDescendants>();
+        MethodBody isElement = (IntPtr instance, void** args, ref IntPtr exception) => BoxBool(DomNodes[(IntPtr)args[0]].NodeType == System.Xml.XmlNodeType.Element);
+        Ctor(descendants, 100665979, args => Elements(NavArg(args, 0), false, node => true));
+        On(descendants, CopyBody, 100665980);
+        On(descendants, isElement, 100665981);
         On(descendants, CurrentBody, 100665982);
         On(descendants, PositionBody, 100665983);
         On(descendants, MoveNextBody, 100665985);
         Ctor(Class<DocumentXPathNodeIterator_AllElemChildren>(), 100665986, args => Elements(NavArg(args, 0), false, node => true));
         On(Class<DocumentXPathNodeIterator_AllElemChildren>(), CopyBody, 100665987);
         On(Class<DocumentXPathNodeIterator_AllElemChildren>(), CloneBody, 100665988);
-        NativeRuntime.SetBody(Class<DocumentXPathNodeIterator_AllElemChildren>(), 100665989, (IntPtr instance, void** args, ref IntPtr exception)
-            => BoxBool(DomNodes[(IntPtr)args[0]].NodeType == System.Xml.XmlNodeType.Element));
+        On(Class<DocumentXPathNodeIterator_AllElemChildren>(), isElement, 100665989);
         Ctor(Class<DocumentXPathNodeIterator_AllElemChildren_AndSelf>(), 100665990, args => Elements(NavArg(args, 0), true, node => true));
         On(Class<DocumentXPathNodeIterator_AllElemChildren_AndSelf>(), CopyBody, 100665991);
         On(Class<DocumentXPathNodeIterator_AllElemChildren_AndSelf>(), CloneBody, 100665992);
@@ -416,7 +487,8 @@ public static unsafe class XmlJobs
         On(Class<DocumentXPathNodeIterator_Empty>(), PositionBody, 100665977);
         On(Class<DocumentXPathNodeIterator_Empty>(), CountBody, 100665978);
 
-        // The XPathDocument's iterators: its base keeps the position and current node.
+        // The XPathDocument's iterators: its base keeps the position and current node, standing on its navigator from the start.
+        Ctor(Class<XPathDocumentBaseIterator>(), 100663845, args => [], onNavigator: true);
         On(Class<XPathDocumentBaseIterator>(), CopyBody, 100663846);
         On(Class<XPathDocumentBaseIterator>(), CurrentBody, 100663847);
         On(Class<XPathDocumentBaseIterator>(), PositionBody, 100663848);
@@ -474,15 +546,20 @@ public static unsafe class XmlJobs
             return [root];
         }
         if (!Steps.TryGetValue(query, out var step)) return [context.Clone()];
-        return InDocumentOrder(Select(step.Input, context).SelectMany(Axes[klass]).Where(node
-            => (step.Type == XPathNodeType.All || (int)node.NodeType == (int)step.Type) && (string.IsNullOrEmpty(step.Name) || node.LocalName == step.Name)));
+        return InDocumentOrder(Select(step.Input, context).SelectMany(step.Axis).Where(node
+            => (step.Type == XPathNodeType.All || (int)node.NodeType == (int)step.Type)
+                && (string.IsNullOrEmpty(step.Name) || node.LocalName == step.Name && (step.Uri == null || node.NamespaceURI == step.Uri))));
     }
 
     private static List<string> Values(IntPtr query, Managed context) => Select(query, context).Select(node => node.Value).ToList();
 
-    private static double Number(string value)
-        => double.TryParse(value, NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out var number) ? number : double.NaN;
+    /// <summary>An XPath number: digits with an optional point and a leading minus, between whitespace; no plus, exponent or name.</summary>
+    private static readonly Regex XPathNumber = new(@"^[ \t\r\n]*-?([0-9]+(\.[0-9]*)?|\.[0-9]+)[ \t\r\n]*$");
 
+    private static double Number(string value)
+        => XPathNumber.IsMatch(value) ? double.Parse(value, NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture) : double.NaN;
+
+    /// <summary>The comparison of the operator, from EQ to GE; Evaluate refuses every other operator first.</summary>
     private static bool Compare(Operator.Op op, string a, string b) => op switch
     {
         Operator.Op.EQ => a == b,
@@ -495,10 +572,12 @@ public static unsafe class XmlJobs
 
     private static void RegisterQueries()
     {
-        // An axis query keeps its input, name and node type; Evaluate walks what it selects from the context iterator's current node.
+        // An axis query keeps its input, axis, name, prefix and node type; Evaluate walks what it selects from the context iterator's current node.
         MethodBody StepCtor(bool named) => (IntPtr instance, void** args, ref IntPtr exception) =>
         {
-            Steps[instance] = named ? new Step((IntPtr)args[0], StringArg((IntPtr)args, 1), ValueArg<XPathNodeType>((IntPtr)args, 3)) : new Step((IntPtr)args[0], null, XPathNodeType.All);
+            var axis = Axes[NativeRuntime.GetObjectClass(instance)];
+            Steps[instance] = named ? new Step((IntPtr)args[0], axis, StringArg((IntPtr)args, 1), StringArg((IntPtr)args, 2), ValueArg<XPathNodeType>((IntPtr)args, 3))
+                : new Step((IntPtr)args[0], axis, null, null, XPathNodeType.All);
             Walks[instance] = new Walk();
             return IntPtr.Zero;
         };
@@ -528,6 +607,7 @@ public static unsafe class XmlJobs
         On(Class<XPathSelfQuery>(), CopyBody, 100663833);
         On(Class<XPathSelfQuery>(), advance, 100663834);
         On(Class<XPathSelfQuery>(), CloneBody, 100663835);
+        On(Class<CacheAxisQuery>(), CopyBody, 100663358);
         On(Class<CacheAxisQuery>(), ResetBody, 100663359);
         On(Class<CacheAxisQuery>(), evaluate, 100663360);
         On(Class<CacheAxisQuery>(), advance, 100663361);
@@ -567,7 +647,8 @@ public static unsafe class XmlJobs
             exception = IL2CPP.il2cpp_object_new(XPathException);
             return IntPtr.Zero;
         }, 100663716, 100663717, 100663718, 100663719);
-        // A comparison holds when some value of its first operand's nodes compares so with some value of its second's.
+        // A comparison holds when some value of its first operand's nodes compares so with some value of its second's; an
+        // operator that neither joins nor compares is refused with an XPathException.
         var logical = Class<LogicalExpr>();
         NativeRuntime.SetBody(logical, LogicalExprCtor, (IntPtr instance, void** args, ref IntPtr exception) =>
         {
@@ -586,6 +667,11 @@ public static unsafe class XmlJobs
         {
             var context = CurrentOf((IntPtr)args[0]);
             var op = *(Operator.Op*)Slot(instance, logical, "op");
+            if (op < Operator.Op.OR || op > Operator.Op.GE)
+            {
+                exception = IL2CPP.il2cpp_object_new(XPathException);
+                return IntPtr.Zero;
+            }
             var first = Values(*Slot(instance, logical, "opnd1"), context);
             var second = Values(*Slot(instance, logical, "opnd2"), context);
             return BoxBool(op switch
@@ -596,12 +682,100 @@ public static unsafe class XmlJobs
             });
         });
         On(logical, CloneBody, 100663557);
+        // Rtf reads a result tree fragment, a navigator, as its node's value; nothing else is one.
+        NativeRuntime.SetBody(logical, 100663558, (IntPtr instance, void** args, ref IntPtr exception) =>
+        {
+            if (Navigators.TryGetValue((IntPtr)args[0], out var fragment)) return IL2CPP.ManagedStringToIl2Cpp(fragment.Value);
+            exception = NativeException("InvalidCastException");
+            return IntPtr.Zero;
+        });
+
+        // A query given an XSLT context reads its step's prefix by the context's namespaces, raising an XPathException for a
+        // prefix they lack, and passes the context on to the queries it reads; no context leaves its names in any namespace.
+        void SetXsltContext(IntPtr query, System.Xml.IXmlNamespaceResolver context, ref IntPtr exception)
+        {
+            if (NativeRuntime.GetObjectClass(query) == logical)
+            {
+                SetXsltContext(*Slot(query, logical, "opnd1"), context, ref exception);
+                SetXsltContext(*Slot(query, logical, "opnd2"), context, ref exception);
+            }
+            if (!Steps.TryGetValue(query, out var step) || exception != IntPtr.Zero) return;
+            var named = context != null && !string.IsNullOrEmpty(step.Name);
+            var uri = named ? context.LookupNamespace(step.Prefix ?? "") : null;
+            if (named && uri == null)
+            {
+                exception = IL2CPP.il2cpp_object_new(XPathException);
+                return;
+            }
+            Steps[query] = step with { Uri = uri };
+            SetXsltContext(step.Input, context, ref exception);
+        }
+        MethodBody setXsltContext = (IntPtr instance, void** args, ref IntPtr exception) =>
+        {
+            SetXsltContext(instance, Resolver((IntPtr)args[0]), ref exception);
+            return IntPtr.Zero;
+        };
+        // A comparison gives a Boolean, a value query any value, every other query a node set.
+        MethodBody staticType = (IntPtr instance, void** args, ref IntPtr exception) => BoxInt((int)(NativeRuntime.GetObjectClass(instance) == logical ? XPathResultType.Boolean
+            : NativeRuntime.GetObjectClass(instance) == Class<ValueQuery>() ? XPathResultType.Any : XPathResultType.NodeSet));
+        // What a query tells of its nodes: an axis step merges the nodes of each input node into document order; a query that
+        // caches its nodes knows their positions and count, a reverse one counting them from the end; the others tell nothing.
+        const QueryProps cached = QueryProps.Position | QueryProps.Count | QueryProps.Cached;
+        var props = new Dictionary<IntPtr, QueryProps>
+        {
+            [Class<ChildrenQuery>()] = QueryProps.Merge, [Class<FollowingQuery>()] = QueryProps.Merge, [Class<XPathSelfQuery>()] = QueryProps.Merge,
+            [Class<CacheAxisQuery>()] = cached, [Class<ParentQuery>()] = cached, [Class<DocumentOrderQuery>()] = cached,
+            [Class<ForwardPositionQuery>()] = cached, [Class<ReversePositionQuery>()] = cached | QueryProps.Reverse,
+        };
+        MethodBody properties = (IntPtr instance, void** args, ref IntPtr exception) => BoxInt((int)props.GetValueOrDefault(NativeRuntime.GetObjectClass(instance)));
+        NativeRuntime.SetBody(Class<Query>(), "SetXsltContext(System.Xml.Xsl.XsltContext)", setXsltContext);
+        NativeRuntime.SetBody(Class<Query>(), "get_StaticType()", staticType);
+        NativeRuntime.SetBody(Class<Query>(), "get_Properties()", properties);
+        On(logical, setXsltContext, 100663525);
+        On(logical, staticType, 100663559);
+        On(Class<CacheAxisQuery>(), properties, 100663365);
+        On(Class<ReversePositionQuery>(), properties, 100663677);
+
+        // A NodeSet walks its query's nodes: MoveNext advances the query and keeps the node it reaches, whose value Value
+        // gives (no node: a NullReferenceException); Reset starts the query over.
+        var nodeSet = Class<LogicalExpr.NodeSet>();
+        NativeRuntime.SetBody(nodeSet, NodeSetCtor, (IntPtr instance, void** args, ref IntPtr exception) =>
+        {
+            *ValueSlot(instance, nodeSet, "opnd") = (IntPtr)args[0];
+            return IntPtr.Zero;
+        });
+        NativeRuntime.SetBody(nodeSet, 100663566, (IntPtr instance, void** args, ref IntPtr exception)
+            => BoxBool((*ValueSlot(instance, nodeSet, "current") = advance(*ValueSlot(instance, nodeSet, "opnd"), null, ref exception)) != IntPtr.Zero));
+        NativeRuntime.SetBody(nodeSet, 100663567, (IntPtr instance, void** args, ref IntPtr exception) =>
+        {
+            *ValueSlot(instance, nodeSet, "current") = IntPtr.Zero;
+            return ResetBody(*ValueSlot(instance, nodeSet, "opnd"), null, ref exception);
+        });
+        NativeRuntime.SetBody(nodeSet, 100663568, (IntPtr instance, void** args, ref IntPtr exception) =>
+        {
+            if (Navigators.TryGetValue(*ValueSlot(instance, nodeSet, "current"), out var node)) return IL2CPP.ManagedStringToIl2Cpp(node.Value);
+            exception = NativeException("NullReferenceException");
+            return IntPtr.Zero;
+        });
     }
 
     // ---- XSLT context ----
 
-    /// <summary>A native XsltContext of the application, as the host hands it out.</summary>
-    public static XsltContext Context() => NewNative<XsltContext>();
+    /// <summary>What a native XsltContext of the application holds: its namespaces, and the elements whose whitespace it strips ("*": all).</summary>
+    private sealed class ContextState(string[] strip) : System.Xml.XmlNamespaceManager(new System.Xml.NameTable())
+    {
+        public readonly HashSet<string> Strip = [.. strip];
+    }
+
+    /// <summary>A native XsltContext of the application, stripping the whitespace of these elements, as the host hands it out.</summary>
+    public static XsltContext Context(params string[] strip)
+    {
+        var context = NewNative<XsltContext>();
+        var state = new ContextState(strip);
+        foreach (var (prefix, uri) in ContextNamespaces) state.AddNamespace(prefix, uri);
+        Held[context.Pointer] = state;
+        return context;
+    }
 
     private static IntPtr ToNative(object value) => value switch
     {
@@ -656,9 +830,20 @@ public static unsafe class XmlJobs
             return ToNative(function.Body([.. Enumerable.Range(0, given.Length).Select(k => ToManaged(given[k].Pointer))]));
         });
         NativeRuntime.SetBody(Class<IXsltContextVariable>(), VariableType, (IntPtr instance, void** args, ref IntPtr exception)
-            => BoxInt((int)(ContextVariables[(string)Held[instance]] is string ? XPathResultType.String : XPathResultType.Number)));
+            => BoxInt((int)(ContextVariables[(string)Held[instance]] switch { string => XPathResultType.String, bool => XPathResultType.Boolean, _ => XPathResultType.Number })));
         NativeRuntime.SetBody(Class<IXsltContextVariable>(), VariableEvaluate, (IntPtr instance, void** args, ref IntPtr exception)
             => ToNative(ContextVariables[(string)Held[instance]]));
+        // The context keeps whitespace nodes unless it strips every element's; it preserves a node's whitespace unless it
+        // strips that of the node's element (a text node's parent).
+        NativeRuntime.SetBody(Class<XsltContext>(), 100670809, (IntPtr instance, void** args, ref IntPtr exception)
+            => BoxBool(!((ContextState)Held[instance]).Strip.Contains("*")));
+        NativeRuntime.SetBody(Class<XsltContext>(), 100670810, (IntPtr instance, void** args, ref IntPtr exception) =>
+        {
+            var strip = ((ContextState)Held[instance]).Strip;
+            var element = NavArg((IntPtr)args, 0).Clone();
+            if (element.NodeType != System.Xml.XPath.XPathNodeType.Element) element.MoveToParent();
+            return BoxBool(!strip.Contains("*") && !strip.Contains(element.LocalName));
+        });
     }
 
     // ---- DOM helpers ----
@@ -688,15 +873,23 @@ public static unsafe class XmlJobs
 
     private static void RegisterDom()
     {
-        // The DOM writer writes through an XmlTextWriter on the file; a prefix with no namespace is dropped.
+        // The DOM writer writes through an XmlTextWriter on the file; a prefix with no namespace is dropped. A file it can't
+        // open, or a write .NET's writer refuses, raises the native exception of that kind.
         var writer = Class<XmlDOMTextWriter>();
         NativeRuntime.SetBody(writer, DOMTextWriterCtor, (IntPtr instance, void** args, ref IntPtr exception) =>
         {
             var path = StringArg((IntPtr)args, 0);
-            if (path == null)
-                exception = NativeException("ArgumentNullException");
-            else
-                Held[instance] = new System.Xml.XmlTextWriter(path, null);
+            try
+            {
+                if (path == null)
+                    exception = NativeException("ArgumentNullException");
+                else
+                    Held[instance] = new System.Xml.XmlTextWriter(path, null);
+            }
+            catch (Exception e) when (e is IOException or UnauthorizedAccessException or ArgumentException)
+            {
+                exception = Refused(e);
+            }
             return IntPtr.Zero;
         });
         MethodBody Write(Action<System.Xml.XmlTextWriter, string, string, string> write) => (IntPtr instance, void** args, ref IntPtr exception) =>
@@ -704,12 +897,24 @@ public static unsafe class XmlJobs
             var (prefix, localName, ns) = (StringArg((IntPtr)args, 0), StringArg((IntPtr)args, 1), StringArg((IntPtr)args, 2));
             if (string.IsNullOrEmpty(ns) && !string.IsNullOrEmpty(prefix)) prefix = string.Empty;
             var to = (System.Xml.XmlTextWriter)Held[instance];
-            write(to, prefix, localName, ns);
-            to.Flush();
+            try
+            {
+                write(to, prefix, localName, ns);
+                to.Flush();
+            }
+            catch (Exception e) when (e is InvalidOperationException or ArgumentException)
+            {
+                exception = Refused(e);
+            }
             return IntPtr.Zero;
         };
-        NativeRuntime.SetBody(writer, DOMWriteStartElement, Write((to, prefix, localName, ns) => to.WriteStartElement(prefix, localName, ns)));
-        NativeRuntime.SetBody(writer, DOMWriteStartAttribute, Write((to, prefix, localName, ns) => to.WriteStartAttribute(prefix, localName, ns)));
+        var startElement = Write((to, prefix, localName, ns) => to.WriteStartElement(prefix, localName, ns));
+        var startAttribute = Write((to, prefix, localName, ns) => to.WriteStartAttribute(prefix, localName, ns));
+        NativeRuntime.SetBody(writer, DOMWriteStartElement, startElement);
+        NativeRuntime.SetBody(writer, DOMWriteStartAttribute, startAttribute);
+        // Called through the base class XmlTextWriter, the DOM writer's own methods run.
+        NativeRuntime.SetBody(Class<XmlTextWriter>(), "WriteStartElement(System.String,System.String,System.String)", startElement);
+        NativeRuntime.SetBody(Class<XmlTextWriter>(), "WriteStartAttribute(System.String,System.String,System.String)", startAttribute);
 
         // The list enumerator keeps its list, index and whether the index is on a node in the object's fields.
         var enumerator = Class<XmlNodeListEnumerator>();
@@ -722,6 +927,7 @@ public static unsafe class XmlJobs
         NativeRuntime.SetBody(enumerator, NodeListEnumeratorReset, (IntPtr instance, void** args, ref IntPtr exception) =>
         {
             *(int*)Slot(instance, enumerator, "index") = -1;
+            *(bool*)Slot(instance, enumerator, "valid") = false;
             return IntPtr.Zero;
         });
         NativeRuntime.SetBody(enumerator, NodeListEnumeratorMoveNext, (IntPtr instance, void** args, ref IntPtr exception) =>
@@ -729,7 +935,7 @@ public static unsafe class XmlJobs
             var index = (int*)Slot(instance, enumerator, "index");
             var items = (List<IntPtr>)Held[*Slot(instance, enumerator, "list")];
             ++*index;
-            if (*index > items.Count - 1) return BoxBool(false);
+            if (*index > items.Count - 1) return BoxBool(*(bool*)Slot(instance, enumerator, "valid") = false);
             return BoxBool(*(bool*)Slot(instance, enumerator, "valid") = items[*index] != IntPtr.Zero);
         });
         NativeRuntime.SetBody(enumerator, NodeListEnumeratorCurrent, (IntPtr instance, void** args, ref IntPtr exception)
@@ -739,15 +945,20 @@ public static unsafe class XmlJobs
         var decoder = Class<Base64Decoder>();
         int* Field(IntPtr instance, string name) => (int*)Slot(instance, decoder, name);
         NativeRuntime.SetBody(decoder, Base64Ctor, (IntPtr instance, void** args, ref IntPtr exception) => IntPtr.Zero);
-        NativeRuntime.SetBody(decoder, Base64DecodedCount, (IntPtr instance, void** args, ref IntPtr exception)
-            => BoxInt(*Field(instance, "curIndex") - *Field(instance, "startIndex")));
-        NativeRuntime.SetBody(decoder, Base64IsFull, (IntPtr instance, void** args, ref IntPtr exception)
-            => BoxBool(*Field(instance, "curIndex") >= *Field(instance, "endIndex")));
-        NativeRuntime.SetBody(decoder, Base64Reset, (IntPtr instance, void** args, ref IntPtr exception) =>
+        MethodBody decodedCount = (IntPtr instance, void** args, ref IntPtr exception) => BoxInt(*Field(instance, "curIndex") - *Field(instance, "startIndex"));
+        MethodBody isFull = (IntPtr instance, void** args, ref IntPtr exception) => BoxBool(*Field(instance, "curIndex") >= *Field(instance, "endIndex"));
+        MethodBody reset = (IntPtr instance, void** args, ref IntPtr exception) =>
         {
             *Field(instance, "bits") = *Field(instance, "bitsFilled") = 0;
             return IntPtr.Zero;
-        });
+        };
+        NativeRuntime.SetBody(decoder, Base64DecodedCount, decodedCount);
+        NativeRuntime.SetBody(decoder, Base64IsFull, isFull);
+        NativeRuntime.SetBody(decoder, Base64Reset, reset);
+        // Called through the base class IncrementalReadDecoder, the decoder's own methods run.
+        NativeRuntime.SetBody(Class<IncrementalReadDecoder>(), "get_DecodedCount()", decodedCount);
+        NativeRuntime.SetBody(Class<IncrementalReadDecoder>(), "get_IsFull()", isFull);
+        NativeRuntime.SetBody(Class<IncrementalReadDecoder>(), "Reset()", reset);
         // The map gives each Base64 character its value, and 0xFF to every other character up to 'z'.
         NativeRuntime.SetBody(decoder, Base64ConstructMap, (IntPtr instance, void** args, ref IntPtr exception) =>
         {
@@ -790,16 +1001,41 @@ public static unsafe class XmlJobs
         NativeRuntime.SetBody(stack, StackPeek, (IntPtr instance, void** args, ref IntPtr exception) => Top(instance, ref exception, false));
         NativeRuntime.SetBody(stack, StackClone, (IntPtr instance, void** args, ref IntPtr exception) =>
         {
-            var clone = IL2CPP.il2cpp_object_new(stack);
+            var clone = IL2CPP.il2cpp_object_new(NativeRuntime.GetObjectClass(instance));
             items[clone] = new List<IntPtr>(items[instance]);
             return clone;
         });
+
+        // The debugger's proxy of a DOM node shows its type and name, and its value when it has one; of no node it raises a
+        // NullReferenceException.
+        var proxy = Class<DebuggerDisplayXmlNodeProxy>();
+        NativeRuntime.SetBody(proxy, 100665863, (IntPtr instance, void** args, ref IntPtr exception) =>
+        {
+            *ValueSlot(instance, proxy, "node") = (IntPtr)args[0];
+            return IntPtr.Zero;
+        });
+        NativeRuntime.SetBody(proxy, 100665864, (IntPtr instance, void** args, ref IntPtr exception) =>
+        {
+            if (!DomNodes.TryGetValue(*ValueSlot(instance, proxy, "node"), out var node))
+            {
+                exception = NativeException("NullReferenceException");
+                return IntPtr.Zero;
+            }
+            var shown = $"{node.NodeType}, Name=\"{node.Name}\"";
+            return IL2CPP.ManagedStringToIl2Cpp(node.Value == null ? shown : $"{shown}, Value=\"{node.Value}\"");
+        });
+
+        // The attributes Cpp2Il injects take nothing: their fields are written once they are made.
+        MethodBody made = (IntPtr instance, void** args, ref IntPtr exception) => IntPtr.Zero;
+        NativeRuntime.SetBody(Class<AddressAttribute>(), ".ctor()", made);
+        NativeRuntime.SetBody(Class<FieldOffsetAttribute>(), ".ctor()", made);
     }
 
     // ---- the jobs ----
 
     public const string Catalog = "<catalog><book id='1'><title>Dune</title></book><book id='2'><title>Emma</title></book><note>Emma</note></catalog>";
     public const string Shelf = "<shelf><book><title>Ulysses</title></book><note>none</note></shelf>";
+    public const string Prefixed = "<r xmlns:x='urn:x' xmlns:y='urn:y'><x:a>1</x:a><y:a>2</y:a><a>3</a></r>";
 
     public static void Run()
     {
@@ -807,6 +1043,7 @@ public static unsafe class XmlJobs
         RunIterators();
         RunXslt();
         RunDom();
+        RunAttributes();
     }
 
     private static void RunXPath()
@@ -838,8 +1075,42 @@ public static unsafe class XmlJobs
             Console.WriteLine($"001 FollowingQuery following::* from the titles: {Names(new XPathNodeIterator(following.Evaluate(context).Pointer))}; ParentQuery of the titles: {Names(new XPathNodeIterator(parents.Evaluate(context).Pointer))}; ReversePositionQuery over {reverse.Count} books starts at position {reverse.CurrentPosition}");
             var equal = Made<LogicalExpr>(LogicalExprCtor, Operator.Op.EQ, titles, notes);
             Console.WriteLine($"001 LogicalExpr title = note on <{Name(catalog)}>: {Value(equal.Evaluate(context))}");
+            titles.Evaluate(context);
+            var set = Made<LogicalExpr.NodeSet>(NodeSetCtor, titles);
+            var values = new List<string>();
+            while (set.MoveNext()) values.Add(set.Value);
+            set.Reset();
+            set.MoveNext();
+            var parent = Made<ParentQuery>(ParentQueryCtor, titles, "", "", XPathNodeType.Element);
+            var cache = new CacheAxisQuery(parent);
+            Console.WriteLine($"001 LogicalExpr.NodeSet over the titles: {string.Join(", ", values)}; after Reset at '{set.Value}', whose Rtf is '{LogicalExpr.Rtf(set.current)}'; static types: the comparison {equal.StaticType}, the titles {titles.StaticType}; "
+                + $"properties: titles {titles.Properties}, parents {parent.Properties}, reverse {reverse.Properties}; a CacheAxisQuery copied from the ParentQuery selects {Names(new XPathNodeIterator(cache.Evaluate(context).Pointer))}");
         }
-        Console.WriteLine($"001 ValueQuery.Advance {Caught(() => new ValueQuery().Advance())}");
+        Console.WriteLine($"001 ValueQuery.Advance {Caught(() => new ValueQuery().Advance())}; LogicalExpr.Rtf of a string {Caught(() => LogicalExpr.Rtf(new Il2CppSystem.Object(IL2CPP.ManagedStringToIl2Cpp("Dune"))))}; "
+            + $"LogicalExpr with + {Caught(() => Made<LogicalExpr>(LogicalExprCtor, Operator.Op.PLUS, NewNative<ContextQuery>(), NewNative<ContextQuery>()).Evaluate(new XPathSingletonIterator(DocumentElement<XPathNavigator>(Shelf, false))))}");
+
+        // Prefixes read by an XSLT context's namespaces (x = urn:x), by a resolver, or by the namespaces in scope at a node.
+        var root = DocumentElement<XPathNavigator>(Prefixed, false);
+        var at = new XPathSingletonIterator(root);
+        ChildrenQuery Named(string prefix) => Made<ChildrenQuery>(ChildrenQueryCtor, NewNative<ContextQuery>(), "a", prefix, XPathNodeType.Element);
+        string Given(Query query)
+        {
+            var raised = Caught(() => query.SetXsltContext(Context()));
+            return raised == "nothing raised" ? Names(new XPathNodeIterator(query.Evaluate(at).Pointer)) : raised;
+        }
+        var same = Made<LogicalExpr>(LogicalExprCtor, Operator.Op.EQ, Named("x"), Named(""));
+        var before = Value(same.Evaluate(at));
+        same.SetXsltContext(Context());
+        Console.WriteLine($"001 Query.SetXsltContext on <r>: child::x:a selects {Names(new XPathNodeIterator(Named("x").Evaluate(at).Pointer))} with no context, {Given(Named("x"))} with one; child::a {Given(Named(""))}; child::z:a {Given(Named("z"))}; "
+            + $"LogicalExpr x:a = a {before}, with a context {Value(same.Evaluate(at))}");
+        var resolver = new IXmlNamespaceResolver(root.Pointer);
+        var prefixed = XPathExpression.Compile("x:a", resolver);
+        var compiled = SelectedNames(prefixed, root);
+        prefixed.SetContext(new IXmlNamespaceResolver(DocumentElement<XPathNavigator>("<s xmlns:x='urn:y'/>", false).Pointer));
+        var swapped = SelectedNames(prefixed, root);
+        prefixed.SetContext(Context());
+        Console.WriteLine($"001 XPathExpression.Compile(\"y:a\") by the namespaces at <r> selects {SelectedNames(XPathExpression.Compile("y:a", resolver), root)}, by the context's {Caught(() => XPathExpression.Compile("y:a", new IXmlNamespaceResolver(Context().Pointer)))}; "
+            + $"\"x:a\" selects {compiled}, after SetContext with x = urn:y {swapped}, with the context {SelectedNames(prefixed, root)}; SetContext on an expression made uncompiled {Caught(() => new XPathExpression().SetContext(Context()))}");
     }
 
     private static void RunIterators()
@@ -849,11 +1120,15 @@ public static unsafe class XmlJobs
         children.MoveNext();
         var rest = children.Clone();
         Console.WriteLine($"001 XPathChildIterator book under <catalog>: {children.CurrentPosition} walked, clone goes on with {Names(rest)}; count {new XPathChildIterator(catalog, "book", "").Count}, none named 'pen': {new XPathChildIterator(catalog, "pen", "").Count}");
+        var notes = new XPathChildIterator(catalog, "note", "");
+        var matched = new List<bool> { notes.Matches };
+        while (notes.MoveNext()) matched.Add(notes.Matches);
+        Console.WriteLine($"001 XPathAxisIterator.Matches of the note iterator before MoveNext, on the note, after its last MoveNext: {string.Join(", ", matched.Append(notes.Matches))}; of the book iterator one book in: {children.Matches}");
         Console.WriteLine($"001 XPathDescendantIterator elements with self: {Names(Made<XPathDescendantIterator>(DescendantIteratorCtor, catalog, XPathNodeType.Element, true))}; text nodes: {Made<XPathDescendantIterator>(DescendantIteratorCtor, catalog, XPathNodeType.Text, false).Count}");
         var single = new XPathSingletonIterator(catalog);
         var once = Names(single);
         single.Reset();
-        Console.WriteLine($"001 XPathSingletonIterator: {once}; after Reset again {Names(single)}; XPathEmptyIterator.Instance moves: {XPathEmptyIterator.Instance.MoveNext()}, count {XPathEmptyIterator.Instance.Count}");
+        Console.WriteLine($"001 XPathSingletonIterator: {once}; after Reset again {Names(single)}; before MoveNext it stands on {Name(new XPathSingletonIterator(catalog).Current)}, on <shelf>'s {Name(new XPathSingletonIterator(DocumentElement<XPathNavigator>(Shelf, false)).Current)}; XPathEmptyIterator.Instance moves: {XPathEmptyIterator.Instance.MoveNext()}, count {XPathEmptyIterator.Instance.Count}");
         var selection = new XPathSelectionIterator(catalog, Made<ChildrenQuery>(ChildrenQueryCtor, NewNative<ContextQuery>(), "book", "", XPathNodeType.Element));
         var first = Names(selection);
         selection.Reset();
@@ -861,11 +1136,37 @@ public static unsafe class XmlJobs
         var array = new XPathArrayIterator(new XPathChildIterator(catalog, "note", ""));
         var enumerator = new XPathNodeIterator.Enumerator(array.GetEnumerator().Pointer);
         Console.WriteLine($"001 XPathArrayIterator of the notes: count {array.Count}; its enumerator's Current before MoveNext {Caught(() => _ = enumerator.Current)}; then MoveNext {enumerator.MoveNext()} at {Name(enumerator.Current)}, MoveNext {enumerator.MoveNext()}");
+        string Enumerated(Il2CppSystem.Collections.IEnumerator from)
+        {
+            var walking = new XPathNodeIterator.Enumerator(from.Pointer);
+            var names = new List<string>();
+            while (walking.MoveNext()) names.Add(Name(walking.Current));
+            return names.Count == 0 ? "none" : string.Join(", ", names);
+        }
+        var books = new XPathArrayIterator(new XPathChildIterator(catalog, "book", ""));
+        var walked = Names(books);
+        Console.WriteLine($"001 XPathArrayIterator of the books walked to its end ({walked}): its enumerator gives {Enumerated(books.GetEnumerator())}, through XPathNodeIterator {Enumerated(new XPathNodeIterator(books.Pointer).GetEnumerator())}; the book iterator's, one book in, {Enumerated(children.GetEnumerator())}");
+        var partway = new XPathArrayIterator(new XPathChildIterator(catalog, "book", ""));
+        partway.MoveNext();
+        var copied = new ResetableIterator(partway);
+        var goesOn = Names(copied);
+        copied.ResetCount();
+        Console.WriteLine($"001 ResetableIterator copied from the book array one book in goes on with {goesOn}; after ResetCount at {copied.CurrentPosition}, again {Names(copied)}; made on its own it holds {new ResetableIterator().Count}, as XPathNodeIterator does: {new XPathNodeIterator().Count}, moving {new XPathNodeIterator().MoveNext()}");
 
         var dom = DocumentElement<DocumentXPathNavigator>(Catalog, true);
         Console.WriteLine($"001 DocumentXPathNodeIterator_AllElemChildren: {Names(new DocumentXPathNodeIterator_AllElemChildren(dom))}; _AndSelf: {Names(new DocumentXPathNodeIterator_AllElemChildren_AndSelf(dom))}");
+        var descendants = new DocumentXPathNodeIterator_ElemDescendants(dom);
+        var shelf = new DocumentXPathNodeIterator_ElemDescendants(DocumentElement<DocumentXPathNavigator>(Shelf, true));
+        shelf.MoveNext();
+        var documentNode = new IHasXmlNode(Document(Catalog, true).CreateNavigator().Pointer).GetNode();
+        Console.WriteLine($"001 DocumentXPathNodeIterator_ElemDescendants of <catalog>: {Names(descendants)}; of <shelf>, copied one in: {Names(new DocumentXPathNodeIterator_ElemDescendants(shelf))}; Match <catalog> {descendants.Match(new IHasXmlNode(dom.Pointer).GetNode())}, the document {descendants.Match(documentNode)}");
         Console.WriteLine($"001 DocumentXPathNodeIterator_ElemChildren_AndSelf title: {Names(new DocumentXPathNodeIterator_ElemChildren_AndSelf(dom, "title", ""))}; _NoLocalName in no namespace: {new DocumentXPathNodeIterator_ElemChildren_AndSelf_NoLocalName(dom, "").Count}, in urn:x: {new DocumentXPathNodeIterator_ElemChildren_AndSelf_NoLocalName(dom, "urn:x").Count}; _Empty: {new DocumentXPathNodeIterator_Empty(dom).Count}");
         var document = DocumentElement<XPathDocumentNavigator>(Catalog, false);
+        foreach (var at in new[] { document, DocumentElement<XPathDocumentNavigator>(Shelf, false) })
+        {
+            var based = new XPathDocumentBaseIterator(at);
+            Console.WriteLine($"001 XPathDocumentBaseIterator on <{Name(at)}>: stands on {Name(based.Current)} at {based.CurrentPosition}, holds {based.Count}, moves {based.MoveNext()}; its copy stands on {Name(new XPathDocumentBaseIterator(based).Current)}");
+        }
         Console.WriteLine($"001 XPathDocumentElementChildIterator book: {Names(new XPathDocumentElementChildIterator(document, "book", ""))}; KindChildIterator elements: {Made<XPathDocumentKindChildIterator>(KindChildIteratorCtor, document, XPathNodeType.Element).Count}; ElementDescendantIterator title: {Names(Made<XPathDocumentElementDescendantIterator>(ElementDescendantIteratorCtor, document, "title", "", false))}");
     }
 
@@ -878,7 +1179,18 @@ public static unsafe class XmlJobs
         Console.WriteLine($"001 XsltContext function upper returns {upper.ReturnType}: upper('dune') = {Value(upper.Invoke(context, Args("dune"), null))}; concat('a', 'b', 'c') = {Value(concat.Invoke(context, Args("a", "b", "c"), null))}; upper of two {Caught(() => upper.Invoke(context, Args("a", "b"), null))}; unknown 'lower' resolves to {(context.ResolveFunction("", "lower", null) == null ? "null" : "a function")}");
         var greeting = context.ResolveVariable("", "greeting");
         var limit = context.ResolveVariable("", "limit");
-        Console.WriteLine($"001 XsltContext variables: greeting ({greeting.VariableType}) = {Value(greeting.Evaluate(context))}, limit ({limit.VariableType}) = {Value(limit.Evaluate(context))}");
+        var strict = context.ResolveVariable("", "strict");
+        Console.WriteLine($"001 XsltContext variables: greeting ({greeting.VariableType}) = {Value(greeting.Evaluate(context))}, limit ({limit.VariableType}) = {Value(limit.Evaluate(context))}, strict ({strict.VariableType}) = {Value(strict.Evaluate(context))}");
+        var catalog = DocumentElement<XPathNavigator>(Catalog, false);
+        var text = Made<XPathDescendantIterator>(DescendantIteratorCtor, catalog, XPathNodeType.Text, false);
+        text.MoveNext();
+        var note = new XPathChildIterator(catalog, "note", "");
+        note.MoveNext();
+        foreach (var strip in new[] { "title", "*" })
+        {
+            var stripping = Context(strip);
+            Console.WriteLine($"001 XsltContext stripping the whitespace of {strip}: keeps whitespace nodes {stripping.Whitespace}; preserves that of the text '{Value(text.Current)}' in a title {stripping.PreserveWhitespace(text.Current)}, of <note> {stripping.PreserveWhitespace(note.Current)}");
+        }
     }
 
     private static void RunDom()
@@ -888,7 +1200,10 @@ public static unsafe class XmlJobs
         writer.WriteStartElement("x", "root", "");
         writer.WriteStartElement("p", "item", "urn:p");
         writer.WriteStartAttribute("q", "id", "");
-        Console.WriteLine($"001 XmlDOMTextWriter wrote {Written(path)}; with no file name it {Caught(() => new XmlDOMTextWriter(null, null))}");
+        var asBase = new XmlTextWriter(writer.Pointer);
+        asBase.WriteStartElement("y", "child", "urn:y");
+        Console.WriteLine($"001 XmlDOMTextWriter wrote {Written(path)} (the last through XmlTextWriter); an element of the reserved prefix xml {Caught(() => asBase.WriteStartElement("xml", "a", "urn:x"))}; "
+            + $"with no file name it {Caught(() => new XmlDOMTextWriter(null, null))}, in a missing folder {Caught(() => new XmlDOMTextWriter(Path.Combine(path + ".missing", "dom.xml"), null))}");
         File.Delete(path);
 
         var dom = DocumentElement<DocumentXPathNavigator>(Catalog, true);
@@ -896,26 +1211,51 @@ public static unsafe class XmlJobs
         var before = list.Current;
         var walked = new List<string>();
         while (list.MoveNext()) walked.Add(Name(list.Current));
+        var past = list.Current;
         list.Reset();
-        Console.WriteLine($"001 XmlNodeListEnumerator: Current before MoveNext {Name(before)}; walked {string.Join(", ", walked)}; after Reset MoveNext {list.MoveNext()} at {Name(list.Current)}");
+        Console.WriteLine($"001 XmlNodeListEnumerator: Current before MoveNext {Name(before)}; walked {string.Join(", ", walked)}, then Current {Name(past)}; after Reset Current {Name(list.Current)}, MoveNext {list.MoveNext()} at {Name(list.Current)}");
 
         var decoder = new Base64Decoder { buffer = new Il2CppStructArray<byte>(new byte[8]), startIndex = 2, curIndex = 2, endIndex = 8 };
         var empty = $"{decoder.DecodedCount} decoded, full {decoder.IsFull}";
+        decoder.curIndex = 5;
+        var incremental = new IncrementalReadDecoder(decoder.Pointer);
+        var partly = $"{incremental.DecodedCount} decoded, full {incremental.IsFull}";
         decoder.curIndex = 8;
         decoder.bits = 0x3F;
         decoder.bitsFilled = 6;
         decoder.Reset();
+        var reset = $"{decoder.bits}/{decoder.bitsFilled}";
+        decoder.bits = 0x2A;
+        decoder.bitsFilled = 4;
+        incremental.Reset();
         var map = Base64Decoder.ConstructMapBase64();
-        Console.WriteLine($"001 Base64Decoder: {empty}; at its end {decoder.DecodedCount} decoded, full {decoder.IsFull}, Reset leaves bits {decoder.bits}/{decoder.bitsFilled}; map A={map['A']} z={map['z']} /={map['/']} *={map['*']}");
+        Console.WriteLine($"001 Base64Decoder: {empty}; through IncrementalReadDecoder {partly}; at its end {decoder.DecodedCount} decoded, full {incremental.IsFull}, Reset leaves bits {reset}, "
+            + $"through IncrementalReadDecoder {decoder.bits}/{decoder.bitsFilled}; map A={map['A']} z={map['z']} /={map['/']} *={map['*']}");
 
         var stack = new ClonableStack<int>(Ints(3, 5, 8));
         var popped = stack.Pop();
         var clone = stack.Clone();
         clone.Pop();
-        Console.WriteLine($"001 ClonableStack of 3, 5, 8: Pop {popped}, Peek {stack.Peek()}; its clone popped to {clone.Peek()} leaves it at {stack.Peek()}; popped empty: {Caught(() => { var emptied = new ClonableStack<int>(); emptied.Pop(); })}");
+        Console.WriteLine($"001 ClonableStack of 3, 5, 8: Pop {popped}, Peek {stack.Peek()}; its clone popped to {clone.Peek()} leaves it at {stack.Peek()}; popped empty: {Caught(() => { var emptied = new ClonableStack<int>(); emptied.Pop(); })}, of longs too: {Caught(() => new ClonableStack<long>().Pop())}");
 
         var book = new DocumentXPathNodeIterator_ElemChildren_AndSelf(dom, "book", "");
         book.MoveNext();
         Console.WriteLine($"001 IHasXmlNode.GetNode on a DOM navigator at <{Name(book.Current)}>: the XmlNode {Name(new IHasXmlNode(book.Current.Pointer).GetNode())}; on an XPathDocument navigator it {Caught(() => new IHasXmlNode(DocumentElement<XPathNavigator>(Catalog, false).Pointer).GetNode())}");
+        var documentNode = new IHasXmlNode(Document(Shelf, true).CreateNavigator().Pointer).GetNode();
+        Console.WriteLine($"001 DebuggerDisplayXmlNodeProxy of the book: {new DebuggerDisplayXmlNodeProxy(new IHasXmlNode(book.Current.Pointer).GetNode())}; of <shelf>'s document: {new DebuggerDisplayXmlNodeProxy(documentNode)}; of no node {Caught(() => new DebuggerDisplayXmlNodeProxy(null).ToString())}");
+    }
+
+    private static void RunAttributes()
+    {
+        foreach (var (rva, va, slot, offset) in new[] { ("0x1A2B30", "0x181A2B30", "4", "0x10"), ("0x2C4D60", "0x182C4D60", "7", "0x38") })
+        {
+            var address = new AddressAttribute();
+            var unset = address.RVA ?? "null";
+            address.RVA = address.Offset = rva;
+            address.VA = va;
+            address.Slot = slot;
+            var field = new FieldOffsetAttribute { Offset = offset };
+            Console.WriteLine($"001 Cpp2IlInjected AddressAttribute made with RVA {unset}, then given RVA {address.RVA}, Offset {address.Offset}, VA {address.VA}, Slot {address.Slot}; FieldOffsetAttribute given Offset {field.Offset}");
+        }
     }
 }
