@@ -3,6 +3,7 @@ using System;
 using System.IO;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using SystemXml::Cpp2IlInjected;
 using SystemXml::Il2CppSystem.Xml;
 using SystemXml::Il2CppSystem.Xml.XPath;
 using SystemXml::Il2CppSystem.Xml.Xsl;
@@ -47,7 +48,7 @@ public class XmlTests
     [Fact]
     public void LogicalExprOperatorsCompareAsStringsNumbersOrNodeSets()
     {
-        var context = ContextAt(XmlJobs.DocumentElement<XPathNavigator>("<r><a>2</a><a>10</a><b>9</b></r>", false));
+        var context = ContextAt(XmlJobs.DocumentElement<XPathNavigator>("<r><a>2</a><a>10</a><b>9</b><e>1e3</e><p>+8</p></r>", false));
         var a = Child(NewNative<ContextQuery>(), "a");
         var b = Child(NewNative<ContextQuery>(), "b");
         var none = Child(NewNative<ContextQuery>(), "c");
@@ -55,6 +56,11 @@ public class XmlTests
         Assert.Equal(false, Holds(Operator.Op.EQ, a, b));
         Assert.Equal(true, Holds(Operator.Op.NE, a, b));
         Assert.Equal(true, Holds(Operator.Op.GT, a, b));
+        Assert.Equal(true, Holds(Operator.Op.GE, a, b));
+        Assert.Equal(false, Holds(Operator.Op.GT, Child(NewNative<ContextQuery>(), "e"), b));
+        Assert.Equal(false, Holds(Operator.Op.LT, Child(NewNative<ContextQuery>(), "p"), b));
+        Assert.Equal("raised Native exception System.Xml.XPath.XPathException", Caught(() => Holds(Operator.Op.PLUS, a, b)));
+        Assert.Equal("raised Native exception System.Xml.XPath.XPathException", Caught(() => Holds(Operator.Op.INVALID, a, b)));
         Assert.Equal(true, Holds(Operator.Op.OR, a, none));
         Assert.Equal(false, Holds(Operator.Op.AND, a, none));
     }
@@ -93,6 +99,7 @@ public class XmlTests
         Assert.Equal("book", XmlJobs.Names(clone));
         Assert.Equal(1, children.CurrentPosition);
         var single = new XPathSingletonIterator(Catalog());
+        Assert.Equal("catalog", XmlJobs.Name(single.Current));
         Assert.Equal("catalog", XmlJobs.Names(single));
         single.Reset();
         Assert.Equal("catalog", XmlJobs.Names(single));
@@ -114,13 +121,15 @@ public class XmlTests
     }
 
     [Fact]
-    public void ArrayIteratorTakesWhatIsLeftOfItsSource()
+    public void ArrayIteratorTakesWhatIsLeftOfItsSourceAndEnumeratesItAll()
     {
         var source = new XPathChildIterator(Catalog(), "book", "");
         source.MoveNext();
         var array = new XPathArrayIterator(source);
         Assert.Equal(1, array.Count);
         Assert.False(source.MoveNext());
+        Assert.Equal("book", XmlJobs.Names(array));
+        Assert.True(new XPathNodeIterator.Enumerator(new XPathNodeIterator(array.Pointer).GetEnumerator().Pointer).MoveNext());
     }
 
     [Fact]
@@ -149,6 +158,7 @@ public class XmlTests
         var limit = context.ResolveVariable("", "limit");
         Assert.Equal(XPathResultType.Number, limit.VariableType);
         Assert.Equal(2.0, XmlJobs.Value(limit.Evaluate(context)));
+        Assert.Equal(XPathResultType.Boolean, context.ResolveVariable("", "strict").VariableType);
     }
 
     [Fact]
@@ -178,6 +188,7 @@ public class XmlTests
         Assert.Equal("book", XmlJobs.Name(list.Current));
         Assert.True(list.MoveNext());
         Assert.False(list.MoveNext());
+        Assert.Null(list.Current);
 
         var decoder = new Base64Decoder { startIndex = 1, curIndex = 4, endIndex = 4 };
         Assert.Equal(3, decoder.DecodedCount);
@@ -194,9 +205,20 @@ public class XmlTests
     public void DomHelpersRefuseWhatTheyCannotServe()
     {
         Assert.Equal("raised Native exception System.ArgumentNullException", Caught(() => new XmlDOMTextWriter(null, null)));
+        Assert.Equal("raised Native exception System.IO.DirectoryNotFoundException", Caught(() => new XmlDOMTextWriter(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString(), "dom.xml"), null)));
         Assert.Equal("raised Native exception System.ArgumentOutOfRangeException", Caught(() => new ClonableStack<int>().Peek()));
+        Assert.Equal("raised Native exception System.ArgumentOutOfRangeException", Caught(() => new ClonableStack<long>().Peek()));
         Assert.Equal("raised Native exception System.ArgumentNullException", Caught(() => new ClonableStack<int>(null)));
         Assert.Equal("raised Native exception System.InvalidCastException", Caught(() => new IHasXmlNode(Catalog().Pointer).GetNode()));
         Assert.Equal("a", XmlJobs.Name(new IHasXmlNode(XmlJobs.DocumentElement<XPathNavigator>("<a/>", true).Pointer).GetNode()));
+    }
+
+    [Fact]
+    public void InjectedAttributesKeepTheFieldsTheyAreGiven()
+    {
+        var address = new AddressAttribute { RVA = "0x1A2B30", Slot = "4" };
+        Assert.Null(address.VA);
+        Assert.Equal(("0x1A2B30", "4"), (address.RVA, address.Slot));
+        Assert.Equal("0x10", new FieldOffsetAttribute { Offset = "0x10" }.Offset);
     }
 }
