@@ -6,6 +6,7 @@ using Il2CppSystem.ComponentModel;
 using Il2CppSystem.Configuration;
 using Il2CppSystem.Net;
 using Il2CppSystem.Net.Configuration;
+using Il2CppSystem.Runtime.Serialization;
 using ObjCRuntimeInternal;
 using Xunit;
 
@@ -36,22 +37,31 @@ public unsafe class SystemTests
         (both - first).Invoke(null);
         Assert.Equal(new[] { "first", "second", "second" }, calls);
         Assert.Null(both - first - second);
+        Assert.Null((SimpleAsyncCallback)null + null);
     }
 
     [Fact]
-    public void NestedContainerSitesAreNamedUnderTheOwnersSite()
+    public void NestedContainerSitesAreNamedUnderTheOwnersFullNameAndServeTheirContainer()
     {
-        var form = HostBodies.NewNative<IComponent>();
-        var button = HostBodies.NewNative<IComponent>();
-        var formSite = new NestedContainer(HostBodies.NewNative<IComponent>()).CreateSite(form, "form").Cast<NestedContainer.Site>();
-        var inForm = new NestedContainer(form);
-        var buttonSite = inForm.CreateSite(button, "ok").Cast<NestedContainer.Site>();
-        Assert.Equal("form", inForm.OwnerName);
-        Assert.Equal("form.ok", buttonSite.FullName);
-        formSite.Name = "main";
-        Assert.Equal("main.ok", buttonSite.FullName);
-        Assert.Equal(button.Pointer, buttonSite.Component.Pointer);
-        Assert.Equal(inForm.Pointer, buttonSite.GetService(NestedContainer.Il2CppType).Pointer);
+        var editor = HostBodies.NewNative<IComponent>();
+        var toolbar = HostBodies.NewNative<IComponent>();
+        var editorSite = new NestedContainer(HostBodies.NewNative<IComponent>()).CreateSite(editor, "editor").Cast<NestedContainer.Site>();
+        var inEditor = new NestedContainer(editor);
+        var toolbarSite = inEditor.CreateSite(toolbar, "toolbar").Cast<NestedContainer.Site>();
+        var inToolbar = new NestedContainer(toolbar);
+        var saveSite = inToolbar.CreateSite(HostBodies.NewNative<IComponent>(), "save").Cast<NestedContainer.Site>();
+        Assert.Equal("editor.toolbar", inToolbar.OwnerName);
+        Assert.Equal("editor.toolbar.save", saveSite.FullName);
+        Assert.Null(inToolbar.CreateSite(HostBodies.NewNative<IComponent>(), null).Cast<NestedContainer.Site>().FullName);
+        editorSite.Name = "main";
+        Assert.Equal("main.toolbar.save", saveSite.FullName);
+        Assert.Equal(saveSite.Pointer, saveSite.GetService(SystemJobs.ComponentModelType("INestedSite")).Pointer);
+        Assert.Equal(inToolbar.Pointer, saveSite.GetService(HostBodies.TypeOf<IContainer>()).Pointer);
+        Assert.Equal(inToolbar.Pointer, saveSite.GetService(SystemJobs.ComponentModelType("INestedContainer")).Pointer);
+        Assert.Null(saveSite.GetService(NestedContainer.Il2CppType));
+        inEditor.OnOwnerDisposed(editor, null);
+        Assert.Null(toolbarSite.Container);
+        Assert.Equal("save", saveSite.FullName);
     }
 
     [Fact]
@@ -61,6 +71,13 @@ public unsafe class SystemTests
         var licensed = new LicenseException(NestedContainer.Il2CppType, instance);
         Assert.Equal(Il2CppClassPointerStore<NestedContainer>.NativeClassPtr, IL2CPP.il2cpp_class_from_type(licensed.LicensedType.TypeHandle.value));
         Assert.Equal(instance.Pointer, licensed.instance.Pointer);
+
+        var inner = new WarningException("expired");
+        var info = HostBodies.NewNative<SerializationInfo>();
+        var context = HostBodies.NewNative<StreamingContext>();
+        new LicenseException(NestedContainer.Il2CppType, instance, "denied", inner).GetObjectData(info, context);
+        var read = new LicenseException(info, context);
+        Assert.Equal((licensed.LicensedType.TypeHandle.value, instance.Pointer, "denied", inner.Pointer), (read.LicensedType.TypeHandle.value, read.instance.Pointer, SystemJobs.Message(read), SystemJobs.InnerException(read)));
     }
 
     [Fact]
@@ -69,14 +86,19 @@ public unsafe class SystemTests
         var warning = new WarningException("low disk", "https://example.org/help", "disk");
         Assert.Equal("https://example.org/help", warning.HelpUrl);
         Assert.Equal("disk", warning.HelpTopic);
+        var info = HostBodies.NewNative<SerializationInfo>();
+        var context = HostBodies.NewNative<StreamingContext>();
+        warning.GetObjectData(info, context);
+        var read = new WarningException(info, context);
+        Assert.Equal(("low disk", "https://example.org/help", "disk"), (SystemJobs.Message(read), read.HelpUrl, read.HelpTopic));
     }
 
     [Fact]
     public void ConfigurationSettingsHoldOneAppSettingsSection()
     {
-        var appSettings = ConfigurationSettings.AppSettings;
-        Assert.Equal("System.Collections.Specialized.NameValueCollection", ClassName(appSettings.Pointer));
-        Assert.Equal(appSettings.Pointer, ConfigurationSettings.GetConfig("appSettings").Pointer);
+        var byName = ConfigurationSettings.GetConfig("appSettings");
+        Assert.Equal("System.Collections.Specialized.NameValueCollection", ClassName(byName.Pointer));
+        Assert.Equal(byName.Pointer, ConfigurationSettings.AppSettings.Pointer);
     }
 
     [Fact]
@@ -119,6 +141,7 @@ public unsafe class SystemTests
         var reader = new AppSettingsReader();
         Assert.Equal(3, *(int*)IL2CPP.il2cpp_object_unbox(reader.GetValue("retries", HostBodies.TypeOf<int>()).Pointer));
         Assert.Equal("hello", IL2CPP.Il2CppStringToManaged(reader.GetValue("greeting", HostBodies.TypeOf<string>()).Pointer));
+        Assert.True(*(bool*)IL2CPP.il2cpp_object_unbox(reader.GetValue("VERBOSE", HostBodies.TypeOf<bool>()).Pointer));
 
         var section = new ClientSettingsSection();
         Assert.Equal(section.Settings.Pointer, section.Settings.Pointer);
@@ -161,5 +184,8 @@ public unsafe class SystemTests
         Assert.Contains("System.ArgumentNullException", Assert.Throws<Il2CppException>(() => new NestedContainer(null)).Message);
         Assert.Contains("System.ArgumentNullException", Assert.Throws<Il2CppException>(() => new AuthenticationModuleElementCollection().Add(null)).Message);
         Assert.Contains("System.InvalidOperationException", Assert.Throws<Il2CppException>(() => new AppSettingsReader().GetValue("timeout", HostBodies.TypeOf<string>())).Message);
+        Assert.Contains("System.InvalidOperationException", Assert.Throws<Il2CppException>(() => new AppSettingsReader().GetValue("greeting", HostBodies.TypeOf<int>())).Message);
+        Assert.Contains("System.ArgumentNullException", Assert.Throws<Il2CppException>(() => new WarningException().GetObjectData(null, HostBodies.NewNative<StreamingContext>())).Message);
+        Assert.Contains("System.Runtime.Serialization.SerializationException", Assert.Throws<Il2CppException>(() => new LicenseException(HostBodies.NewNative<SerializationInfo>(), HostBodies.NewNative<StreamingContext>())).Message);
     }
 }

@@ -80,10 +80,10 @@ public sealed class SimpleAsyncCallback : Il2CppSystem.MulticastDelegate
     public static unsafe implicit operator Il2CppSystem.Net.SimpleAsyncCallback(System.Action<Il2CppSystem.Net.SimpleAsyncResult> a) => Il2CppInterop.Runtime.DelegateSupport.ConvertDelegate<Il2CppSystem.Net.SimpleAsyncCallback>(a);
 
     /// <summary>
-    /// Combine copes with either side being null, but the Cast expects a non-null combined
-    /// delegate.
+    /// Combine copes with either side being null and gives null when both are; the null-conditional
+    /// passes that null through instead of casting it.
     /// </summary>
-    public static unsafe Il2CppSystem.Net.SimpleAsyncCallback operator +(Il2CppSystem.Net.SimpleAsyncCallback a, Il2CppSystem.Net.SimpleAsyncCallback b) => Il2CppSystem.Delegate.Combine(a, b).Cast<Il2CppSystem.Net.SimpleAsyncCallback>();
+    public static unsafe Il2CppSystem.Net.SimpleAsyncCallback operator +(Il2CppSystem.Net.SimpleAsyncCallback a, Il2CppSystem.Net.SimpleAsyncCallback b) => Il2CppSystem.Delegate.Combine(a, b)?.Cast<Il2CppSystem.Net.SimpleAsyncCallback>();
 
     /// <summary>
     /// Remove returns null when nothing is left, and the null-conditional then passes that null
