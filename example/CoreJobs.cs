@@ -7,6 +7,7 @@
  */
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Runtime.InteropServices;
 using IncrementalHash = System.Security.Cryptography.IncrementalHash;
 using HashAlgorithmName = System.Security.Cryptography.HashAlgorithmName;
@@ -18,9 +19,13 @@ using Il2CppInterop.Runtime.Runtime;
 using Il2CppMicrosoft.Win32.SafeHandles;
 using Il2CppSystem.IO;
 using Il2CppSystem.IO.MemoryMappedFiles;
+using Il2CppSystem.Collections.ObjectModel;
+using Il2CppSystem.Dynamic;
 using Il2CppSystem.IO.Pipes;
 using Il2CppSystem.Runtime.CompilerServices;
 using Il2CppSystem.Security.Cryptography;
+using Il2CppSystem.Threading;
+using Il2CppSystem.Threading.Tasks;
 using static HostBodies;
 
 public static unsafe class CoreJobs
@@ -32,11 +37,18 @@ public static unsafe class CoreJobs
     public const int ErrorGetEndOfFile = 100666580, ErrorGetPipeNotOpen = 100666581, ErrorGetReadNotSupported = 100666582,
         ErrorGetSeekNotSupported = 100666583, ErrorGetWriteNotSupported = 100666584, ErrorGetOperationAborted = 100666585;
     public const int PipeSecurityCtor = 100666638, PipeSecurityAddAccessRule = 100666640;
-    public const int PipeStreamCtor = 100666653, PipeStreamInitializeHandle = 100666656, PipeStreamRead = 100666658, PipeStreamWrite = 100666664,
+    public const int PipeStreamGetPipePath = 100666641, PipeStreamInitializeAsyncHandle = 100666642, PipeStreamReadCore = 100666644,
+        PipeStreamReadAsyncCore = 100666645, PipeStreamWriteCore = 100666646, PipeStreamWriteAsyncCore = 100666647,
+        PipeStreamCtor = 100666653, PipeStreamInitializeHandle = 100666656, PipeStreamRead = 100666658, PipeStreamReadAsync = 100666660,
+        PipeStreamEndRead = 100666662, PipeStreamWrite = 100666664, PipeStreamWriteAsync = 100666666, PipeStreamEndWrite = 100666668,
         PipeStreamReadByte = 100666670, PipeStreamFlush = 100666672, PipeStreamGetIsAsync = 100666674, PipeStreamGetSafePipeHandle = 100666676,
-        PipeStreamGetCanRead = 100666678, PipeStreamGetCanWrite = 100666679, PipeStreamGetCanSeek = 100666680, PipeStreamGetLength = 100666681,
-        PipeStreamGetPosition = 100666682, PipeStreamGetState = 100666688, PipeStreamGetAccessControl = 100666692;
+        PipeStreamGetInternalHandle = 100666677, PipeStreamGetCanRead = 100666678, PipeStreamGetCanWrite = 100666679, PipeStreamGetCanSeek = 100666680,
+        PipeStreamGetLength = 100666681, PipeStreamGetPosition = 100666682, PipeStreamCheckReadOperations = 100666686,
+        PipeStreamCheckWriteOperations = 100666687, PipeStreamGetState = 100666688, PipeStreamGetIsCurrentUserOnly = 100666690, PipeStreamGetAccessControl = 100666692;
     public const int MemoryMappedViewStreamCtor = 100663419, MemoryMappedViewStreamFlush = 100663422;
+    public const int ECCurveGetOid = 100663334, ECCurveGetIsNamed = 100663335;
+    public const int CallInfoCtor = 100666478, CallInfoGetArgumentCount = 100666479, CallInfoGetArgumentNames = 100666480,
+        CallInfoGetHashCode = 100666481, CallInfoEquals = 100666482;
 
     /// <summary>A span's native layout: where its items start, and how many there are.</summary>
     [StructLayout(LayoutKind.Sequential)]
@@ -44,6 +56,14 @@ public static unsafe class CoreJobs
     {
         public IntPtr Items;
         public int Length;
+    }
+
+    /// <summary>A ValueTask's native layout as the host makes it: the task it stands for, zero when it completed at once, and a ValueTask&lt;int&gt;'s result.</summary>
+    [StructLayout(LayoutKind.Sequential)]
+    public struct ValueTaskData
+    {
+        public IntPtr Task;
+        public int Result;
     }
 
     /// <summary>A mapped view: its memory, and the bytes of the file it maps, which a flush writes back.</summary>
@@ -68,10 +88,93 @@ public static unsafe class CoreJobs
         HostBodies.Register();
         NativeRuntime.SetValueSize(Class<Il2CppSystem.Span<byte>>(), sizeof(SpanData));
         NativeRuntime.SetValueSize(Class<Il2CppSystem.ReadOnlySpan<byte>>(), sizeof(SpanData));
+        NativeRuntime.SetValueSize(Class<Il2CppSystem.Memory<byte>>(), sizeof(JsonJobs.MemoryData));
+        NativeRuntime.SetValueSize(Class<Il2CppSystem.ReadOnlyMemory<byte>>(), sizeof(JsonJobs.MemoryData));
+        NativeRuntime.SetValueSize(Class<ValueTask>(), IntPtr.Size);
+        NativeRuntime.SetValueSize(Class<ValueTask<int>>(), sizeof(ValueTaskData));
         RegisterHashing();
         RegisterErrors();
         RegisterPipes();
         RegisterMemoryMappedView();
+        RegisterCurves();
+        RegisterCallInfo();
+    }
+
+    /// <summary>
+    /// The bytes a value of the class spans in the host, where every field has its own offset: up to the end of its furthest
+    /// field, each field as wide as given (a field holding a value class inline as wide as that class's span).
+    /// </summary>
+    private static int ValueSpan(IntPtr klass, params (string Field, int Width)[] fields)
+        => fields.Max(f => (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(klass, f.Field)) + f.Width) - NativeRuntime.HeaderSize;
+
+    private static int PointSpan => ValueSpan(Class<ECPoint>(), ("X", IntPtr.Size), ("Y", IntPtr.Size));
+
+    // The hash name is a nullable value: a flag and a name.
+    private static int CurveSpan => ValueSpan(Class<ECCurve>(), ("A", IntPtr.Size), ("B", IntPtr.Size), ("G", PointSpan), ("Order", IntPtr.Size),
+        ("Cofactor", IntPtr.Size), ("Seed", IntPtr.Size), ("CurveType", sizeof(ECCurve.ECCurveType)), ("Hash", 2 * IntPtr.Size),
+        ("Polynomial", IntPtr.Size), ("Prime", IntPtr.Size), ("_oid", IntPtr.Size));
+
+    /// <summary>
+    /// The EC values are value classes whose boxes span their fields. A curve's Oid is the one it was given, and it is named when its
+    /// type says so; IL2CPP runs a value's methods on the value itself, which starts just past the header of the box holding it.
+    /// </summary>
+    private static void RegisterCurves()
+    {
+        NativeRuntime.SetValueSize(Class<ECPoint>(), PointSpan);
+        NativeRuntime.SetValueSize(Class<ECCurve>(), CurveSpan);
+        NativeRuntime.SetValueSize(Class<ECParameters>(), ValueSpan(Class<ECParameters>(), ("Q", PointSpan), ("D", IntPtr.Size), ("Curve", CurveSpan)));
+        ECCurve Curve(IntPtr value) => new ECCurve(value - NativeRuntime.HeaderSize);
+        NativeRuntime.SetBody(Class<ECCurve>(), ECCurveGetOid, (IntPtr instance, void** args, ref IntPtr exception) => IL2CPP.Il2CppObjectBaseToPtr(Curve(instance)._oid));
+        NativeRuntime.SetBody(Class<ECCurve>(), ECCurveGetIsNamed, (IntPtr instance, void** args, ref IntPtr exception)
+            => Box(Class<bool>(), Curve(instance).CurveType == ECCurve.ECCurveType.Named));
+    }
+
+    /// <summary>
+    /// A call's information: how many arguments it passes, and the names of those passed by name, no more of them than arguments
+    /// and none null, which it keeps as a read-only collection over a copy. Two are equal when their counts and names are.
+    /// </summary>
+    private static void RegisterCallInfo()
+    {
+        var callInfo = Class<CallInfo>();
+        var collection = Class<ReadOnlyCollection<string>>();
+        NativeRuntime.SetBody(callInfo, CallInfoCtor, (IntPtr instance, void** args, ref IntPtr exception) =>
+        {
+            var count = *(int*)args[0];
+            var names = args[1] == null ? null : StringsOf((IntPtr)args[1]);
+            if (names == null || names.Contains(null))
+                exception = NativeException("ArgumentNullException");
+            else if (names.Length > count)
+                exception = NativeException("ArgumentException");
+            else
+            {
+                var kept = IL2CPP.il2cpp_object_new(collection);
+                *Slot(kept, collection, "list") = Strings(names).Pointer;
+                var info = new CallInfo(instance);
+                info._ArgumentCount_k__BackingField = count;
+                info._ArgumentNames_k__BackingField = new ReadOnlyCollection<string>(kept);
+            }
+            return IntPtr.Zero;
+        });
+        (int Count, string[] Names) Of(IntPtr pointer)
+        {
+            var info = new CallInfo(pointer);
+            return (info._ArgumentCount_k__BackingField, Names(info._ArgumentNames_k__BackingField));
+        }
+        NativeRuntime.SetBody(callInfo, CallInfoGetArgumentCount, (IntPtr instance, void** args, ref IntPtr exception) => BoxInt(new CallInfo(instance)._ArgumentCount_k__BackingField));
+        NativeRuntime.SetBody(callInfo, CallInfoGetArgumentNames, (IntPtr instance, void** args, ref IntPtr exception)
+            => IL2CPP.Il2CppObjectBaseToPtr(new CallInfo(instance)._ArgumentNames_k__BackingField));
+        NativeRuntime.SetBody(callInfo, CallInfoEquals, (IntPtr instance, void** args, ref IntPtr exception) =>
+        {
+            if (args[0] == null || NativeRuntime.GetObjectClass((IntPtr)args[0]) != callInfo) return Box(Class<bool>(), false);
+            var (count, names) = Of(instance);
+            var (otherCount, otherNames) = Of((IntPtr)args[0]);
+            return Box(Class<bool>(), count == otherCount && names.SequenceEqual(otherNames));
+        });
+        NativeRuntime.SetBody(callInfo, CallInfoGetHashCode, (IntPtr instance, void** args, ref IntPtr exception) =>
+        {
+            var (count, names) = Of(instance);
+            return BoxInt(names.Aggregate(count, (hash, name) => HashCode.Combine(hash, name)));
+        });
     }
 
     /// <summary>
@@ -108,7 +211,7 @@ public static unsafe class CoreJobs
             int start = *(int*)args[1], count = *(int*)args[2];
             if (array == IntPtr.Zero)
                 exception = NativeException("ArgumentNullException");
-            else if (start < 0 || count < 0 || start + count > new Il2CppStructArray<byte>(array).Length)
+            else if (start < 0 || count < 0 || (long)start + count > new Il2CppStructArray<byte>(array).Length)
                 exception = NativeException("ArgumentOutOfRangeException");
             else
                 lock (RunningHashes) RunningHashes[Hash(instance)].AppendData(new ReadOnlySpan<byte>((byte*)(array + NativeRuntime.ArrayDataOffset) + start, count));
@@ -180,8 +283,59 @@ public static unsafe class CoreJobs
         {
             if (stream._state == PipeState.Closed || (stream._handle != null && Bytes(stream) == null)) return Error.GetPipeNotOpen().Pointer;
             if (!canDo) return notSupported().Pointer;
-            return stream._state == PipeState.Connected ? IntPtr.Zero : NativeException("InvalidOperationException");
+            return stream._state == PipeState.Connected && stream._handle != null ? IntPtr.Zero : NativeException("InvalidOperationException");
         }
+        IntPtr ReadRefusal(PipeStream stream) => Refusal(stream, stream._canRead, Error.GetReadNotSupported);
+        IntPtr WriteRefusal(PipeStream stream) => Refusal(stream, stream._canWrite, Error.GetWriteNotSupported);
+        // The cores read and write the pipe as it is, asking only that it be open.
+        IntPtr NotOpen(PipeStream stream) => Bytes(stream) == null ? Error.GetPipeNotOpen().Pointer : IntPtr.Zero;
+        // A body that does its work on the stream unless the check refuses it; the work is handed the arguments.
+        void Checked(int token, Func<PipeStream, IntPtr> check, Func<PipeStream, IntPtr, IntPtr> work)
+            => NativeRuntime.SetBody(pipe, token, (IntPtr instance, void** args, ref IntPtr exception) =>
+            {
+                var stream = Pipe(instance);
+                return (exception = check(stream)) != IntPtr.Zero ? IntPtr.Zero : work(stream, (IntPtr)args);
+            });
+        // The items of the span, or of the memory's range of its array, that the first argument is.
+        (IntPtr Items, int Length) SpanArg(IntPtr args)
+        {
+            var span = (SpanData*)((void**)args)[0];
+            return (span->Items, span->Length);
+        }
+        (IntPtr Items, int Length) MemoryArg(IntPtr args)
+        {
+            var memory = (JsonJobs.MemoryData*)((void**)args)[0];
+            return (memory->Object + NativeRuntime.ArrayDataOffset + memory->Index, memory->Length);
+        }
+        // A read takes the bytes waiting, as many as fit; a write puts its bytes after them.
+        int Take(PipeStream stream, (IntPtr Items, int Length) to)
+        {
+            var bytes = Bytes(stream);
+            var read = 0;
+            lock (bytes)
+                for (; read < to.Length && bytes.Count > 0; read++)
+                    ((byte*)to.Items)[read] = bytes.Dequeue();
+            return read;
+        }
+        IntPtr Put(PipeStream stream, (IntPtr Items, int Length) from)
+        {
+            var bytes = Bytes(stream);
+            lock (bytes)
+                for (var at = 0; at < from.Length; at++)
+                    bytes.Enqueue(((byte*)from.Items)[at]);
+            return IntPtr.Zero;
+        }
+        // The host's reads and writes complete at once: an asynchronous one gives a task already done, or a ValueTask that holds no task.
+        IntPtr DoneTask(int result)
+        {
+            var task = IL2CPP.il2cpp_object_new(Class<Task<int>>());
+            *(int*)Slot(task, Class<Task<int>>(), "m_result") = result;
+            return task;
+        }
+        // Ending an operation takes the task that stands for it; anything else did not come from these streams.
+        IntPtr NotATask(IntPtr result, params IntPtr[] taskClasses)
+            => result == IntPtr.Zero ? NativeException("ArgumentNullException") : taskClasses.Contains(NativeRuntime.GetObjectClass(result)) ? IntPtr.Zero : NativeException("ArgumentException");
+
         NativeRuntime.SetBody(pipe, PipeStreamCtor, (IntPtr instance, void** args, ref IntPtr exception) =>
         {
             var direction = *(PipeDirection*)args[0];
@@ -208,44 +362,66 @@ public static unsafe class CoreJobs
             stream._isAsync = *(bool*)args[2];
             return IntPtr.Zero;
         });
-        NativeRuntime.SetBody(pipe, PipeStreamRead, (IntPtr instance, void** args, ref IntPtr exception) =>
+        Checked(PipeStreamRead, ReadRefusal, (stream, args) => BoxInt(Take(stream, SpanArg(args))));
+        Checked(PipeStreamReadCore, NotOpen, (stream, args) => BoxInt(Take(stream, SpanArg(args))));
+        Checked(PipeStreamReadAsync, ReadRefusal, (stream, args) => Box(Class<ValueTask<int>>(), new ValueTaskData { Result = Take(stream, MemoryArg(args)) }));
+        Checked(PipeStreamReadAsyncCore, NotOpen, (stream, args) => DoneTask(Take(stream, MemoryArg(args))));
+        Checked(PipeStreamWrite, WriteRefusal, (stream, args) => Put(stream, SpanArg(args)));
+        Checked(PipeStreamWriteCore, NotOpen, (stream, args) => Put(stream, SpanArg(args)));
+        Checked(PipeStreamWriteAsync, WriteRefusal, (stream, args) =>
         {
-            var stream = Pipe(instance);
-            if ((exception = Refusal(stream, stream._canRead, Error.GetReadNotSupported)) != IntPtr.Zero) return IntPtr.Zero;
-            var span = (SpanData*)args[0];
-            var bytes = Bytes(stream);
-            var read = 0;
-            lock (bytes)
-                for (; read < span->Length && bytes.Count > 0; read++)
-                    ((byte*)span->Items)[read] = bytes.Dequeue();
-            return BoxInt(read);
+            Put(stream, MemoryArg(args));
+            return Box(Class<ValueTask>(), IntPtr.Zero);
         });
-        NativeRuntime.SetBody(pipe, PipeStreamWrite, (IntPtr instance, void** args, ref IntPtr exception) =>
+        Checked(PipeStreamWriteAsyncCore, NotOpen, (stream, args) =>
         {
-            var stream = Pipe(instance);
-            if ((exception = Refusal(stream, stream._canWrite, Error.GetWriteNotSupported)) != IntPtr.Zero) return IntPtr.Zero;
-            var span = (SpanData*)args[0];
-            var bytes = Bytes(stream);
-            lock (bytes)
-                for (var at = 0; at < span->Length; at++)
-                    bytes.Enqueue(((byte*)span->Items)[at]);
-            return IntPtr.Zero;
+            Put(stream, MemoryArg(args));
+            return IL2CPP.il2cpp_object_new(Class<Task>());
         });
         // The next byte waiting, or -1 when none is.
-        NativeRuntime.SetBody(pipe, PipeStreamReadByte, (IntPtr instance, void** args, ref IntPtr exception) =>
+        Checked(PipeStreamReadByte, ReadRefusal, (stream, args) =>
         {
-            var stream = Pipe(instance);
-            if ((exception = Refusal(stream, stream._canRead, Error.GetReadNotSupported)) != IntPtr.Zero) return IntPtr.Zero;
             var bytes = Bytes(stream);
             lock (bytes) return BoxInt(bytes.Count == 0 ? -1 : bytes.Dequeue());
         });
-        NativeRuntime.SetBody(pipe, PipeStreamFlush, (IntPtr instance, void** args, ref IntPtr exception) =>
+        Checked(PipeStreamFlush, WriteRefusal, (stream, args) => IntPtr.Zero);
+        // The checks a read or write makes of the stream's state, alone.
+        Checked(PipeStreamCheckReadOperations, stream => Refusal(stream, true, null), (stream, args) => IntPtr.Zero);
+        Checked(PipeStreamCheckWriteOperations, stream => Refusal(stream, true, null), (stream, args) => IntPtr.Zero);
+        NativeRuntime.SetBody(pipe, PipeStreamEndRead, (IntPtr instance, void** args, ref IntPtr exception)
+            => (exception = NotATask((IntPtr)args[0], Class<Task<int>>())) != IntPtr.Zero ? IntPtr.Zero : BoxInt(*(int*)Slot((IntPtr)args[0], Class<Task<int>>(), "m_result")));
+        NativeRuntime.SetBody(pipe, PipeStreamEndWrite, (IntPtr instance, void** args, ref IntPtr exception) =>
         {
-            var stream = Pipe(instance);
-            exception = Refusal(stream, stream._canWrite, Error.GetWriteNotSupported);
+            exception = NotATask((IntPtr)args[0], Class<Task>(), Class<Task<int>>());
+            return IntPtr.Zero;
+        });
+        // A pipe's path names its server and the pipe, as Windows names pipes.
+        NativeRuntime.SetBody(pipe, PipeStreamGetPipePath, (IntPtr instance, void** args, ref IntPtr exception) =>
+        {
+            if (args[0] != null && args[1] != null)
+                return IL2CPP.ManagedStringToIl2Cpp($@"\\{IL2CPP.Il2CppStringToManaged((IntPtr)args[0])}\pipe\{IL2CPP.Il2CppStringToManaged((IntPtr)args[1])}");
+            exception = NativeException("ArgumentNullException");
+            return IntPtr.Zero;
+        });
+        // A stream made for asynchronous use binds its handle to the thread pool; a handle not open cannot be bound.
+        NativeRuntime.SetBody(pipe, PipeStreamInitializeAsyncHandle, (IntPtr instance, void** args, ref IntPtr exception) =>
+        {
+            bool open;
+            lock (OpenPipes) open = args[0] != null && OpenPipes.ContainsKey((IntPtr)args[0]);
+            if (!open)
+            {
+                exception = NativeException(args[0] == null ? "ArgumentNullException" : "ArgumentException");
+                return IntPtr.Zero;
+            }
+            var binding = NewNative<ThreadPoolBoundHandle>();
+            *Slot(binding.Pointer, Class<ThreadPoolBoundHandle>(), "_handle") = (IntPtr)args[0];
+            Pipe(instance)._threadPoolBinding = binding;
             return IntPtr.Zero;
         });
         NativeRuntime.SetBody(pipe, PipeStreamGetIsAsync, (IntPtr instance, void** args, ref IntPtr exception) => Box(Class<bool>(), Pipe(instance)._isAsync));
+        NativeRuntime.SetBody(pipe, PipeStreamGetIsCurrentUserOnly, (IntPtr instance, void** args, ref IntPtr exception) => Box(Class<bool>(), Pipe(instance)._isCurrentUserOnly));
+        // The handle as the stream's own code uses it: no checks, and not exposed by it.
+        NativeRuntime.SetBody(pipe, PipeStreamGetInternalHandle, (IntPtr instance, void** args, ref IntPtr exception) => IL2CPP.Il2CppObjectBaseToPtr(Pipe(instance)._handle));
         // Handing the handle out marks it exposed; a stream with no handle has none to hand out.
         NativeRuntime.SetBody(pipe, PipeStreamGetSafePipeHandle, (IntPtr instance, void** args, ref IntPtr exception) =>
         {
@@ -411,6 +587,64 @@ public static unsafe class CoreJobs
         return stream;
     }
 
+    /// <summary>A new native array of these strings.</summary>
+    public static Il2CppStringArray Strings(params string[] items)
+    {
+        var array = new Il2CppStringArray(IL2CPP.il2cpp_array_new(Class<string>(), (ulong)items.Length));
+        for (var at = 0; at < items.Length; at++) array[at] = items[at];
+        return array;
+    }
+
+    private static string[] StringsOf(IntPtr array)
+    {
+        var strings = new Il2CppStringArray(array);
+        return Enumerable.Range(0, strings.Length).Select(at => strings[at]).ToArray();
+    }
+
+    /// <summary>The names a CallInfo's ArgumentNames holds, in the list the host keeps them in.</summary>
+    public static string[] Names(ReadOnlyCollection<string> names) => StringsOf(*Slot(names.Pointer, Class<ReadOnlyCollection<string>>(), "list"));
+
+    /// <summary>A CallInfo as the host makes one: its native constructor run with the count and the names, as a string array.</summary>
+    public static CallInfo NewCallInfo(int count, params string[] names)
+    {
+        var info = NewNative<CallInfo>();
+        var args = stackalloc void*[2];
+        args[0] = &count;
+        args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(names == null ? null : Strings(names));
+        Invoke(Class<CallInfo>(), CallInfoCtor, info.Pointer, args);
+        return info;
+    }
+
+    /// <summary>Parameters holding the point and the curve by value, copied in as native code copies them: the wrapper gives Q and Curve no setter.</summary>
+    public static ECParameters Parameters(ECPoint q, ECCurve curve, byte[] d)
+    {
+        var parameters = new ECParameters { D = new Il2CppStructArray<byte>(d) };
+        CopyInline(parameters, "Q", q, "X", "Y");
+        CopyInline(parameters, "Curve", curve, "A", "B", "Order", "Cofactor", "Seed", "CurveType", "Polynomial", "Prime", "_oid");
+        return parameters;
+    }
+
+    /// <summary>
+    /// Copies these fields of a value to where the parameters hold it inline, one by one: in the host every field has its own
+    /// offset, so the span of a value held inline reaches over its holder's other fields, which a copy of the whole would overwrite.
+    /// </summary>
+    private static void CopyInline(ECParameters parameters, string field, Il2CppObjectBase value, params string[] valueFields)
+    {
+        var at = (IntPtr)Slot(parameters.Pointer, Class<ECParameters>(), field) - NativeRuntime.HeaderSize;
+        foreach (var name in valueFields)
+        {
+            var offset = (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(NativeRuntime.GetObjectClass(value.Pointer), name));
+            *(IntPtr*)(at + offset) = *(IntPtr*)(value.Pointer + offset);
+        }
+    }
+
+    /// <summary>A native Memory (or ReadOnlyMemory) over a range of a native byte array.</summary>
+    public static TMemory MemoryOver<TMemory>(Il2CppStructArray<byte> array, int start, int length) where TMemory : Il2CppObjectBase
+        => Il2CppObjectPool.Get<TMemory>(Box(Class<TMemory>(), new JsonJobs.MemoryData { Object = array.Pointer, Index = start, Length = length }));
+
+    /// <summary>The result a ValueTask&lt;int&gt; holds.</summary>
+    public static int Result(ValueTask<int> task) => ((ValueTaskData*)IL2CPP.il2cpp_object_unbox(task.Pointer))->Result;
+
     /// <summary>A native digest in lower-case hex.</summary>
     public static string Hex(Il2CppStructArray<byte> digest)
     {
@@ -431,6 +665,8 @@ public static unsafe class CoreJobs
         RunHashing();
         RunPipes();
         RunMemoryMappedView();
+        RunKeyParameters();
+        RunCallInfo();
 
         // Error's helpers, ExecutionScope and the module class.
         Console.WriteLine($"006 Error helpers make: {ClassName(Error.GetEndOfFile().Pointer)}, {ClassName(Error.GetPipeNotOpen().Pointer)}, {ClassName(Error.GetReadNotSupported().Pointer)}, "
@@ -450,8 +686,41 @@ public static unsafe class CoreJobs
         sha384.Initialize();
         HashCore(sha384, SHA384HashCore, data, 2, 3);
         Console.WriteLine($"006 SHA384 fed \"xx\", initialized, then fed \"abc\" from a range gives the digest of \"abc\": {Hex(sha384.HashFinal()) == Convert.ToHexString(System.Security.Cryptography.SHA384.HashData("abc"u8)).ToLowerInvariant()}; "
-            + $"a range past the data {Caught(() => HashCore(sha384, SHA384HashCore, data, 3, 3))}");
+            + $"a range past the data {Caught(() => HashCore(sha384, SHA384HashCore, data, 3, 3))}, from 2 for Int32.MaxValue bytes {Caught(() => HashCore(sha384, SHA384HashCore, data, 2, int.MaxValue))}");
         Console.WriteLine($"006 ECDsa reached: a native {ClassName(NewNative<ECDsa>().Pointer)}");
+    }
+
+    private static void RunKeyParameters()
+    {
+        // Curves: two named by their Oids, and an explicit one, y² = x³ + x + 1 over the field of 23, whose group has 28 points.
+        static Il2CppStructArray<byte> Bytes(params byte[] bytes) => new Il2CppStructArray<byte>(bytes);
+        var p256 = NewNative<Oid>();
+        var p384 = NewNative<Oid>();
+        var named = new ECCurve { CurveType = ECCurve.ECCurveType.Named, _oid = p256 };
+        var other = new ECCurve { CurveType = ECCurve.ECCurveType.Named, _oid = p384 };
+        var small = new ECCurve { CurveType = ECCurve.ECCurveType.PrimeShortWeierstrass, Prime = Bytes(23), A = Bytes(1), B = Bytes(1), Order = Bytes(28), Cofactor = Bytes(1) };
+        Console.WriteLine($"006 ECCurve named by an Oid: IsNamed {named.IsNamed}, Oid is that Oid: {named.Oid.Pointer == p256.Pointer}; another named curve's Oid is its own: {other.Oid.Pointer == p384.Pointer}; "
+            + $"the explicit curve over {small.Prime[0]}: IsNamed {small.IsNamed}, Oid is null: {small.Oid == null}");
+
+        // Key parameters holding a point and a curve by value, with a private value.
+        var key = Parameters(new ECPoint { X = Bytes(3), Y = Bytes(10) }, named, [7]);
+        var smallKey = Parameters(new ECPoint { X = Bytes(9), Y = Bytes(7) }, small, [5]);
+        Console.WriteLine($"006 ECParameters on the named curve: Q ({key.Q.X[0]}, {key.Q.Y[0]}), D {key.D[0]}; its curve IsNamed {key.Curve.IsNamed}, with the Oid: {key.Curve.Oid.Pointer == p256.Pointer}");
+        Console.WriteLine($"006 ECParameters on the explicit curve: Q ({smallKey.Q.X[0]}, {smallKey.Q.Y[0]}), D {smallKey.D[0]}; its curve y² = x³ + {smallKey.Curve.A[0]}x + {smallKey.Curve.B[0]} over {smallKey.Curve.Prime[0]}, "
+            + $"order {smallKey.Curve.Order[0]}, cofactor {smallKey.Curve.Cofactor[0]}, {smallKey.Curve.CurveType}; IsNamed {smallKey.Curve.IsNamed}, Oid is null: {smallKey.Curve.Oid == null}");
+    }
+
+    private static void RunCallInfo()
+    {
+        // Calls of three arguments, the last two named: two alike, one naming them the other way round; one of two unnamed.
+        var call = NewCallInfo(3, "width", "height");
+        var same = NewCallInfo(3, "width", "height");
+        var swapped = NewCallInfo(3, "height", "width");
+        var unnamed = NewCallInfo(2);
+        Console.WriteLine($"006 CallInfo of 3 arguments naming width, height: ArgumentCount {call.ArgumentCount}, ArgumentNames {string.Join(", ", Names(call.ArgumentNames))}; of 2 unnamed: ArgumentCount {unnamed.ArgumentCount}, {Names(unnamed.ArgumentNames).Length} names");
+        Console.WriteLine($"006 CallInfo equality: with the same count and names {call.Equals(same)}, hash codes alike {call.GetHashCode() == same.GetHashCode()}; the names the other way round {call.Equals(swapped)}; "
+            + $"another count {call.Equals(NewCallInfo(4, "width", "height"))}; not a CallInfo {call.Equals(NewNative<ECDsa>())}, null {call.Equals(null)}");
+        Console.WriteLine($"006 CallInfo with more names than arguments {Caught(() => NewCallInfo(1, "x", "y"))}; with no names {Caught(() => NewCallInfo(1, null))}; with a null name {Caught(() => NewCallInfo(2, "x", null))}");
     }
 
     private static void RunPipes()
@@ -471,6 +740,31 @@ public static unsafe class CoreJobs
         Console.WriteLine($"006 PipeStream writer: CanRead {writer.CanRead}, CanWrite {writer.CanWrite}, CanSeek {writer.CanSeek}, IsAsync {writer.IsAsync}, State {writer.State}; "
             + $"its SafePipeHandle is the handle: {writer.SafePipeHandle.Pointer == handle.Pointer}, now exposed: {writer._isHandleExposed}");
         Console.WriteLine($"006 PipeStream reader: writing {Caught(() => reader.Write(SpanOver<Il2CppSystem.ReadOnlySpan<byte>>(null, 0)))}; Length {Caught(() => _ = reader.Length)}; flushing the writer {Caught(writer.Flush)}");
+        Console.WriteLine($"006 PipeStream.GetPipePath(\".\", \"game\") {PipeStream.GetPipePath(".", "game")}, (\"host\", \"chat\") {PipeStream.GetPipePath("host", "chat")}; for no pipe name {Caught(() => PipeStream.GetPipePath(".", null))}");
+        writer._isCurrentUserOnly = true;
+        Console.WriteLine($"006 PipeStream reader: InternalHandle is the handle: {reader.InternalHandle.Pointer == handle.Pointer}, leaving it unexposed: {!reader._isHandleExposed}; IsCurrentUserOnly {reader.IsCurrentUserOnly}, the writer's once set {writer.IsCurrentUserOnly}");
+        var core = new byte[8];
+        fixed (byte* from = "core"u8)
+            writer.WriteCore(SpanOver<Il2CppSystem.ReadOnlySpan<byte>>(from, 4));
+        fixed (byte* to = core)
+            read = reader.ReadCore(SpanOver<Il2CppSystem.Span<byte>>(to, core.Length));
+        Console.WriteLine($"006 PipeStream WriteCore \"core\" on the writer, then ReadCore on the reader reads {read} bytes \"{System.Text.Encoding.ASCII.GetString(core, 0, read)}\"; "
+            + $"CheckReadOperations on the reader {Caught(reader.CheckReadOperations)}, CheckWriteOperations on the writer {Caught(writer.CheckWriteOperations)}");
+
+        // Asynchronous reads and writes, which the host completes at once.
+        var token = NewNative<CancellationToken>();
+        var sent = new Il2CppStructArray<byte>("async"u8.ToArray());
+        var buffer = new Il2CppStructArray<byte>(new byte[8]);
+        var queued = writer.WriteAsync(MemoryOver<Il2CppSystem.ReadOnlyMemory<byte>>(sent, 0, sent.Length), token);
+        var head = reader.ReadAsync(MemoryOver<Il2CppSystem.Memory<byte>>(buffer, 0, 3), token);
+        var tail = reader.ReadAsyncCore(MemoryOver<Il2CppSystem.Memory<byte>>(buffer, 3, 5), token);
+        Console.WriteLine($"006 PipeStream WriteAsync \"async\" gives a ValueTask holding no task (done): {*(IntPtr*)IL2CPP.il2cpp_object_unbox(queued.Pointer) == IntPtr.Zero}; ReadAsync of 3 bytes gives {Result(head)}, "
+            + $"ReadAsyncCore of the rest a {ClassName(tail.Pointer)} that EndRead ends with {reader.EndRead(tail.Cast<Il2CppSystem.IAsyncResult>())}; the buffer holds \"{System.Text.Encoding.ASCII.GetString(Enumerable.Range(0, 5).Select(at => buffer[at]).ToArray())}\"");
+        var written = writer.WriteAsyncCore(MemoryOver<Il2CppSystem.ReadOnlyMemory<byte>>(sent, 0, 2), token);
+        Console.WriteLine($"006 PipeStream WriteAsyncCore of \"as\" gives a {ClassName(written.Pointer)}: EndWrite of it {Caught(() => writer.EndWrite(written.Cast<Il2CppSystem.IAsyncResult>()))}, EndRead of it {Caught(() => reader.EndRead(written.Cast<Il2CppSystem.IAsyncResult>()))}, "
+            + $"EndRead of nothing {Caught(() => reader.EndRead(null))}; ReadAsync on the writer {Caught(() => writer.ReadAsync(MemoryOver<Il2CppSystem.Memory<byte>>(buffer, 0, 1), token))}; the reader then reads the {Result(reader.ReadAsync(MemoryOver<Il2CppSystem.Memory<byte>>(buffer, 0, 8), token))} bytes written");
+        writer.InitializeAsyncHandle(handle);
+        Console.WriteLine($"006 PipeStream.InitializeAsyncHandle binds the writer's handle to the thread pool: {*Slot(writer._threadPoolBinding.Pointer, Class<ThreadPoolBoundHandle>(), "_handle") == handle.Pointer}; binding no handle {Caught(() => writer.InitializeAsyncHandle(null))}");
 
         var security = new PipeSecurity();
         security.AddAccessRule(NewNative<PipeAccessRule>());
@@ -485,11 +779,12 @@ public static unsafe class CoreJobs
         (impersonate + work).Invoke();
         Console.WriteLine($"006 PipeStreamImpersonationWorker pair invoked ran: {string.Join(", ", steps)}");
 
-        Console.WriteLine($"006 SafePipeHandle released: {handle.ReleaseHandle()}; again: {handle.ReleaseHandle()}; reading after {Caught(() => reader.ReadByte())}");
+        Console.WriteLine($"006 SafePipeHandle released: {handle.ReleaseHandle()}; again: {handle.ReleaseHandle()}; reading after {Caught(() => reader.ReadByte())}, ReadCore {Caught(() => reader.ReadCore(SpanOver<Il2CppSystem.Span<byte>>(null, 0)))}, "
+            + $"binding it {Caught(() => reader.InitializeAsyncHandle(handle))}");
         var waiting = NewNative<PipeStream>();
         writer._state = PipeState.Closed;
-        Console.WriteLine($"006 PipeStream not yet connected: State {waiting.State}, CanWrite {waiting.CanWrite}; SafePipeHandle {Caught(() => _ = waiting.SafePipeHandle)}; "
-            + $"closed: CanWrite {writer.CanWrite}, access control {Caught(() => writer.GetAccessControl())}");
+        Console.WriteLine($"006 PipeStream not yet connected: State {waiting.State}, CanWrite {waiting.CanWrite}; SafePipeHandle {Caught(() => _ = waiting.SafePipeHandle)}; CheckReadOperations {Caught(waiting.CheckReadOperations)}; "
+            + $"closed: CanWrite {writer.CanWrite}, access control {Caught(() => writer.GetAccessControl())}, CheckWriteOperations {Caught(writer.CheckWriteOperations)}");
         Console.WriteLine($"006 PipeStream made for no direction {Caught(() => ConnectedPipe(0, new SafePipeHandle()))}");
     }
 

@@ -8,6 +8,8 @@ using Il2CppSystem.IO.MemoryMappedFiles;
 using Il2CppSystem.IO.Pipes;
 using Il2CppSystem.Runtime.CompilerServices;
 using Il2CppSystem.Security.Cryptography;
+using Il2CppSystem.Threading;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Xunit;
 using static HostBodies;
 
@@ -45,6 +47,7 @@ public unsafe class CoreTests
         Assert.Equal(Convert.ToHexString(System.Security.Cryptography.SHA384.HashData("abc"u8)), Hex(sha384.HashFinal()));
         Assert.Equal(Convert.ToHexString(System.Security.Cryptography.SHA384.HashData([])), Hex(sha384.HashFinal()));
         Assert.Contains("ArgumentOutOfRangeException", Assert.Throws<Il2CppException>(() => CoreJobs.HashCore(sha384, CoreJobs.SHA384HashCore, data, 3, 3)).Message);
+        Assert.Contains("ArgumentOutOfRangeException", Assert.Throws<Il2CppException>(() => CoreJobs.HashCore(sha384, CoreJobs.SHA384HashCore, data, 2, int.MaxValue)).Message);
         Assert.Contains("ArgumentNullException", Assert.Throws<Il2CppException>(() => CoreJobs.HashCore(sha384, CoreJobs.SHA384HashCore, null, 0, 0)).Message);
     }
 
@@ -62,9 +65,30 @@ public unsafe class CoreTests
             read = reader.Read(CoreJobs.SpanOver<Il2CppSystem.Span<byte>>(to, 2));
         Assert.Equal("hi", Encoding.ASCII.GetString(received, 0, read));
         Assert.Equal(new[] { '!', -1 }, new[] { reader.ReadByte(), reader.ReadByte() });
+        Assert.Equal(handle.Pointer, reader.InternalHandle.Pointer);
+        Assert.False(reader._isHandleExposed);
         Assert.Equal(handle.Pointer, reader.SafePipeHandle.Pointer);
         Assert.True(reader._isHandleExposed);
         Assert.Equal(PipeState.Connected, reader.State);
+        Assert.Equal(@"\\host\pipe\chat", PipeStream.GetPipePath("host", "chat"));
+    }
+
+    [Fact]
+    public void AsynchronousReadsAndWritesCompleteAtOnceAndEndReadGivesTheReadTasksResult()
+    {
+        var handle = new SafePipeHandle();
+        var writer = CoreJobs.ConnectedPipe(PipeDirection.Out, handle);
+        var reader = CoreJobs.ConnectedPipe(PipeDirection.In, handle);
+        var token = NewNative<CancellationToken>();
+        var buffer = new Il2CppStructArray<byte>(new byte[4]);
+        writer.WriteAsync(CoreJobs.MemoryOver<Il2CppSystem.ReadOnlyMemory<byte>>(new Il2CppStructArray<byte>("abcde"u8.ToArray()), 1, 3), token);
+        Assert.Equal(1, CoreJobs.Result(reader.ReadAsync(CoreJobs.MemoryOver<Il2CppSystem.Memory<byte>>(buffer, 0, 1), token)));
+        var rest = reader.ReadAsyncCore(CoreJobs.MemoryOver<Il2CppSystem.Memory<byte>>(buffer, 1, 3), token).Cast<Il2CppSystem.IAsyncResult>();
+        Assert.Equal((2, "bcd"), (reader.EndRead(rest), Encoding.ASCII.GetString(new[] { buffer[0], buffer[1], buffer[2] })));
+        var written = writer.WriteAsyncCore(CoreJobs.MemoryOver<Il2CppSystem.ReadOnlyMemory<byte>>(buffer, 0, 1), token).Cast<Il2CppSystem.IAsyncResult>();
+        writer.EndWrite(written);
+        Assert.Contains("ArgumentException", Assert.Throws<Il2CppException>(() => reader.EndRead(written)).Message);
+        Assert.Contains("ArgumentNullException", Assert.Throws<Il2CppException>(() => writer.EndWrite(null)).Message);
     }
 
     [Fact]
@@ -78,10 +102,14 @@ public unsafe class CoreTests
         Assert.Contains("NotSupportedException", Assert.Throws<Il2CppException>(() => Write(reader, "x")).Message);
         Assert.Contains("NotSupportedException", Assert.Throws<Il2CppException>(() => _ = reader.Position).Message);
         Assert.Contains("InvalidOperationException", Assert.Throws<Il2CppException>(() => unconnected.ReadByte()).Message);
+        Assert.Contains("InvalidOperationException", Assert.Throws<Il2CppException>(unconnected.CheckWriteOperations).Message);
+        Assert.Contains("NotSupportedException", Assert.Throws<Il2CppException>(() => reader.WriteAsync(CoreJobs.MemoryOver<Il2CppSystem.ReadOnlyMemory<byte>>(new Il2CppStructArray<byte>(new byte[1]), 0, 1), NewNative<CancellationToken>())).Message);
         Assert.Contains("ArgumentOutOfRangeException", Assert.Throws<Il2CppException>(() => CoreJobs.ConnectedPipe((PipeDirection)4, handle)).Message);
         Assert.True(handle.ReleaseHandle());
         Assert.False(handle.ReleaseHandle());
         Assert.Contains("ObjectDisposedException", Assert.Throws<Il2CppException>(() => reader.ReadByte()).Message);
+        Assert.Contains("ObjectDisposedException", Assert.Throws<Il2CppException>(() => reader.ReadCore(CoreJobs.SpanOver<Il2CppSystem.Span<byte>>(null, 0))).Message);
+        Assert.Contains("ArgumentException", Assert.Throws<Il2CppException>(() => reader.InitializeAsyncHandle(handle)).Message);
         Assert.Contains("ObjectDisposedException", Assert.Throws<Il2CppException>(() => _ = reader.SafePipeHandle).Message);
         reader._state = PipeState.Closed;
         Assert.False(reader.CanRead);
@@ -133,6 +161,35 @@ public unsafe class CoreTests
         stream.Flush();
         Assert.Equal(("abc", 0L), (Encoding.ASCII.GetString(file), stream.Position));
         Assert.Contains("ArgumentNullException", Assert.Throws<Il2CppException>(() => new MemoryMappedViewStream((MemoryMappedView)null)).Message);
+    }
+
+    [Fact]
+    public void KeyParametersHoldTheirPointAndCurveAndACurveIsNamedByItsType()
+    {
+        var oid = NewNative<Oid>();
+        var named = new ECCurve { CurveType = ECCurve.ECCurveType.Named, _oid = oid };
+        var key = CoreJobs.Parameters(new ECPoint { X = new Il2CppStructArray<byte>([3]), Y = new Il2CppStructArray<byte>([10]) }, named, [7]);
+        Assert.Equal(((byte)3, (byte)10, (byte)7), (key.Q.X[0], key.Q.Y[0], key.D[0]));
+        Assert.True(key.Curve.IsNamed);
+        Assert.Equal(oid.Pointer, key.Curve.Oid.Pointer);
+        var explicitCurve = new ECCurve { CurveType = ECCurve.ECCurveType.PrimeShortWeierstrass, Prime = new Il2CppStructArray<byte>([23]) };
+        Assert.False(explicitCurve.IsNamed);
+        Assert.Null(explicitCurve.Oid);
+    }
+
+    [Fact]
+    public void CallInfosAreEqualByCountAndNamesInOrderAndNameNoMoreThanTheirArguments()
+    {
+        var call = CoreJobs.NewCallInfo(3, "width", "height");
+        var same = CoreJobs.NewCallInfo(3, "width", "height");
+        Assert.Equal(3, call.ArgumentCount);
+        Assert.Equal(new[] { "width", "height" }, CoreJobs.Names(call.ArgumentNames));
+        Assert.True(call.Equals(same));
+        Assert.Equal(call.GetHashCode(), same.GetHashCode());
+        Assert.False(call.Equals(CoreJobs.NewCallInfo(3, "height", "width")));
+        Assert.False(call.Equals(CoreJobs.NewCallInfo(4, "width", "height")));
+        Assert.Contains("ArgumentException", Assert.Throws<Il2CppException>(() => CoreJobs.NewCallInfo(1, "x", "y")).Message);
+        Assert.Contains("ArgumentNullException", Assert.Throws<Il2CppException>(() => CoreJobs.NewCallInfo(2, "x", null)).Message);
     }
 
     [Fact]
