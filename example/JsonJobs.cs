@@ -1,9 +1,10 @@
 /*
  * Part 002 (System.Text.Json.dll): the host bodies its jobs call, and the jobs run once through the
  * part's public classes. The host reads and writes JSON with .NET's System.Text.Json: a native reader
- * is a box whose JSON text the host keeps, a native writer writes into a buffer the host keeps; native
- * lists and dictionaries keep their items in host tables. Each body computes from its arguments and
- * the fields of the object it runs on.
+ * is a box whose JSON text the host keeps, a native writer writes into a buffer the host keeps, a native
+ * JSON element is a box whose element the host keeps; native lists and dictionaries keep their items in
+ * host tables, and a native read stack the property it reads and the object or list it reads into. Each
+ * body computes from its arguments and the fields of the object it runs on.
  */
 using System;
 using System.Collections.Generic;
@@ -21,51 +22,98 @@ using Il2CppSystem.Text.Json.Serialization.Converters;
 using Il2CppSystem.Text.Json.Serialization.Metadata;
 using static HostBodies;
 using NetJson = System.Text.Json.JsonSerializer;
+using NetPolicy = System.Text.Json.JsonNamingPolicy;
+using PropertyInfoCommon = Il2CppSystem.Text.Json.JsonPropertyInfoCommon<Il2CppSystem.Object, int, int, int>;
+using PropertyInfoNotNullable = Il2CppSystem.Text.Json.JsonPropertyInfoNotNullable<Il2CppSystem.Object, int, int, int>;
 
 public static unsafe class JsonJobs
 {
     // Tokens of the methods, as the part's wrappers look them up.
-    public const int SnakeCaseLowerCtor = 100663574, SnakeCaseUpperCtor = 100663575, NamingPolicyConvertName = 100663543;
+    public const int SnakeCaseLowerCtor = 100663574, SnakeCaseUpperCtor = 100663575, NamingPolicyCtor = 100663542, NamingPolicyConvertName = 100663543;
     public const int BufferWrittenMemory = 100663412, BufferFreeCapacity = 100663413, BufferClear = 100663414, BufferAdvance = 100663415;
     public const int BooleanRead = 100664169, ByteRead = 100664171, ByteArrayRead = 100664173, CharRead = 100664175, DateTimeRead = 100664177,
-        DecimalRead = 100664181, DoubleRead = 100664183, GuidRead = 100664193, Int32Read = 100664197, Int64Read = 100664199, StringRead = 100664213;
+        DateTimeOffsetRead = 100664179, DecimalRead = 100664181, DoubleRead = 100664183, GuidRead = 100664193, Int16Read = 100664195, Int32Read = 100664197,
+        Int64Read = 100664199, JsonElementRead = 100664201, ObjectRead = 100664207, SByteRead = 100664209, SingleRead = 100664211, StringRead = 100664213,
+        UInt16Read = 100664215, UInt32Read = 100664217, UInt64Read = 100664219, UriRead = 100664221;
     public const int ByteArrayConverterWrite = 100664792;
-    public const int ArrayCreateFromList = 100664152, ICollectionCreateFromList = 100664154, IDictionaryCreateFromDictionary = 100664156;
+    public const int EnumCanConvert = 100664186, EnumCreateConverter = 100664187, MemoryCanConvert = 100664625, MemoryCreateConverter = 100664626;
+    public const int ArrayCreateFromList = 100664152, ICollectionCreateFromList = 100664154, IDictionaryCreateFromDictionary = 100664156,
+        DerivedDictionaryCreateFromDictionary = 100664148, DerivedEnumerableCreateFromList = 100664150, DictionaryCreateFromDictionary = 100664223, EnumerableCreateFromList = 100664225;
     public const int KeyValuePairFactoryCanConvert = 100664166, KeyValuePairFactoryCreateConverter = 100664167, KeyValuePairRead = 100664203;
-    public const int SmallObjectConfigure = 100664787, StackOrQueueConfigure = 100664629, ImmutableEnumerableRegister = 100663771;
+    public const int SmallObjectConfigure = 100664787, StackOrQueueConfigure = 100664629;
+    public const int ImmutableEnumerableRegister = 100663771, ImmutableDictionaryRegister = 100663785, ImmutableCollectionRegister = 100663767;
     public const int IgnoreAttributeGetCondition = 100664142, IgnoreAttributeCtor = 100664143, ConverterAttributeCtor = 100664140, ConverterAttributeCreateConverter = 100664141;
-    public const int PropertyInfoInitialize = 100663941, PropertyInfoGetConverterBase = 100663942, PropertyInfoGetValue = 100663944, PropertyInfoSetValue = 100663945,
-        NotNullableGetDictionaryConcreteType = 100663967;
-    public const int DefaultValueHolderGetDefaultValue = 100664538, DefaultValueHolderCreateHolder = 100664539;
+    public const int PropertyInfoInitialize = 100663941, PropertyInfoGetConverterBase = 100663942, PropertyInfoSetConverterBase = 100663943, PropertyInfoGetValue = 100663944,
+        PropertyInfoSetValue = 100663945, PropertyInfoCreateConverterList = 100663946, PropertyInfoGetConcreteType = 100663947, PropertyInfoCreateDerivedEnumerable = 100663948,
+        PropertyInfoCreateDerivedDictionary = 100663949, PropertyInfoCreateIEnumerable = 100663950, PropertyInfoCreateIDictionary = 100663951,
+        PropertyInfoCreateImmutableCollection = 100663952, PropertyInfoCreateImmutableDictionary = 100663953,
+        NotNullableOnRead = 100663965, NotNullableOnReadEnumerable = 100663966, NotNullableGetDictionaryConcreteType = 100663967;
+    public const int TypeInfoLateAddProperties = 100664843, TypeInfoGetParameterInfoValues = 100664848;
+    public const int DefaultValueHolderCtor = 100664537, DefaultValueHolderGetDefaultValue = 100664538, DefaultValueHolderCreateHolder = 100664539;
     public const int OnDeserialized = 100664149, OnDeserializing = 100664150, OnSerialized = 100664151, OnSerializing = 100664152;
     public const int HexConverterToCharUpper = 100663298, ComparerEquals = 100663409, ComparerGetHashCode = 100663410, ValueTrimmableCtor = 100664289, ValueTrimmableWriteTo = 100664290;
 
     /// <summary>The native constructors the jobs run, each on its class; they set nothing the jobs read.</summary>
     private static readonly (Func<IntPtr> Class, int Token)[] PlainConstructors =
     {
-        (Class<JsonSnakeCaseLowerNamingPolicy>, SnakeCaseLowerCtor), (Class<JsonSnakeCaseUpperNamingPolicy>, SnakeCaseUpperCtor),
+        (Class<JsonNamingPolicy>, NamingPolicyCtor), (Class<JsonSnakeCaseLowerNamingPolicy>, SnakeCaseLowerCtor), (Class<JsonSnakeCaseUpperNamingPolicy>, SnakeCaseUpperCtor),
         (Class<JsonConverterBoolean>, 100664170), (Class<JsonConverterByte>, 100664172), (Class<JsonConverterByteArray>, 100664174),
-        (Class<JsonConverterChar>, 100664176), (Class<JsonConverterDateTime>, 100664178), (Class<JsonConverterDecimal>, 100664182),
-        (Class<JsonConverterDouble>, 100664184), (Class<JsonConverterGuid>, 100664194), (Class<JsonConverterInt32>, 100664198),
-        (Class<JsonConverterInt64>, 100664200), (Class<JsonConverterString>, 100664214),
+        (Class<JsonConverterChar>, 100664176), (Class<JsonConverterDateTime>, 100664178), (Class<JsonConverterDateTimeOffset>, 100664180), (Class<JsonConverterDecimal>, 100664182),
+        (Class<JsonConverterDouble>, 100664184), (Class<JsonConverterGuid>, 100664194), (Class<JsonConverterInt16>, 100664196), (Class<JsonConverterInt32>, 100664198),
+        (Class<JsonConverterInt64>, 100664200), (Class<JsonConverterJsonElement>, 100664202), (Class<JsonConverterObject>, 100664208), (Class<JsonConverterSByte>, 100664210),
+        (Class<JsonConverterSingle>, 100664212), (Class<JsonConverterString>, 100664214), (Class<JsonConverterUInt16>, 100664216), (Class<JsonConverterUInt32>, 100664218),
+        (Class<JsonConverterUInt64>, 100664220), (Class<JsonConverterUri>, 100664222), (Class<JsonConverterEnum>, 100664185), (Class<MemoryConverterFactory>, 100664627),
         (Class<BooleanConverter>, 100664791), (Class<ByteArrayConverter>, 100664793), (Class<ByteConverter>, 100664794),
-        (Class<CharConverter>, 100664800), (Class<DateTimeConverter>, 100664803),
+        (Class<CharConverter>, 100664800), (Class<DateTimeConverter>, 100664803), (Class<DateTimeOffsetConverter>, 100664806),
         (Class<DefaultArrayConverter>, 100664153), (Class<DefaultICollectionConverter>, 100664155), (Class<DefaultIDictionaryConverter>, 100664157),
+        (Class<DefaultDerivedDictionaryConverter>, 100664149), (Class<DefaultDerivedEnumerableConverter>, 100664151),
+        (Class<JsonDictionaryConverter>, 100664224), (Class<JsonEnumerableConverter>, 100664226),
         (Class<JsonKeyValuePairConverter>, 100664168), (Class<JsonKeyValuePairConverter<string, int>>, 100664205),
         (Class<KeyValuePairConverter<string, int>>, 100665012), (Class<StackOrQueueConverterWithReflection<Il2CppSystem.Collections.IList>>, 100664628),
+        (Class<Il2CppSystem.Text.Json.ImmutableCollectionCreator>, 100663770),
         (Class<Il2CppSystem.Text.Json.ImmutableEnumerableCreator<int, Il2CppSystem.Collections.IList>>, 100663775),
-        (Class<JsonPropertyInfoNotNullable<Il2CppSystem.Object, int, int, int>>, 100663968),
+        (Class<Il2CppSystem.Text.Json.ImmutableDictionaryCreator<int, Il2CppSystem.Collections.IDictionary>>, 100663789),
+        (Class<PropertyInfoNotNullable>, 100663968), (Class<JsonAttribute>, 100664139), (Class<Il2CppSystem.Runtime.CompilerServices.IsByRefLikeAttribute>, 100663297),
         (Class<Il2CppSystem.Collections.Generic.ReferenceEqualityComparer>, 100663408), (Class<ReflectionJsonTypeInfo<int>>, 100664842),
+    };
+
+    /// <summary>JsonNamingPolicy's policies: the static field its class initialiser sets, the class of the object it sets there, and .NET's policy that converts as that class does.</summary>
+    private static readonly (string Field, string Class, NetPolicy Net)[] NamingPolicies =
+    {
+        ("<CamelCase>k__BackingField", "JsonCamelCaseNamingPolicy", NetPolicy.CamelCase),
+        ("<SnakeCaseLower>k__BackingField", "JsonSnakeCaseLowerNamingPolicy", NetPolicy.SnakeCaseLower),
+        ("<SnakeCaseUpper>k__BackingField", "JsonSnakeCaseUpperNamingPolicy", NetPolicy.SnakeCaseUpper),
+        ("<KebabCaseLower>k__BackingField", "JsonKebabCaseLowerNamingPolicy", NetPolicy.KebabCaseLower),
+        ("<KebabCaseUpper>k__BackingField", "JsonKebabCaseUpperNamingPolicy", NetPolicy.KebabCaseUpper),
     };
 
     private static readonly Dictionary<IntPtr, byte[]> Readers = new Dictionary<IntPtr, byte[]>();
     private static readonly Dictionary<IntPtr, (System.Buffers.ArrayBufferWriter<byte> Buffer, System.Text.Json.Utf8JsonWriter Writer)> Writers = new();
+    private static readonly Dictionary<IntPtr, System.Text.Json.JsonElement> Elements = new Dictionary<IntPtr, System.Text.Json.JsonElement>();
     private static readonly Dictionary<IntPtr, List<IntPtr>> Lists = new Dictionary<IntPtr, List<IntPtr>>();
     private static readonly Dictionary<IntPtr, Dictionary<string, IntPtr>> Dictionaries = new Dictionary<IntPtr, Dictionary<string, IntPtr>>();
     private static readonly Dictionary<(IntPtr, IntPtr), IntPtr> PropertyValues = new Dictionary<(IntPtr, IntPtr), IntPtr>();
 
+    /// <summary>Each read stack's frame: the property it reads and the object or list it reads into.</summary>
+    private static readonly Dictionary<IntPtr, (IntPtr Property, IntPtr Into)> Frames = new Dictionary<IntPtr, (IntPtr, IntPtr)>();
+
+    /// <summary>The value converters: the class each reads and its Read method's token.</summary>
+    private static readonly Dictionary<IntPtr, (IntPtr Converts, int Read)> ValueConverters = new Dictionary<IntPtr, (IntPtr, int)>();
+
+    /// <summary>The converter factories: the classes each takes, and the converter each makes for one.</summary>
+    private static readonly Dictionary<IntPtr, (Func<IntPtr, bool> Takes, Func<IntPtr, IntPtr> Makes)> Factories = new();
+
+    /// <summary>The immutable collection creators of each serializer options, by their delegate key.</summary>
+    private static readonly Dictionary<(IntPtr Options, string Key), IntPtr> Creators = new Dictionary<(IntPtr, string), IntPtr>();
+
     /// <summary>What ConfigureJsonTypeInfoUsingReflection set on a type info: how the converter fills its collection or object.</summary>
     public static readonly Dictionary<IntPtr, string> TypeInfoConfigured = new Dictionary<IntPtr, string>();
+
+    /// <summary>The constructor parameters a configured type info binds, none when it is filled item by item.</summary>
+    private static readonly Dictionary<IntPtr, string[]> TypeInfoParameters = new Dictionary<IntPtr, string[]>();
+
+    /// <summary>The properties LateAddProperties gave a type info.</summary>
+    public static readonly Dictionary<IntPtr, string[]> TypeInfoProperties = new Dictionary<IntPtr, string[]>();
 
     /// <summary>The callbacks each object was sent, in order.</summary>
     public static readonly Dictionary<IntPtr, List<string>> Callbacks = new Dictionary<IntPtr, List<string>>();
@@ -76,13 +124,23 @@ public static unsafe class JsonJobs
 
     private static IntPtr Hashtable => IL2CPP.GetIl2CppClass("mscorlib.dll", "System.Collections", "Hashtable");
 
+    private static IntPtr Common => Class<PropertyInfoCommon>();
+
     private static string WriteName => "Write(System.Text.Json.Utf8JsonWriter,T,System.Text.Json.JsonSerializerOptions)";
+
+    private const string CreateRangeName = "CreateRange(System.Collections.Generic.IEnumerable`1)";
 
     public static void Register()
     {
+        // A wrapper's static constructor runs its class's initialiser, so these come before anything touches the wrappers.
+        Initialises(IL2CPP.GetIl2CppClass("System.Text.Json.dll", "System.Text.Json", "JsonNamingPolicy"),
+            NamingPolicies.Select(p => (p.Field, IL2CPP.GetIl2CppClass("System.Text.Json.dll", "System.Text.Json", p.Class))).ToArray());
+        var comparer = IL2CPP.GetIl2CppClass("System.Text.Json.dll", "System.Collections.Generic", "ReferenceEqualityComparer");
+        Initialises(comparer, ("<Instance>k__BackingField", comparer));
         foreach (var (klass, token) in PlainConstructors)
             NativeRuntime.SetBody(klass(), token, (IntPtr instance, void** args, ref IntPtr exception) => IntPtr.Zero);
         NativeRuntime.SetValueSize(Class<Il2CppSystem.DateTime>(), sizeof(Il2CppSystem.DateTime));
+        NativeRuntime.SetValueSize(Class<Il2CppSystem.DateTimeOffset>(), sizeof(Il2CppSystem.DateTimeOffset));
         NativeRuntime.SetValueSize(Class<Il2CppSystem.Guid>(), sizeof(Il2CppSystem.Guid));
         NativeRuntime.SetValueSize(Class<Il2CppSystem.Decimal>(), sizeof(Il2CppSystem.Decimal));
         NativeRuntime.SetValueSize(Class<Il2CppSystem.ReadOnlyMemory<byte>>(), sizeof(MemoryData));
@@ -90,17 +148,31 @@ public static unsafe class JsonJobs
         RegisterNaming();
         RegisterBufferWriter();
         RegisterValueConverters();
+        RegisterFactories();
         RegisterCollectionConverters();
         RegisterMetadata();
         RegisterHelpers();
     }
 
-    /// <summary>Runs the body; a failure of .NET's reading or writing becomes the native exception of its kind.</summary>
+    /// <summary>Registers the class's static initialiser: it sets each static field to a new object of the field's class.</summary>
+    private static void Initialises(IntPtr klass, params (string Field, IntPtr Class)[] fields)
+        => NativeRuntime.SetBody(klass, ".cctor", (IntPtr instance, void** args, ref IntPtr exception) =>
+        {
+            foreach (var (field, made) in fields)
+                IL2CPP.il2cpp_field_static_set_value(IL2CPP.GetIl2CppField(klass, field), (void*)IL2CPP.il2cpp_object_new(made));
+            return IntPtr.Zero;
+        });
+
+    /// <summary>Runs the body; a native exception it meets passes on, and a failure of .NET's reading or writing becomes the native exception of its kind.</summary>
     private static IntPtr Guarded(ref IntPtr exception, Func<IntPtr> body)
     {
         try
         {
             return body();
+        }
+        catch (Il2CppException e)
+        {
+            exception = e.NativeException;
         }
         catch (System.Text.Json.JsonException)
         {
@@ -121,21 +193,46 @@ public static unsafe class JsonJobs
         return IntPtr.Zero;
     }
 
-    private static void Body(IntPtr klass, int token, Func<IntPtr, IntPtr[], IntPtr> body, int argCount = 0)
-        => NativeRuntime.SetBody(klass, token, (IntPtr instance, void** args, ref IntPtr exception) =>
+    private static MethodBody Made(Func<IntPtr, IntPtr[], IntPtr> body, int argCount)
+        => (IntPtr instance, void** args, ref IntPtr exception) =>
         {
             var values = new IntPtr[argCount];
             for (var k = 0; k < argCount; k++) values[k] = (IntPtr)args[k];
             return Guarded(ref exception, () => body(instance, values));
-        });
+        };
 
-    // ---- naming policies: .NET's snake-case policies convert the name.
+    private static void Body(IntPtr klass, int token, Func<IntPtr, IntPtr[], IntPtr> body, int argCount = 0)
+        => NativeRuntime.SetBody(klass, token, Made(body, argCount));
+
+    /// <summary>The same for a method the wrapper finds by name.</summary>
+    private static void Body(IntPtr klass, string name, Func<IntPtr, IntPtr[], IntPtr> body, int argCount = 0)
+        => NativeRuntime.SetBody(klass, name, Made(body, argCount));
+
+    /// <summary>What the object's class does in a virtual method, as a vtable would find it; a class that does not override it refuses.</summary>
+    private static T Overriding<T>(Dictionary<IntPtr, T> overrides, IntPtr instance)
+        => overrides.TryGetValue(NativeRuntime.GetObjectClass(instance), out var body) ? body : throw new InvalidOperationException(ClassName(instance) + " does not override the method");
+
+    /// <summary>The class a type object names, refusing a null type.</summary>
+    private static IntPtr TypeClass(IntPtr type) => type == IntPtr.Zero ? throw new ArgumentNullException("type") : ClassOfType(type);
+
+    /// <summary>The type object of the class.</summary>
+    public static Il2CppSystem.Type TypeOfClass(IntPtr klass) => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(klass));
+
+    /// <summary>The generic class of this name closed over the arguments.</summary>
+    public static IntPtr Closed(string assembly, string ns, string name, params IntPtr[] arguments)
+        => NativeRuntime.MakeGenericClass(IL2CPP.GetIl2CppClass(assembly, ns, name), arguments);
+
+    /// <summary>The class's name without its type arguments.</summary>
+    private static string Definition(IntPtr klass) => NativeRuntime.GetClassName(klass).Split('[')[0];
+
+    // ---- naming policies: .NET's policy of the same kind converts the name.
 
     private static void RegisterNaming()
     {
         Body(Class<JsonNamingPolicy>(), NamingPolicyConvertName, (instance, args) =>
         {
-            var policy = ClassName(instance).Contains("Upper") ? System.Text.Json.JsonNamingPolicy.SnakeCaseUpper : System.Text.Json.JsonNamingPolicy.SnakeCaseLower;
+            var name = ClassName(instance);
+            var policy = NamingPolicies.FirstOrDefault(p => name == "System.Text.Json." + p.Class).Net ?? throw new InvalidOperationException(name + " converts no names");
             return IL2CPP.ManagedStringToIl2Cpp(policy.ConvertName(IL2CPP.Il2CppStringToManaged(args[0])));
         }, 1);
     }
@@ -232,54 +329,166 @@ public static unsafe class JsonJobs
         return System.Text.Encoding.UTF8.GetString(buffer.WrittenSpan);
     }
 
+    /// <summary>The .NET writer a native writer writes through, refusing a null writer.</summary>
+    private static System.Text.Json.Utf8JsonWriter NetWriter(IntPtr writer) => writer == IntPtr.Zero ? throw new ArgumentNullException("writer") : Writers[writer].Writer;
+
     /// <summary>The value the reader whose data is here holds, read by .NET as a TNet.</summary>
     private static TNet ReadValue<TNet>(IntPtr readerData) => NetJson.Deserialize<TNet>(Readers[readerData]);
 
-    private static void Reads<TNet>(IntPtr klass, int token, Func<TNet, IntPtr> toNative)
-        => Body(klass, token, (instance, args) => toNative(ReadValue<TNet>(args[0])), 3);
+    /// <summary>A converter of this class reads a TNet as a value of the class it converts.</summary>
+    private static void Reads<TNet>(IntPtr klass, int token, IntPtr converts, Func<TNet, IntPtr> toNative)
+    {
+        ValueConverters[klass] = (converts, token);
+        Body(klass, token, (instance, args) => toNative(ReadValue<TNet>(args[0])), 3);
+    }
+
+    /// <summary>The same for a blittable value, whose box holds .NET's bytes of it.</summary>
+    private static void ReadsValue<TNet>(IntPtr klass, int token, IntPtr converts) where TNet : unmanaged
+        => Reads<TNet>(klass, token, converts, v => Box(converts, v));
 
     public static Il2CppSystem.DateTime ToNative(DateTime value) => new Il2CppSystem.DateTime { _dateData = (ulong)value.Ticks | ((ulong)value.Kind << 62) };
 
     public static DateTime FromNative(Il2CppSystem.DateTime value) => new DateTime((long)(value._dateData & 0x3FFFFFFFFFFFFFFF), (DateTimeKind)(value._dateData >> 62));
 
+    /// <summary>A date and offset as the native value holds it: the UTC date and time and the offset in minutes.</summary>
+    public static Il2CppSystem.DateTimeOffset ToNative(DateTimeOffset value)
+        => new Il2CppSystem.DateTimeOffset { _dateTime = ToNative(new DateTime(value.UtcTicks)), _offsetMinutes = (short)value.Offset.TotalMinutes };
+
+    public static DateTimeOffset FromNative(Il2CppSystem.DateTimeOffset value)
+        => new DateTimeOffset(FromNative(value._dateTime).Ticks, TimeSpan.Zero).ToOffset(TimeSpan.FromMinutes(value._offsetMinutes));
+
+    /// <summary>A native Uri keeps its text in its field.</summary>
+    private static IntPtr NewUri(Uri uri)
+    {
+        if (uri == null) return IntPtr.Zero;
+        var made = IL2CPP.il2cpp_object_new(Class<Il2CppSystem.Uri>());
+        *Slot(made, Class<Il2CppSystem.Uri>(), "_string") = IL2CPP.ManagedStringToIl2Cpp(uri.OriginalString);
+        return made;
+    }
+
+    public static string UriText(IntPtr uri) => IL2CPP.Il2CppStringToManaged(*Slot(uri, Class<Il2CppSystem.Uri>(), "_string"));
+
+    /// <summary>A native JSON element: a box whose element the host keeps.</summary>
+    private static IntPtr NewElement(System.Text.Json.JsonElement element)
+    {
+        var box = IL2CPP.il2cpp_object_new(Class<JsonElement>());
+        Elements[box] = element;
+        return box;
+    }
+
+    /// <summary>What .NET writes for a native object: the element it holds, nothing for null, an empty object for any other.</summary>
+    private static object NetObject(IntPtr native)
+        => native == IntPtr.Zero ? null : Elements.TryGetValue(native, out var element) ? element : new object();
+
     private static void RegisterValueConverters()
     {
-        Reads<bool>(Class<JsonConverterBoolean>(), BooleanRead, v => Box(Class<bool>(), v));
-        Reads<byte>(Class<JsonConverterByte>(), ByteRead, v => Box(Class<byte>(), v));
-        Reads<char>(Class<JsonConverterChar>(), CharRead, v => Box(Class<char>(), v));
-        Reads<int>(Class<JsonConverterInt32>(), Int32Read, v => BoxInt(v));
-        Reads<long>(Class<JsonConverterInt64>(), Int64Read, v => Box(Class<long>(), v));
-        Reads<double>(Class<JsonConverterDouble>(), DoubleRead, v => Box(Class<double>(), v));
-        Reads<string>(Class<JsonConverterString>(), StringRead, IL2CPP.ManagedStringToIl2Cpp);
-        Reads<byte[]>(Class<JsonConverterByteArray>(), ByteArrayRead, v => v == null ? IntPtr.Zero : new Il2CppStructArray<byte>(v).Pointer);
-        Reads<DateTime>(Class<JsonConverterDateTime>(), DateTimeRead, v => Box(Class<Il2CppSystem.DateTime>(), ToNative(v)));
-        Reads<Guid>(Class<JsonConverterGuid>(), GuidRead, v => Box(Class<Il2CppSystem.Guid>(), *(Il2CppSystem.Guid*)&v));
-        Reads<decimal>(Class<JsonConverterDecimal>(), DecimalRead, v => Box(Class<Il2CppSystem.Decimal>(), *(Il2CppSystem.Decimal*)&v));
-        // The primitive converters write through JsonConverter<T>.Write, the byte-array converter through its own.
-        WritesAs<bool>(data => *(bool*)data);
-        WritesAs<byte>(data => *(byte*)data);
-        WritesAs<char>(data => *(char*)data);
+        ReadsValue<bool>(Class<JsonConverterBoolean>(), BooleanRead, Class<bool>());
+        ReadsValue<byte>(Class<JsonConverterByte>(), ByteRead, Class<byte>());
+        ReadsValue<sbyte>(Class<JsonConverterSByte>(), SByteRead, Class<sbyte>());
+        ReadsValue<char>(Class<JsonConverterChar>(), CharRead, Class<char>());
+        ReadsValue<short>(Class<JsonConverterInt16>(), Int16Read, Class<short>());
+        ReadsValue<ushort>(Class<JsonConverterUInt16>(), UInt16Read, Class<ushort>());
+        ReadsValue<int>(Class<JsonConverterInt32>(), Int32Read, Class<int>());
+        ReadsValue<uint>(Class<JsonConverterUInt32>(), UInt32Read, Class<uint>());
+        ReadsValue<long>(Class<JsonConverterInt64>(), Int64Read, Class<long>());
+        ReadsValue<ulong>(Class<JsonConverterUInt64>(), UInt64Read, Class<ulong>());
+        ReadsValue<float>(Class<JsonConverterSingle>(), SingleRead, Class<float>());
+        ReadsValue<double>(Class<JsonConverterDouble>(), DoubleRead, Class<double>());
+        ReadsValue<Guid>(Class<JsonConverterGuid>(), GuidRead, Class<Il2CppSystem.Guid>());
+        ReadsValue<decimal>(Class<JsonConverterDecimal>(), DecimalRead, Class<Il2CppSystem.Decimal>());
+        Reads<string>(Class<JsonConverterString>(), StringRead, Class<string>(), IL2CPP.ManagedStringToIl2Cpp);
+        Reads<byte[]>(Class<JsonConverterByteArray>(), ByteArrayRead, NativeRuntime.GetArrayClass(Class<byte>()), v => v == null ? IntPtr.Zero : new Il2CppStructArray<byte>(v).Pointer);
+        Reads<DateTime>(Class<JsonConverterDateTime>(), DateTimeRead, Class<Il2CppSystem.DateTime>(), v => Box(Class<Il2CppSystem.DateTime>(), ToNative(v)));
+        Reads<DateTimeOffset>(Class<JsonConverterDateTimeOffset>(), DateTimeOffsetRead, Class<Il2CppSystem.DateTimeOffset>(), v => Box(Class<Il2CppSystem.DateTimeOffset>(), ToNative(v)));
+        Reads<Uri>(Class<JsonConverterUri>(), UriRead, Class<Il2CppSystem.Uri>(), NewUri);
+        Reads<System.Text.Json.JsonElement>(Class<JsonConverterJsonElement>(), JsonElementRead, Class<JsonElement>(), NewElement);
+        // An object reads as the JSON element it is, as .NET's object converter reads it.
+        Reads<object>(Class<JsonConverterObject>(), ObjectRead, Class<Il2CppSystem.Object>(), v => v == null ? IntPtr.Zero : NewElement((System.Text.Json.JsonElement)v));
+        // The value converters write through JsonConverter<T>.Write, the byte-array converter through its own.
+        WritesValue<bool>();
+        WritesValue<byte>();
+        WritesValue<sbyte>();
+        WritesValue<char>();
+        WritesValue<short>();
+        WritesValue<ushort>();
+        WritesValue<int>();
+        WritesValue<uint>();
+        WritesValue<long>();
+        WritesValue<ulong>();
+        WritesValue<float>();
+        WritesValue<double>();
+        WritesAs<Il2CppSystem.Guid>(data => *(Guid*)data);
+        WritesAs<Il2CppSystem.Decimal>(data => *(decimal*)data);
+        WritesAs<string>(IL2CPP.Il2CppStringToManaged);
         WritesAs<Il2CppSystem.DateTime>(data => FromNative(*(Il2CppSystem.DateTime*)data));
+        WritesAs<Il2CppSystem.DateTimeOffset>(data => FromNative(*(Il2CppSystem.DateTimeOffset*)data));
+        WritesAs<Il2CppSystem.Uri>(data => data == IntPtr.Zero ? null : new Uri(UriText(data), UriKind.RelativeOrAbsolute));
+        WritesAs<JsonElement>(NetObject);
+        WritesAs<Il2CppSystem.Object>(NetObject);
         Body(Class<ByteArrayConverter>(), ByteArrayConverterWrite, (instance, args) =>
         {
             var array = args[1] == IntPtr.Zero ? null : new Il2CppStructArray<byte>(args[1]);
-            NetJson.Serialize(Writers[args[0]].Writer, array == null ? null : Enumerable.Range(0, array.Length).Select(k => array[k]).ToArray());
+            NetJson.Serialize(NetWriter(args[0]), array == null ? null : Enumerable.Range(0, array.Length).Select(k => array[k]).ToArray());
             return IntPtr.Zero;
         }, 3);
     }
 
+    /// <summary>JsonConverter<TWrapper>.Write writes, with .NET, the value the argument stands for.</summary>
     private static void WritesAs<TWrapper>(Func<IntPtr, object> fromNative)
-        => NativeRuntime.SetBody(Class<JsonConverter<TWrapper>>(), WriteName, (IntPtr instance, void** args, ref IntPtr exception) =>
+        => Body(Class<JsonConverter<TWrapper>>(), WriteName, (instance, args) =>
         {
-            var value = fromNative((IntPtr)args[1]);
-            var writer = Writers[(IntPtr)args[0]].Writer;
-            return Guarded(ref exception, () =>
-            {
-                NetJson.Serialize(writer, value, value.GetType());
-                return IntPtr.Zero;
-            });
-        });
+            var value = fromNative(args[1]);
+            NetJson.Serialize(NetWriter(args[0]), value, value?.GetType() ?? typeof(object));
+            return IntPtr.Zero;
+        }, 3);
 
+    private static void WritesValue<T>() where T : unmanaged => WritesAs<T>(data => *(T*)data);
+
+    // ---- converter factories: each takes some classes and makes the converter of one.
+
+    private static void RegisterFactories()
+    {
+        const string converters = "System.Text.Json.Serialization.Converters";
+        // The key-value pair factory takes KeyValuePair types and makes the generic pair converter.
+        Factories[Class<JsonKeyValuePairConverter>()] = (klass => Definition(klass) == "System.Collections.Generic.KeyValuePair`2",
+            klass => IL2CPP.il2cpp_object_new(Closed("System.Text.Json.dll", converters, "JsonKeyValuePairConverter`2", NativeRuntime.GetGenericArguments(klass))));
+        // The enum factory takes the enumerations (the class .NET's library holds under the name is an enum) and makes the enum converter.
+        Factories[Class<JsonConverterEnum>()] = (klass => NetType(klass)?.IsEnum == true,
+            klass => IL2CPP.il2cpp_object_new(Closed("System.Text.Json.dll", converters, "JsonConverterEnum`1", klass)));
+        // The memory factory takes Memory<T> and ReadOnlyMemory<T> and makes the converter of the one it is given.
+        Factories[Class<MemoryConverterFactory>()] = (klass => Definition(klass) is "System.Memory`1" or "System.ReadOnlyMemory`1",
+            klass => IL2CPP.il2cpp_object_new(Closed("System.Text.Json.dll", converters, Definition(klass) == "System.Memory`1" ? "MemoryConverter`1" : "ReadOnlyMemoryConverter`1",
+                NativeRuntime.GetGenericArguments(klass))));
+        Func<IntPtr, IntPtr[], IntPtr> canConvert = (instance, args) => Box(Class<bool>(), CanConvert(instance, TypeClass(args[0])));
+        Func<IntPtr, IntPtr[], IntPtr> createConverter = (instance, args) =>
+        {
+            var (klass, factory) = (TypeClass(args[0]), Overriding(Factories, instance));
+            return factory.Takes(klass) ? factory.Makes(klass) : throw new ArgumentException($"{ClassName(instance)} makes no converter of {NativeRuntime.GetClassName(klass)}");
+        };
+        foreach (var (klass, canToken, createToken) in new[]
+        {
+            (Class<JsonKeyValuePairConverter>(), KeyValuePairFactoryCanConvert, KeyValuePairFactoryCreateConverter),
+            (Class<JsonConverterEnum>(), EnumCanConvert, EnumCreateConverter), (Class<MemoryConverterFactory>(), MemoryCanConvert, MemoryCreateConverter),
+        })
+        {
+            Body(klass, canToken, canConvert, 1);
+            Body(klass, createToken, createConverter, 2);
+        }
+        // A call through the base classes lands here, and answers as the object's class does.
+        Body(Class<JsonConverter>(), "CanConvert(System.Type)", canConvert, 1);
+        Body(Class<JsonConverterFactory>(), "CreateConverter(System.Type,System.Text.Json.JsonSerializerOptions)", createConverter, 2);
+    }
+
+    /// <summary>Whether the converter converts the class: a factory the classes it takes, a value converter the one it reads.</summary>
+    private static bool CanConvert(IntPtr converter, IntPtr klass)
+        => Factories.TryGetValue(NativeRuntime.GetObjectClass(converter), out var factory) ? factory.Takes(klass) : Overriding(ValueConverters, converter).Converts == klass;
+
+    /// <summary>The .NET type of the class's name, in the library .NET keeps it in; null when .NET has none.</summary>
+    private static Type NetType(IntPtr klass)
+    {
+        var name = NativeRuntime.GetClassName(klass);
+        return Type.GetType(name) ?? typeof(NetJson).Assembly.GetType(name);
+    }
     // ---- collection and object converters: a native list or dictionary keeps its items in the host.
 
     /// <summary>KeyValuePair<string, int>'s native layout.</summary>
@@ -289,81 +498,222 @@ public static unsafe class JsonJobs
         public int Value;
     }
 
-    public static IList NewList(params IntPtr[] items)
+    /// <summary>A new object of the class whose contents the host keeps in the table.</summary>
+    private static IntPtr Holding<T>(IntPtr klass, Dictionary<IntPtr, T> table, T contents)
     {
-        var list = IL2CPP.il2cpp_object_new(ArrayList);
-        Lists[list] = items.ToList();
-        return new IList(list);
+        var made = IL2CPP.il2cpp_object_new(klass);
+        table[made] = contents;
+        return made;
     }
 
-    public static IDictionary NewDictionary(Dictionary<string, IntPtr> entries)
-    {
-        var dictionary = IL2CPP.il2cpp_object_new(Hashtable);
-        Dictionaries[dictionary] = new Dictionary<string, IntPtr>(entries);
-        return new IDictionary(dictionary);
-    }
+    public static IList NewList(params IntPtr[] items) => new IList(Holding(ArrayList, Lists, items.ToList()));
+
+    public static IDictionary NewDictionary(Dictionary<string, IntPtr> entries) => new IDictionary(Holding(Hashtable, Dictionaries, new Dictionary<string, IntPtr>(entries)));
 
     public static List<IntPtr> Items(Il2CppSystem.Object list) => Lists[list.Pointer];
 
     public static Dictionary<string, IntPtr> Entries(Il2CppSystem.Object dictionary) => Dictionaries[dictionary.Pointer];
 
-    public static ReadStack NewReadStack() => NewNative<ReadStack>();
+    private static List<IntPtr> ItemsOf(IntPtr list) => list == IntPtr.Zero ? throw new ArgumentNullException("sourceList") : Lists[list];
+
+    private static Dictionary<string, IntPtr> EntriesOf(IntPtr dictionary) => dictionary == IntPtr.Zero ? throw new ArgumentNullException("sourceDictionary") : Dictionaries[dictionary];
+
+    /// <summary>A read stack reading this property (if any) into this object or list (if any).</summary>
+    public static ReadStack NewReadStack(Il2CppSystem.Text.Json.JsonPropertyInfo property = null, Il2CppSystem.Object into = null)
+    {
+        var state = NewNative<ReadStack>();
+        Frames[IL2CPP.il2cpp_object_unbox(state.Pointer)] = (IL2CPP.Il2CppObjectBaseToPtr(property), IL2CPP.Il2CppObjectBaseToPtr(into));
+        return state;
+    }
+
+    private static (IntPtr Property, IntPtr Into) Frame(IntPtr state) => Frames.GetValueOrDefault(state);
+
+    /// <summary>The class of the property's runtime type, which Initialize set.</summary>
+    private static IntPtr RuntimeClass(IntPtr property)
+    {
+        var type = property == IntPtr.Zero ? throw new InvalidOperationException("no property is being read") : *Slot(property, Common, "<RuntimePropertyType>k__BackingField");
+        return type == IntPtr.Zero ? throw new InvalidOperationException("not initialized") : ClassOfType(type);
+    }
 
     private static void RegisterCollectionConverters()
     {
-        // An array converter copies the list it read into a new object array.
-        Body(Class<DefaultArrayConverter>(), ArrayCreateFromList, (instance, args) =>
+        // The list converters each make their collection of the list read; through JsonEnumerableConverter, the one of the object's class.
+        var fromList = new Dictionary<IntPtr, Func<IntPtr, List<IntPtr>, IntPtr>>
         {
-            var items = args[1] == IntPtr.Zero ? throw new ArgumentNullException("sourceList") : Lists[args[1]];
-            var array = new Il2CppReferenceArray<Il2CppSystem.Object>(items.Select(item => new Il2CppSystem.Object(item)).ToArray());
-            return array.Pointer;
-        }, 3);
-        // A collection converter hands back a new list holding what was read.
-        Body(Class<DefaultICollectionConverter>(), ICollectionCreateFromList, (instance, args) =>
-            args[1] == IntPtr.Zero ? throw new ArgumentNullException("sourceList") : NewList([.. Lists[args[1]]]).Pointer, 3);
-        // A dictionary converter hands back a new dictionary holding the entries read.
-        Body(Class<DefaultIDictionaryConverter>(), IDictionaryCreateFromDictionary, (instance, args) =>
-            args[1] == IntPtr.Zero ? throw new ArgumentNullException("sourceDictionary") : NewDictionary(Dictionaries[args[1]]).Pointer, 3);
-        // The key-value pair factory takes KeyValuePair types and makes the generic pair converter.
-        Body(Class<JsonKeyValuePairConverter>(), KeyValuePairFactoryCanConvert, (instance, args) =>
-            Box(Class<bool>(), NativeRuntime.GetClassName(ClassOfType(args[0])).StartsWith("System.Collections.Generic.KeyValuePair`2", StringComparison.Ordinal)), 1);
-        Body(Class<JsonKeyValuePairConverter>(), KeyValuePairFactoryCreateConverter, (instance, args) =>
-            IL2CPP.il2cpp_object_new(NativeRuntime.MakeGenericClass(IL2CPP.GetIl2CppClass("System.Text.Json.dll", "System.Text.Json.Serialization.Converters", "JsonKeyValuePairConverter`2"),
-                NativeRuntime.GetGenericArguments(ClassOfType(args[0])))), 2);
-        // The pair converter reads an object with a Key and a Value; anything else is not a pair.
+            // An array converter copies the list into a new object array.
+            [Class<DefaultArrayConverter>()] = (state, items) => new Il2CppReferenceArray<Il2CppSystem.Object>(items.Select(item => new Il2CppSystem.Object(item)).ToArray()).Pointer,
+            // A collection converter hands back a new list holding what was read.
+            [Class<DefaultICollectionConverter>()] = (state, items) => NewList([.. items]).Pointer,
+            // A derived-collection converter makes an object of the type of the property being read, holding what was read.
+            [Class<DefaultDerivedEnumerableConverter>()] = (state, items) => Holding(RuntimeClass(Frame(state).Property), Lists, [.. items]),
+        };
+        Func<IntPtr, IntPtr[], IntPtr> createFromList = (instance, args) => Overriding(fromList, instance)(args[0], ItemsOf(args[1]));
+        foreach (var (klass, token) in new[]
+        {
+            (Class<DefaultArrayConverter>(), ArrayCreateFromList), (Class<DefaultICollectionConverter>(), ICollectionCreateFromList),
+            (Class<DefaultDerivedEnumerableConverter>(), DerivedEnumerableCreateFromList), (Class<JsonEnumerableConverter>(), EnumerableCreateFromList),
+        })
+            Body(klass, token, createFromList, 3);
+        // So do the dictionary converters, with the entries read.
+        var fromDictionary = new Dictionary<IntPtr, Func<IntPtr, Dictionary<string, IntPtr>, IntPtr>>
+        {
+            [Class<DefaultIDictionaryConverter>()] = (state, entries) => NewDictionary(entries).Pointer,
+            [Class<DefaultDerivedDictionaryConverter>()] = (state, entries) => Holding(RuntimeClass(Frame(state).Property), Dictionaries, new Dictionary<string, IntPtr>(entries)),
+        };
+        Func<IntPtr, IntPtr[], IntPtr> createFromDictionary = (instance, args) => Overriding(fromDictionary, instance)(args[0], EntriesOf(args[1]));
+        foreach (var (klass, token) in new[]
+        {
+            (Class<DefaultIDictionaryConverter>(), IDictionaryCreateFromDictionary), (Class<DefaultDerivedDictionaryConverter>(), DerivedDictionaryCreateFromDictionary),
+            (Class<JsonDictionaryConverter>(), DictionaryCreateFromDictionary),
+        })
+            Body(klass, token, createFromDictionary, 3);
+        // The pair converter reads an object with a string (or null) Key and a 32-bit whole Value; anything else is not a pair.
         Body(Class<JsonKeyValuePairConverter<string, int>>(), KeyValuePairRead, (instance, args) =>
         {
             var pair = ReadValue<Dictionary<string, System.Text.Json.JsonElement>>(args[0]);
-            if (pair == null || pair.Count != 2 || !pair.TryGetValue("Key", out var key) || !pair.TryGetValue("Value", out var value))
+            if (pair == null || pair.Count != 2 || !pair.TryGetValue("Key", out var key) || !pair.TryGetValue("Value", out var value)
+                || key.ValueKind is not (System.Text.Json.JsonValueKind.String or System.Text.Json.JsonValueKind.Null)
+                || value.ValueKind != System.Text.Json.JsonValueKind.Number || !value.TryGetInt32(out var number))
                 throw new System.Text.Json.JsonException("not a key-value pair");
-            var data = new PairData { Key = IL2CPP.ManagedStringToIl2Cpp(key.GetString()), Value = value.GetInt32() };
+            var data = new PairData { Key = IL2CPP.ManagedStringToIl2Cpp(key.GetString()), Value = number };
             return IL2CPP.il2cpp_value_box(Class<Il2CppSystem.Collections.Generic.KeyValuePair<string, int>>(), (IntPtr)(&data));
         }, 3);
-        // Configuring a type info by reflection: a stack is filled by Push, a queue by Enqueue, a small object through its constructor.
-        Body(Class<StackOrQueueConverterWithReflection<Il2CppSystem.Collections.IList>>(), StackOrQueueConfigure, (instance, args) =>
-            Configured(args[0], ClassName(instance).Split('[')[1].Contains("Queue") ? "Enqueue" : "Push"), 2);
-        Body(Class<SmallObjectWithParameterizedConstructorConverter<Il2CppSystem.Collections.Generic.KeyValuePair<string, int>, string, int, Il2CppSystem.Object, Il2CppSystem.Object>>(),
-            SmallObjectConfigure, (instance, args) => Configured(args[0], "constructor(key, value)"), 2);
-        // An immutable creator keeps the creator method as its delegate.
-        var creator = Class<Il2CppSystem.Text.Json.ImmutableEnumerableCreator<int, Il2CppSystem.Collections.IList>>();
-        Body(creator, ImmutableEnumerableRegister, (instance, args) =>
+        // Configuring a type info by reflection: a stack is filled by Push, a queue by Enqueue, a pair through its constructor; a
+        // value converter configures nothing, as the base's does. A converter that fills a type info can carry metadata.
+        Func<IntPtr, IntPtr[], IntPtr> configure = (instance, args) =>
         {
-            if (args[0] == IntPtr.Zero) throw new ArgumentNullException("creator");
-            var func = Class<Il2CppSystem.Func<Il2CppSystem.Collections.Generic.IEnumerable<int>, Il2CppSystem.Collections.IList>>();
-            var made = NativeRuntime.NewDelegate(func, IL2CPP.GetIl2CppMethod(func, false, "Invoke", "TResult", "T"), [(IntPtr self, void** a, ref IntPtr e) => NewList([.. Lists[(IntPtr)a[0]]]).Pointer]);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)Slot(instance, creator, "_creatorDelegate"), made);
+            if (args[0] == IntPtr.Zero) throw new ArgumentNullException("jsonTypeInfo");
+            if (Filling(instance) is { } filling)
+            {
+                TypeInfoConfigured[args[0]] = filling.How;
+                TypeInfoParameters[args[0]] = filling.Parameters;
+            }
             return IntPtr.Zero;
-        }, 1);
+        };
+        Body(Class<StackOrQueueConverterWithReflection<Il2CppSystem.Collections.IList>>(), StackOrQueueConfigure, configure, 2);
+        Body(Class<SmallObjectWithParameterizedConstructorConverter<Il2CppSystem.Collections.Generic.KeyValuePair<string, int>, string, int, Il2CppSystem.Object, Il2CppSystem.Object>>(),
+            SmallObjectConfigure, configure, 2);
+        Body(Class<JsonConverter>(), "ConfigureJsonTypeInfoUsingReflection(System.Text.Json.Serialization.Metadata.JsonTypeInfo,System.Text.Json.JsonSerializerOptions)", configure, 2);
+        Body(Class<JsonConverter>(), "get_CanHaveMetadata()", (instance, args) => Box(Class<bool>(), Filling(instance) != null));
+        // An immutable creator keeps, as its delegate, one that runs the creator method it was given.
+        Func<IntPtr, IntPtr[], IntPtr> register = (instance, args) =>
+        {
+            var method = args[0] == IntPtr.Zero ? throw new ArgumentNullException("creator") : *Slot(args[0], Class<Il2CppSystem.Reflection.MethodInfo>(), "mhandle");
+            if (method == IntPtr.Zero) throw new ArgumentException("the MethodInfo stands for no method", "creator");
+            var func = Class<Il2CppSystem.Func<Il2CppSystem.Collections.Generic.IEnumerable<int>, Il2CppSystem.Collections.IList>>();
+            var made = NativeRuntime.NewDelegate(func, IL2CPP.GetIl2CppMethod(func, false, "Invoke", "TResult", "T"), [(IntPtr self, void** a, ref IntPtr e) => IL2CPP.il2cpp_runtime_invoke(method, IntPtr.Zero, a, ref e)]);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)Slot(instance, NativeRuntime.GetObjectClass(instance), "_creatorDelegate"), made);
+            return IntPtr.Zero;
+        };
+        Body(Class<Il2CppSystem.Text.Json.ImmutableEnumerableCreator<int, Il2CppSystem.Collections.IList>>(), ImmutableEnumerableRegister, register, 1);
+        Body(Class<Il2CppSystem.Text.Json.ImmutableDictionaryCreator<int, Il2CppSystem.Collections.IDictionary>>(), ImmutableDictionaryRegister, register, 1);
+        Body(Class<Il2CppSystem.Text.Json.ImmutableCollectionCreator>(), ImmutableCollectionRegister, register, 1);
+        // The immutable collections' CreateRange, the creator methods: each makes its collection of the items.
+        Body(Immutable("ImmutableList"), CreateRangeName, (instance, args) => Holding(Immutable("ImmutableList`1"), Lists, [.. ItemsOf(args[0])]), 1);
+        Body(Immutable("ImmutableDictionary"), CreateRangeName, (instance, args) => Holding(Immutable("ImmutableDictionary`2"), Dictionaries, new Dictionary<string, IntPtr>(EntriesOf(args[0]))), 1);
     }
 
-    private static IntPtr Configured(IntPtr typeInfo, string how)
+    /// <summary>How a converter of this class fills the type info it configures, and the constructor parameters it binds; null when it configures none.</summary>
+    private static (string How, string[] Parameters)? Filling(IntPtr converter)
     {
-        if (typeInfo == IntPtr.Zero) throw new ArgumentNullException("jsonTypeInfo");
-        TypeInfoConfigured[typeInfo] = how;
-        return IntPtr.Zero;
+        var klass = NativeRuntime.GetObjectClass(converter);
+        string[] pair = ["key", "value"];
+        return Definition(klass) switch
+        {
+            "System.Text.Json.Serialization.Converters.KeyValuePairConverter`2" => ($"constructor({string.Join(", ", pair)})", pair),
+            "System.Text.Json.Serialization.Converters.StackOrQueueConverterWithReflection`1" => (NativeRuntime.GetClassName(klass).Split('[')[1].Contains("Queue") ? "Enqueue" : "Push", []),
+            _ => null,
+        };
     }
 
+    private static IntPtr Immutable(string name) => IL2CPP.GetIl2CppClass("System.Collections.Immutable.dll", "System.Collections.Immutable", name);
+
+    /// <summary>A MethodInfo standing for the immutable collection's CreateRange, as reflection hands the creators one.</summary>
+    public static Il2CppSystem.Reflection.MethodInfo CreateRangeOf(string collection)
+    {
+        var info = NewNative<Il2CppSystem.Reflection.MethodInfo>();
+        *Slot(info.Pointer, Class<Il2CppSystem.Reflection.MethodInfo>(), "mhandle") = NativeRuntime.GetMethod(Immutable(collection), CreateRangeName);
+        return info;
+    }
+
+    /// <summary>The options' creators: the collection of this key comes from this creator.</summary>
+    public static void AddCreator(JsonSerializerOptions options, string key, Il2CppSystem.Text.Json.ImmutableCollectionCreator creator) => Creators[(options.Pointer, key)] = creator.Pointer;
+
+    /// <summary>Runs the creator's delegate over the list or dictionary read, as CreateImmutableEnumerable and CreateImmutableDictionary do.</summary>
+    public static IntPtr ImmutableCreate(IntPtr creator, IntPtr source)
+    {
+        var func = *Slot(creator, NativeRuntime.GetObjectClass(creator), "_creatorDelegate");
+        if (func == IntPtr.Zero) throw new InvalidOperationException("no creator method registered");
+        var args = stackalloc void*[1];
+        args[0] = (void*)source;
+        IntPtr exc = default;
+        var made = IL2CPP.il2cpp_runtime_invoke(NativeRuntime.GetDelegate(func).Invoke, func, args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return made;
+    }
     // ---- attributes and metadata.
+
+    /// <summary>Nullable<T>'s native layout for an enum T: whether it has a value, then the value.</summary>
+    public struct NullableSetting
+    {
+        public bool HasValue;
+        public int Value;
+    }
+
+    /// <summary>The class names of the collection interfaces a list is made for, and of the dictionary interfaces.</summary>
+    private static readonly string[] ListInterfaces =
+    {
+        "System.Collections.IEnumerable", "System.Collections.ICollection", "System.Collections.IList", "System.Collections.Generic.IEnumerable`1",
+        "System.Collections.Generic.ICollection`1", "System.Collections.Generic.IList`1", "System.Collections.Generic.IReadOnlyCollection`1", "System.Collections.Generic.IReadOnlyList`1",
+    };
+
+    private static readonly string[] DictionaryInterfaces = { "System.Collections.IDictionary", "System.Collections.Generic.IDictionary`2", "System.Collections.Generic.IReadOnlyDictionary`2" };
+
+    /// <summary>The property's declared type's class: the second type argument of its class.</summary>
+    private static IntPtr Declared(IntPtr property)
+    {
+        var arguments = NativeRuntime.GetGenericArguments(NativeRuntime.GetObjectClass(property));
+        return arguments.Length == 4 ? arguments[1] : throw new InvalidOperationException(ClassName(property) + " declares no property type");
+    }
+
+    /// <summary>The class made for a collection of this type: a List of the declared type for a list interface, a HashSet for a set, else the type's own.</summary>
+    private static IntPtr ConcreteClass(IntPtr property, IntPtr type)
+    {
+        var klass = TypeClass(type);
+        if (ListInterfaces.Contains(Definition(klass))) return Closed("mscorlib.dll", "System.Collections.Generic", "List`1", Declared(property));
+        return Definition(klass) == "System.Collections.Generic.ISet`1" ? Closed("System.Core.dll", "System.Collections.Generic", "HashSet`1", Declared(property)) : klass;
+    }
+
+    /// <summary>The creator of the options that makes the collection of this key.</summary>
+    private static IntPtr Creator(IntPtr options, IntPtr key)
+    {
+        var name = IL2CPP.Il2CppStringToManaged(key);
+        if (options == IntPtr.Zero) throw new ArgumentNullException("options");
+        return Creators.TryGetValue((options, name), out var creator) ? creator : throw new InvalidOperationException("no creator of " + name);
+    }
+
+    /// <summary>The value the property's converter reads from the reader whose data is here.</summary>
+    private static IntPtr ReadAs(IntPtr property, IntPtr readerData)
+    {
+        var converter = *Slot(property, Common, "<ConverterBase>k__BackingField");
+        if (converter == IntPtr.Zero) throw new InvalidOperationException("not initialized");
+        var args = stackalloc void*[3];
+        args[0] = (void*)readerData;
+        args[1] = (void*)*Slot(property, Common, "<RuntimePropertyType>k__BackingField");
+        args[2] = null;
+        return Invoke(NativeRuntime.GetObjectClass(converter), Overriding(ValueConverters, converter).Read, converter, args);
+    }
+
+    /// <summary>A type info's constructor parameters, which configuring it set.</summary>
+    private static string[] Parameters(IntPtr typeInfo) => TypeInfoParameters.TryGetValue(typeInfo, out var parameters) ? parameters : throw new InvalidOperationException("not configured");
+
+    /// <summary>The name and position of each parameter info the type info gives.</summary>
+    public static IEnumerable<string> Parameters(JsonTypeInfo typeInfo)
+    {
+        var parameters = typeInfo.GetParameterInfoValues();
+        return Enumerable.Range(0, parameters.Length).Select(k => parameters[k].Pointer).Select(parameter =>
+            $"{IL2CPP.Il2CppStringToManaged(*Slot(parameter, Class<JsonParameterInfoValues>(), "<Name>k__BackingField"))} at {*(int*)Slot(parameter, Class<JsonParameterInfoValues>(), "<Position>k__BackingField")}");
+    }
 
     private static void RegisterMetadata()
     {
@@ -375,51 +725,138 @@ public static unsafe class JsonJobs
             return IntPtr.Zero;
         });
         Body(ignore, IgnoreAttributeGetCondition, (instance, args) => BoxInt((int)*(JsonIgnoreCondition*)Slot(instance, ignore, "<Condition>k__BackingField")));
-        // JsonConverterAttribute keeps its converter type and makes converters of it.
+        // JsonConverterAttribute keeps its converter type, which the serializer makes its converter of; the base attribute's CreateConverter
+        // makes none, as .NET documents: a derived attribute overrides it.
         var converterAttribute = Class<JsonConverterAttribute>();
         Body(converterAttribute, ConverterAttributeCtor, (instance, args) =>
         {
             *Slot(instance, converterAttribute, "<ConverterType>k__BackingField") = args[0];
             return IntPtr.Zero;
         }, 1);
-        Body(converterAttribute, ConverterAttributeCreateConverter, (instance, args) =>
+        Body(converterAttribute, ConverterAttributeCreateConverter, (instance, args) => IntPtr.Zero, 1);
+        // A property info keeps its converter and runtime type and the values set through it, reads values with its converter, and makes the
+        // collections of its type. A call through JsonPropertyInfo lands on the base's method, which does the same.
+        var common = Common;
+        var notNullable = Class<PropertyInfoNotNullable>();
+        void PropertyInfoBody(IntPtr klass, int token, string method, Func<IntPtr, IntPtr[], IntPtr> body, int argCount = 0)
         {
-            var type = *Slot(instance, converterAttribute, "<ConverterType>k__BackingField");
-            return type == IntPtr.Zero ? IntPtr.Zero : IL2CPP.il2cpp_object_new(ClassOfType(type));
-        }, 1);
-        // A property info keeps its converter and runtime type, and the values set through it.
-        var common = Class<Il2CppSystem.Text.Json.JsonPropertyInfoCommon<Il2CppSystem.Object, int, int, int>>();
-        Body(common, PropertyInfoInitialize, (instance, args) =>
+            Body(klass, token, body, argCount);
+            Body(Class<Il2CppSystem.Text.Json.JsonPropertyInfo>(), method, body, argCount);
+        }
+        PropertyInfoBody(common, PropertyInfoInitialize, "Initialize(System.Type,System.Type,System.Type,System.Type,System.Reflection.PropertyInfo,System.Type,System.Text.Json.Serialization.JsonConverter,System.Text.Json.JsonSerializerOptions)",
+            (instance, args) =>
+            {
+                *Slot(instance, common, "<RuntimePropertyType>k__BackingField") = args[2];
+                *Slot(instance, common, "<ConverterBase>k__BackingField") = args[6];
+                return IntPtr.Zero;
+            }, 8);
+        PropertyInfoBody(common, PropertyInfoGetConverterBase, "get_ConverterBase()", (instance, args) => *Slot(instance, common, "<ConverterBase>k__BackingField"));
+        PropertyInfoBody(common, PropertyInfoSetConverterBase, "set_ConverterBase(System.Text.Json.Serialization.JsonConverter)", (instance, args) =>
         {
-            *Slot(instance, common, "<RuntimePropertyType>k__BackingField") = args[2];
-            *Slot(instance, common, "<ConverterBase>k__BackingField") = args[6];
+            *Slot(instance, common, "<ConverterBase>k__BackingField") = args[0];
             return IntPtr.Zero;
-        }, 8);
-        Body(common, PropertyInfoGetConverterBase, (instance, args) => *Slot(instance, common, "<ConverterBase>k__BackingField"));
-        Body(common, PropertyInfoSetValue, (instance, args) =>
+        }, 1);
+        PropertyInfoBody(common, PropertyInfoSetValue, "SetValueAsObject(System.Object,System.Object)", (instance, args) =>
         {
             PropertyValues[(instance, args[0] == IntPtr.Zero ? throw new ArgumentNullException("obj") : args[0])] = args[1];
             return IntPtr.Zero;
         }, 2);
-        Body(common, PropertyInfoGetValue, (instance, args) =>
+        PropertyInfoBody(common, PropertyInfoGetValue, "GetValueAsObject(System.Object)", (instance, args) =>
             PropertyValues.GetValueOrDefault((instance, args[0] == IntPtr.Zero ? throw new ArgumentNullException("obj") : args[0])), 1);
-        // A dictionary of this property's runtime type is a Dictionary<string, that type>.
-        Body(Class<Il2CppSystem.Text.Json.JsonPropertyInfoNotNullable<Il2CppSystem.Object, int, int, int>>(), NotNullableGetDictionaryConcreteType, (instance, args) =>
+        // A converter list is a new empty List of the declared type.
+        PropertyInfoBody(common, PropertyInfoCreateConverterList, "CreateConverterList()", (instance, args) =>
+            Holding(Closed("mscorlib.dll", "System.Collections.Generic", "List`1", Declared(instance)), Lists, new List<IntPtr>()));
+        PropertyInfoBody(common, PropertyInfoGetConcreteType, "GetConcreteType(System.Type)", (instance, args) => TypeOfClass(ConcreteClass(instance, args[0])).Pointer, 1);
+        // A derived collection is an object of the collection property's runtime type; an IEnumerable one of the concrete class of the parent type;
+        // an IDictionary a Dictionary<string, the declared type> for a dictionary interface, else one of the parent type. Each holds what was read.
+        PropertyInfoBody(common, PropertyInfoCreateDerivedEnumerable, "CreateDerivedEnumerableInstance(System.Text.Json.ReadStack&,System.Text.Json.JsonPropertyInfo,System.Collections.IList)",
+            (instance, args) => Holding(RuntimeClass(args[1]), Lists, [.. ItemsOf(args[2])]), 3);
+        PropertyInfoBody(common, PropertyInfoCreateDerivedDictionary, "CreateDerivedDictionaryInstance(System.Text.Json.ReadStack&,System.Text.Json.JsonPropertyInfo,System.Collections.IDictionary)",
+            (instance, args) => Holding(RuntimeClass(args[1]), Dictionaries, new Dictionary<string, IntPtr>(EntriesOf(args[2]))), 3);
+        PropertyInfoBody(common, PropertyInfoCreateIEnumerable, "CreateIEnumerableInstance(System.Text.Json.ReadStack&,System.Type,System.Collections.IList)",
+            (instance, args) => Holding(ConcreteClass(instance, args[1]), Lists, [.. ItemsOf(args[2])]), 3);
+        PropertyInfoBody(common, PropertyInfoCreateIDictionary, "CreateIDictionaryInstance(System.Text.Json.ReadStack&,System.Type,System.Collections.IDictionary)", (instance, args) =>
         {
-            var runtimeType = *Slot(instance, common, "<RuntimePropertyType>k__BackingField");
-            if (runtimeType == IntPtr.Zero) throw new InvalidOperationException("not initialized");
-            var dictionary = NativeRuntime.MakeGenericClass(IL2CPP.GetIl2CppClass("mscorlib.dll", "System.Collections.Generic", "Dictionary`2"), [Class<string>(), ClassOfType(runtimeType)]);
-            return Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(dictionary)).Pointer;
-        });
-        // A default value holder holds a zeroed box for a value type and null for a reference type.
+            var klass = TypeClass(args[1]);
+            var made = DictionaryInterfaces.Contains(Definition(klass)) ? Closed("mscorlib.dll", "System.Collections.Generic", "Dictionary`2", Class<string>(), Declared(instance)) : klass;
+            return Holding(made, Dictionaries, new Dictionary<string, IntPtr>(EntriesOf(args[2])));
+        }, 3);
+        // An immutable collection comes from the creator the options hold for its key.
+        PropertyInfoBody(common, PropertyInfoCreateImmutableCollection,
+            "CreateImmutableCollectionInstance(System.Text.Json.ReadStack&,System.Type,System.String,System.Collections.IList,System.Text.Json.JsonSerializerOptions)",
+            (instance, args) => ImmutableCreate(Creator(args[4], args[2]), args[3]), 5);
+        PropertyInfoBody(common, PropertyInfoCreateImmutableDictionary,
+            "CreateImmutableDictionaryInstance(System.Text.Json.ReadStack&,System.Type,System.String,System.Collections.IDictionary,System.Text.Json.JsonSerializerOptions)",
+            (instance, args) => ImmutableCreate(Creator(args[4], args[2]), args[3]), 5);
+        // Reading, the property's converter reads the value: OnRead sets it on the object the state reads into, OnReadEnumerable adds it to the list.
+        PropertyInfoBody(notNullable, NotNullableOnRead, "OnRead(System.Text.Json.ReadStack&,System.Text.Json.Utf8JsonReader&)", (instance, args) =>
+        {
+            var into = Frame(args[0]).Into;
+            PropertyValues[(instance, into == IntPtr.Zero ? throw new InvalidOperationException("no object is being read") : into)] = ReadAs(instance, args[1]);
+            return IntPtr.Zero;
+        }, 2);
+        PropertyInfoBody(notNullable, NotNullableOnReadEnumerable, "OnReadEnumerable(System.Text.Json.ReadStack&,System.Text.Json.Utf8JsonReader&)", (instance, args) =>
+        {
+            var list = Lists.GetValueOrDefault(Frame(args[0]).Into) ?? throw new InvalidOperationException("no list is being read");
+            list.Add(ReadAs(instance, args[1]));
+            return IntPtr.Zero;
+        }, 2);
+        // A dictionary of this property's runtime type is a Dictionary<string, that type>.
+        PropertyInfoBody(notNullable, NotNullableGetDictionaryConcreteType, "GetDictionaryConcreteType()", (instance, args) =>
+            TypeOfClass(Closed("mscorlib.dll", "System.Collections.Generic", "Dictionary`2", Class<string>(), RuntimeClass(instance))).Pointer);
+        // A configured type info adds, late, a property for each constructor parameter, named as the member it binds; its parameter infos
+        // give each parameter's name and position. A call through JsonTypeInfo does the same.
+        var typeInfo = Class<ReflectionJsonTypeInfo<int>>();
+        Func<IntPtr, IntPtr[], IntPtr> lateAdd = (instance, args) =>
+        {
+            TypeInfoProperties[instance] = [.. Parameters(instance).Select(name => char.ToUpperInvariant(name[0]) + name[1..])];
+            return IntPtr.Zero;
+        };
+        Func<IntPtr, IntPtr[], IntPtr> parameterInfos = (instance, args) =>
+            new Il2CppReferenceArray<JsonParameterInfoValues>(Parameters(instance).Select((name, position) =>
+            {
+                var made = IL2CPP.il2cpp_object_new(Class<JsonParameterInfoValues>());
+                *Slot(made, Class<JsonParameterInfoValues>(), "<Name>k__BackingField") = IL2CPP.ManagedStringToIl2Cpp(name);
+                *(int*)Slot(made, Class<JsonParameterInfoValues>(), "<Position>k__BackingField") = position;
+                return new JsonParameterInfoValues(made);
+            }).ToArray()).Pointer;
+        Body(typeInfo, TypeInfoLateAddProperties, lateAdd);
+        Body(Class<JsonTypeInfo>(), "LateAddProperties()", lateAdd);
+        Body(typeInfo, TypeInfoGetParameterInfoValues, parameterInfos);
+        Body(Class<JsonTypeInfo>(), "GetParameterInfoValues()", parameterInfos);
+        // JsonPropertyInfoValues<T>'s getters read their backing fields: a flag boxed, a reference as it is, an optional setting boxed as its Nullable.
+        var values = Class<JsonPropertyInfoValues<int>>();
+        IntPtr* Field(IntPtr instance, string name) => Slot(instance, NativeRuntime.GetObjectClass(instance), $"<{name}>k__BackingField");
+        foreach (var (token, name) in new[] { (100664711, "IsProperty"), (100664712, "IsPublic"), (100664719, "HasJsonInclude"), (100664720, "IsExtensionData") })
+            Body(values, token, (instance, args) => Box(Class<bool>(), *(bool*)Field(instance, name)));
+        foreach (var (token, name) in new[]
+        {
+            (100664713, "DeclaringType"), (100664714, "PropertyTypeInfo"), (100664715, "Converter"), (100664716, "Getter"), (100664717, "Setter"),
+            (100664722, "PropertyName"), (100664723, "JsonPropertyName"),
+        })
+            Body(values, token, (instance, args) => *Field(instance, name));
+        foreach (var (token, name, setting) in new[] { (100664718, "IgnoreCondition", "JsonIgnoreCondition"), (100664721, "NumberHandling", "JsonNumberHandling") })
+        {
+            var nullable = Closed("mscorlib.dll", "System", "Nullable`1", IL2CPP.GetIl2CppClass("System.Text.Json.dll", "System.Text.Json.Serialization", setting));
+            NativeRuntime.SetValueSize(nullable, sizeof(NullableSetting));
+            Body(values, token, (instance, args) => IL2CPP.il2cpp_value_box(nullable, (IntPtr)Field(instance, name)));
+        }
+        // A default value holder holds the zero of a value type, its class's new object being a box of zero over the whole value, and null for a reference type.
         var holder = Class<DefaultValueHolder>();
+        void Hold(IntPtr made, IntPtr type)
+        {
+            var klass = TypeClass(type);
+            *Slot(made, holder, "<DefaultValue>k__BackingField") = NativeRuntime.IsValueClass(klass) ? IL2CPP.il2cpp_object_new(klass) : IntPtr.Zero;
+        }
+        Body(holder, DefaultValueHolderCtor, (instance, args) =>
+        {
+            Hold(instance, args[0]);
+            return IntPtr.Zero;
+        }, 1);
         Body(holder, DefaultValueHolderCreateHolder, (instance, args) =>
         {
-            if (args[0] == IntPtr.Zero) throw new ArgumentNullException("type");
             var made = IL2CPP.il2cpp_object_new(holder);
-            var klass = ClassOfType(args[0]);
-            long zero = 0;
-            *Slot(made, holder, "<DefaultValue>k__BackingField") = NativeRuntime.IsValueClass(klass) ? IL2CPP.il2cpp_value_box(klass, (IntPtr)(&zero)) : IntPtr.Zero;
+            Hold(made, args[0]);
             return made;
         }, 1);
         Body(holder, DefaultValueHolderGetDefaultValue, (instance, args) => *Slot(instance, holder, "<DefaultValue>k__BackingField"));
@@ -436,7 +873,6 @@ public static unsafe class JsonJobs
                 return IntPtr.Zero;
             });
     }
-
     // ---- helpers.
 
     /// <summary>Runs the native HexConverter.ToCharUpper, which the wrapper looks up but does not wrap.</summary>
@@ -462,7 +898,7 @@ public static unsafe class JsonJobs
         NativeRuntime.SetFieldValueSize(field, sizeof(bool));
         var enabled = AppContext.TryGetSwitch("System.Text.Json.Serialization.EnableSourceGenReflectionFallback", out var on) && on;
         IL2CPP.il2cpp_field_static_set_value(field, &enabled);
-        // A trimmable value keeps its value and converter, and writes the value.
+        // A trimmable value keeps its value and converter, and writes the value with its converter.
         var trimmable = Class<JsonValueTrimmable<int>>();
         Body(trimmable, ValueTrimmableCtor, (instance, args) =>
         {
@@ -472,8 +908,10 @@ public static unsafe class JsonJobs
         }, 3);
         Body(trimmable, ValueTrimmableWriteTo, (instance, args) =>
         {
-            if (args[0] == IntPtr.Zero) throw new ArgumentNullException("writer");
-            NetJson.Serialize(Writers[args[0]].Writer, *(int*)Slot(instance, trimmable, "_value"));
+            NetWriter(args[0]);
+            var converter = *Slot(instance, trimmable, "_converter");
+            if (converter == IntPtr.Zero) throw new ArgumentNullException("converter");
+            new JsonConverter<int>(converter).Write(new Utf8JsonWriter(args[0]), *(int*)Slot(instance, trimmable, "_value"), args[1] == IntPtr.Zero ? null : new JsonSerializerOptions(args[1]));
             return IntPtr.Zero;
         }, 2);
     }
@@ -489,29 +927,49 @@ public static unsafe class JsonJobs
         return new JsonValueTrimmable<int>(made);
     }
 
+    /// <summary>What a converter reads from this JSON.</summary>
+    public static T Read<T>(JsonConverter<T> converter, string json)
+    {
+        var reader = NewReader(json);
+        return converter.Read(ref reader, null, null);
+    }
+
     /// <summary>What a converter reads from this JSON, or the native exception it raises.</summary>
-    public static string ReadWith<T>(JsonConverter<T> converter, string json)
+    public static string ReadWith<T>(JsonConverter<T> converter, string json) => Raised(() => Shown(Read(converter, json)));
+
+    /// <summary>What a converter reads from this JSON and writes back, or the native exception it raises.</summary>
+    public static string RoundTrip<T>(JsonConverter<T> converter, string json) => Raised(() =>
+    {
+        var value = Read(converter, json);
+        return $"{Shown(value)} -> {WriteWith(converter, value)}";
+    });
+
+    private static string Raised(Func<string> job)
     {
         try
         {
-            var reader = NewReader(json);
-            object value = converter.Read(ref reader, null, null);
-            return value switch
-            {
-                Il2CppSystem.DateTime date => FromNative(date).ToString("o"),
-                Il2CppSystem.Guid guid => (*(Guid*)&guid).ToString(),
-                Il2CppSystem.Decimal number => (*(decimal*)&number).ToString(System.Globalization.CultureInfo.InvariantCulture),
-                Il2CppSystem.Collections.Generic.KeyValuePair<string, int> pair => Pair(pair),
-                Il2CppStructArray<byte> bytes => "[" + string.Join(",", Enumerable.Range(0, bytes.Length).Select(k => bytes[k])) + "]",
-                IFormattable number => number.ToString(null, System.Globalization.CultureInfo.InvariantCulture),
-                _ => value?.ToString() ?? "null",
-            };
+            return job();
         }
         catch (Il2CppException e)
         {
             return "raised " + e.Message;
         }
     }
+
+    /// <summary>A value a converter read, as .NET shows it.</summary>
+    public static string Shown(object value) => value switch
+    {
+        Il2CppSystem.DateTime date => FromNative(date).ToString("o"),
+        Il2CppSystem.DateTimeOffset date => FromNative(date).ToString("o"),
+        Il2CppSystem.Guid guid => (*(Guid*)&guid).ToString(),
+        Il2CppSystem.Decimal number => (*(decimal*)&number).ToString(System.Globalization.CultureInfo.InvariantCulture),
+        Il2CppSystem.Collections.Generic.KeyValuePair<string, int> pair => Pair(pair),
+        Il2CppStructArray<byte> bytes => "[" + string.Join(",", Enumerable.Range(0, bytes.Length).Select(k => bytes[k])) + "]",
+        Il2CppSystem.Uri uri => UriText(uri.Pointer),
+        Il2CppSystem.Object native when Elements.TryGetValue(native.Pointer, out var element) => element.GetRawText(),
+        IFormattable number => number.ToString(null, System.Globalization.CultureInfo.InvariantCulture),
+        _ => value?.ToString() ?? "null",
+    };
 
     /// <summary>What a converter writes for this value.</summary>
     public static string WriteWith<T>(JsonConverter<T> converter, T value)
@@ -529,12 +987,42 @@ public static unsafe class JsonJobs
 
     public static int Unboxed(IntPtr box) => *(int*)IL2CPP.il2cpp_object_unbox(box);
 
+    /// <summary>An optional setting's value, or "none".</summary>
+    public static string Setting<TEnum>(Il2CppSystem.Object nullable) where TEnum : struct, Enum
+    {
+        var setting = *(NullableSetting*)IL2CPP.il2cpp_object_unbox(nullable.Pointer);
+        return setting.HasValue ? Enum.ToObject(typeof(TEnum), setting.Value).ToString() : "none";
+    }
+
+    /// <summary>A property info of int values whose runtime type is this class, read with this converter.</summary>
+    public static PropertyInfoNotNullable NewProperty(IntPtr runtimeClass, JsonConverter converter)
+    {
+        var property = new PropertyInfoNotNullable();
+        property.Initialize(null, TypeOf<int>(), TypeOfClass(runtimeClass), null, null, null, converter, null);
+        return property;
+    }
+
+    /// <summary>The object's class name without its namespace.</summary>
+    private static string ShortName(IntPtr obj)
+    {
+        var name = ClassName(obj);
+        return name[(name.LastIndexOf('.', name.Contains('[') ? name.IndexOf('[') : name.Length - 1) + 1)..];
+    }
+
     public static void Run()
     {
         var lower = new JsonSnakeCaseLowerNamingPolicy();
         var upper = new JsonSnakeCaseUpperNamingPolicy();
         Console.WriteLine($"002 naming: SnakeCaseLower \"ValueKind\" -> {lower.ConvertName("ValueKind")}, \"URLPath2\" -> {lower.ConvertName("URLPath2")}; SnakeCaseUpper \"ValueKind\" -> {upper.ConvertName("ValueKind")}; "
             + $"a null name {Caught(() => lower.ConvertName(null))}");
+        var policies = new[]
+        {
+            ("CamelCase", JsonNamingPolicy._CamelCase_k__BackingField), ("SnakeCaseLower", JsonNamingPolicy._SnakeCaseLower_k__BackingField),
+            ("SnakeCaseUpper", JsonNamingPolicy._SnakeCaseUpper_k__BackingField), ("KebabCaseLower", JsonNamingPolicy._KebabCaseLower_k__BackingField),
+            ("KebabCaseUpper", JsonNamingPolicy._KebabCaseUpper_k__BackingField),
+        };
+        Console.WriteLine("002 JsonNamingPolicy's policies: " + string.Join("; ", policies.Select(p => $"{p.Item1}, a {ShortName(p.Item2.Pointer)}, \"FirstName\" -> {p.Item2.ConvertName("FirstName")}, \"URLPath2\" -> {p.Item2.ConvertName("URLPath2")}"))
+            + $"; read again, the same object: {JsonNamingPolicy._KebabCaseUpper_k__BackingField.Pointer == policies[4].Item2.Pointer}; a bare JsonNamingPolicy {Caught(() => new JsonNamingPolicy().ConvertName("FirstName"))}");
 
         var buffer = NewBufferWriter(16);
         foreach (var part in new[] { "hi", "json" })
@@ -553,37 +1041,81 @@ public static unsafe class JsonJobs
             + $"String {ReadWith(new JsonConverterString(), "\"h\\u00e9llo\"")}, Byte[] {ReadWith(new JsonConverterByteArray(), "\"AQID\"")}, DateTime {ReadWith(new JsonConverterDateTime(), "\"2024-02-29T12:00:00Z\"")}, "
             + $"Guid {ReadWith(new JsonConverterGuid(), "\"0f8fad5b-d9cb-469f-a165-70867728950e\"")}, Decimal {ReadWith(new JsonConverterDecimal(), "12.345")}; "
             + $"\"tru\" as Boolean {ReadWith(new JsonConverterBoolean(), "tru")}, 300 as Byte {ReadWith(new JsonConverterByte(), "300")}");
+        Console.WriteLine($"002 JsonConverter* read and write back: Int16 {RoundTrip(new JsonConverterInt16(), "-300")}, SByte {RoundTrip(new JsonConverterSByte(), "-128")}, Single {RoundTrip(new JsonConverterSingle(), "1.25")}, "
+            + $"UInt16 {RoundTrip(new JsonConverterUInt16(), "65535")}, UInt32 {RoundTrip(new JsonConverterUInt32(), "4294967295")}, UInt64 {RoundTrip(new JsonConverterUInt64(), "18446744073709551615")}, "
+            + $"Uri {RoundTrip(new JsonConverterUri(), "\"https://example.com/a?b=1\"")}, DateTimeOffset {RoundTrip(new JsonConverterDateTimeOffset(), "\"2024-02-29T12:00:00+05:30\"")}, "
+            + $"JsonElement {RoundTrip(new JsonConverterJsonElement(), "{\"a\":[1,2]}")}, Object {RoundTrip(new JsonConverterObject(), "[true,null]")} and {RoundTrip(new JsonConverterObject(), "null")}; "
+            + $"40000 as Int16 {ReadWith(new JsonConverterInt16(), "40000")}, -1 as UInt16 {ReadWith(new JsonConverterUInt16(), "-1")}, \"1.5\" as Single {ReadWith(new JsonConverterSingle(), "\"1.5\"")}");
         Console.WriteLine($"002 Converters write: BooleanConverter {WriteWith(new BooleanConverter(), true)}, ByteConverter {WriteWith(new ByteConverter(), (byte)255)}, CharConverter {WriteWith(new CharConverter(), 'x')}, "
             + $"DateTimeConverter {WriteWith(new DateTimeConverter(), ToNative(new DateTime(2024, 2, 29, 12, 0, 0, DateTimeKind.Utc)))}, "
-            + $"ByteArrayConverter {WriteWith(new ByteArrayConverter(), new Il2CppStructArray<byte>(new byte[] { 1, 2, 3 }))}, a null array {WriteWith(new ByteArrayConverter(), null)}");
+            + $"DateTimeOffsetConverter {WriteWith(new DateTimeOffsetConverter(), ToNative(new DateTimeOffset(2024, 2, 29, 12, 0, 0, TimeSpan.FromHours(-3))))}, "
+            + $"ByteArrayConverter {WriteWith(new ByteArrayConverter(), new Il2CppStructArray<byte>(new byte[] { 1, 2, 3 }))}, a null array {WriteWith(new ByteArrayConverter(), null)}; "
+            + $"to no writer {Caught(() => new BooleanConverter().Write(null, true, null))}");
+        var enums = new JsonConverterEnum();
+        var memory = new MemoryConverterFactory();
+        var dayOfWeek = TypeOfClass(IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "DayOfWeek"));
+        var bytesMemory = TypeOfClass(Closed("mscorlib.dll", "System", "Memory`1", Class<byte>()));
+        var intsMemory = TypeOfClass(Closed("mscorlib.dll", "System", "ReadOnlyMemory`1", Class<int>()));
+        Console.WriteLine($"002 factories: JsonConverterEnum converts DayOfWeek {enums.CanConvert(dayOfWeek)}, Int32 {enums.CanConvert(TypeOf<int>())}, makes a {ShortName(enums.CreateConverter(dayOfWeek, null).Pointer)}, "
+            + $"for Int32 {Caught(() => enums.CreateConverter(TypeOf<int>(), null))}; MemoryConverterFactory converts Memory<byte> {memory.CanConvert(bytesMemory)}, ReadOnlyMemory<int> {memory.CanConvert(intsMemory)}, "
+            + $"String {memory.CanConvert(TypeOf<string>())}, makes a {ShortName(memory.CreateConverter(bytesMemory, null).Pointer)} and a {ShortName(memory.CreateConverter(intsMemory, null).Pointer)}; "
+            + $"through JsonConverter the enum factory converts DayOfWeek {new JsonConverter(enums.Pointer).CanConvert(dayOfWeek)}, through JsonConverterFactory the memory one makes a {ShortName(new JsonConverterFactory(memory.Pointer).CreateConverter(intsMemory, null).Pointer)}; "
+            + $"JsonConverterInt32 converts Int32 {new JsonConverterInt32().CanConvert(TypeOf<int>())}, Int64 {new JsonConverterInt32().CanConvert(TypeOf<long>())}, a null type {Caught(() => new JsonConverterInt32().CanConvert(null))}; "
+            + $"can carry metadata: JsonConverterInt32 {new JsonConverterInt32().CanHaveMetadata}, StackOrQueueConverterWithReflection {new StackOrQueueConverterWithReflection<IList>().CanHaveMetadata}");
 
         var state = NewReadStack();
         var list = NewList(BoxInt(1), BoxInt(2), BoxInt(3));
         var array = new Il2CppReferenceArray<Il2CppSystem.Object>(new DefaultArrayConverter().CreateFromList(ref state, list, null).Pointer);
         var collection = new DefaultICollectionConverter().CreateFromList(ref state, list, null);
-        var dictionary = new DefaultIDictionaryConverter().CreateFromDictionary(ref state, NewDictionary(new Dictionary<string, IntPtr> { ["a"] = BoxInt(1), ["b"] = BoxInt(2) }), null);
+        var entries = NewDictionary(new Dictionary<string, IntPtr> { ["a"] = BoxInt(1), ["b"] = BoxInt(2) });
+        var dictionary = new DefaultIDictionaryConverter().CreateFromDictionary(ref state, entries, null);
         Console.WriteLine($"002 collections: DefaultArrayConverter made a {ClassName(array.Pointer)} [{string.Join(",", Enumerable.Range(0, array.Length).Select(k => Unboxed(array[k].Pointer)))}]; "
             + $"DefaultICollectionConverter a new {ClassName(collection.Pointer)} of {Items(collection).Count}: {collection.Pointer != list.Pointer}; "
             + $"DefaultIDictionaryConverter a new {ClassName(dictionary.Pointer)} {{{string.Join(",", Entries(dictionary).Select(e => e.Key + "=" + Unboxed(e.Value)))}}}; "
             + $"a null list {Caught(() => new DefaultArrayConverter().CreateFromList(ref state, null, null))}");
+        var converter = new JsonConverterInt32();
+        var derivedList = Closed("mscorlib.dll", "System.Collections.ObjectModel", "Collection`1", Class<int>());
+        var derivedDictionary = Closed("System.dll", "System.Collections.Generic", "SortedDictionary`2", Class<string>(), Class<int>());
+        var listState = NewReadStack(NewProperty(derivedList, converter));
+        var dictionaryState = NewReadStack(NewProperty(derivedDictionary, converter));
+        var madeList = new DefaultDerivedEnumerableConverter().CreateFromList(ref listState, list, null);
+        var madeDictionary = new DefaultDerivedDictionaryConverter().CreateFromDictionary(ref dictionaryState, entries, null);
+        Console.WriteLine($"002 derived collections: DefaultDerivedEnumerableConverter made a {ClassName(madeList.Pointer)} of {Items(madeList).Count}, DefaultDerivedDictionaryConverter a {ClassName(madeDictionary.Pointer)} of {Entries(madeDictionary).Count}, "
+            + $"each the type of the property read; through JsonEnumerableConverter the array converter makes a {ClassName(new JsonEnumerableConverter(new DefaultArrayConverter().Pointer).CreateFromList(ref state, list, null).Pointer)}, "
+            + $"through JsonDictionaryConverter the derived one a {ClassName(new JsonDictionaryConverter(new DefaultDerivedDictionaryConverter().Pointer).CreateFromDictionary(ref dictionaryState, entries, null).Pointer)}; "
+            + $"reading no property {Caught(() => new DefaultDerivedEnumerableConverter().CreateFromList(ref state, list, null))}, a bare JsonEnumerableConverter {Caught(() => new JsonEnumerableConverter().CreateFromList(ref state, list, null))}");
         var factory = new JsonKeyValuePairConverter();
         var pairs = new JsonKeyValuePairConverter<string, int>();
         var made = new JsonKeyValuePairConverter<string, int>(factory.CreateConverter(TypeOf<Il2CppSystem.Collections.Generic.KeyValuePair<string, int>>(), null).Pointer);
         Console.WriteLine($"002 key-value pair: the factory converts KeyValuePair<string, int> {factory.CanConvert(TypeOf<Il2CppSystem.Collections.Generic.KeyValuePair<string, int>>())}, Int32 {factory.CanConvert(TypeOf<int>())}, "
             + $"and makes a {ClassName(made.Pointer)}, which reads {{\"Key\":\"a\",\"Value\":1}} as {ReadWith(made, "{\"Key\":\"a\",\"Value\":1}")}; "
-            + $"JsonKeyValuePairConverter<string, int> reads {{\"Key\":\"b\",\"Value\":-2}} as {ReadWith(pairs, "{\"Key\":\"b\",\"Value\":-2}")}, {{\"Key\":\"a\"}}: {ReadWith(pairs, "{\"Key\":\"a\"}")}");
+            + $"JsonKeyValuePairConverter<string, int> reads {{\"Key\":\"b\",\"Value\":-2}} as {ReadWith(pairs, "{\"Key\":\"b\",\"Value\":-2}")}, {{\"Key\":\"a\"}}: {ReadWith(pairs, "{\"Key\":\"a\"}")}, "
+            + $"{{\"Key\":\"a\",\"Value\":\"1\"}}: {ReadWith(pairs, "{\"Key\":\"a\",\"Value\":\"1\"}")}, {{\"Key\":\"x\",\"Value\":1.5}}: {ReadWith(pairs, "{\"Key\":\"x\",\"Value\":1.5}")}");
         var stackInfo = NewNative<JsonTypeInfo>();
         var pairInfo = NewNative<JsonTypeInfo>();
+        var reflectionInfo = new ReflectionJsonTypeInfo<int>(converter, null);
         new StackOrQueueConverterWithReflection<Il2CppSystem.Collections.IList>().ConfigureJsonTypeInfoUsingReflection(stackInfo, null);
         var pairConverter = new KeyValuePairConverter<string, int>();
         pairConverter.ConfigureJsonTypeInfoUsingReflection(pairInfo, null);
+        new JsonConverter(pairConverter.Pointer).ConfigureJsonTypeInfoUsingReflection(reflectionInfo, null);
+        converter.ConfigureJsonTypeInfoUsingReflection(stackInfo, null);
+        pairInfo.LateAddProperties();
+        stackInfo.LateAddProperties();
         KeyValuePairConverter<string, int>.s_constructorInfo = NewNative<Il2CppSystem.Reflection.ConstructorInfo>();
         Console.WriteLine($"002 stack/queue and parameterized constructor: StackOrQueueConverterWithReflection fills by {TypeInfoConfigured[stackInfo.Pointer]}; KeyValuePairConverter<string, int> by {TypeInfoConfigured[pairInfo.Pointer]}, "
-            + $"keeping its {ClassName(KeyValuePairConverter<string, int>.s_constructorInfo.Pointer)}; no type info {Caught(() => pairConverter.ConfigureJsonTypeInfoUsingReflection(null, null))}");
+            + $"keeping its {ClassName(KeyValuePairConverter<string, int>.s_constructorInfo.Pointer)}, and so through JsonConverter: {TypeInfoConfigured[reflectionInfo.Pointer]}; JsonConverterInt32 leaves the stack's as it was: {TypeInfoConfigured[stackInfo.Pointer]}; "
+            + $"LateAddProperties gives the pair's type info {string.Join(", ", TypeInfoProperties[pairInfo.Pointer])}, the stack's {TypeInfoProperties[stackInfo.Pointer].Length} properties; "
+            + $"parameter infos: ReflectionJsonTypeInfo<int> {string.Join(", ", Parameters(reflectionInfo))}, the stack's {Parameters(stackInfo).Count()}; "
+            + $"no type info {Caught(() => pairConverter.ConfigureJsonTypeInfoUsingReflection(null, null))}, an unconfigured one {Caught(() => NewNative<JsonTypeInfo>().LateAddProperties())}");
         var creator = new Il2CppSystem.Text.Json.ImmutableEnumerableCreator<int, Il2CppSystem.Collections.IList>();
-        creator.RegisterCreatorDelegateFromMethod(NewNative<Il2CppSystem.Reflection.MethodInfo>());
-        var created = ImmutableCreate(creator, NewList(BoxInt(4), BoxInt(5)));
-        Console.WriteLine($"002 immutable creator: registered a {ClassName(creator._creatorDelegate.Pointer)}, which made a {ClassName(created)} of {Lists[created].Count}; a null method {Caught(() => creator.RegisterCreatorDelegateFromMethod(null))}");
+        creator.RegisterCreatorDelegateFromMethod(CreateRangeOf("ImmutableList"));
+        var created = ImmutableCreate(creator.Pointer, NewList(BoxInt(4), BoxInt(5)).Pointer);
+        var dictionaryCreator = new Il2CppSystem.Text.Json.ImmutableDictionaryCreator<int, Il2CppSystem.Collections.IDictionary>();
+        new Il2CppSystem.Text.Json.ImmutableCollectionCreator(dictionaryCreator.Pointer).RegisterCreatorDelegateFromMethod(CreateRangeOf("ImmutableDictionary"));
+        var createdDictionary = ImmutableCreate(dictionaryCreator.Pointer, entries.Pointer);
+        Console.WriteLine($"002 immutable creator: given ImmutableList.CreateRange, it registered a {ClassName(creator._creatorDelegate.Pointer)}, which made a {ClassName(created)} of {Lists[created].Count}; "
+            + $"through ImmutableCollectionCreator, given ImmutableDictionary.CreateRange, a {ClassName(createdDictionary)} of {Dictionaries[createdDictionary].Count}; "
+            + $"a MethodInfo of no method {Caught(() => creator.RegisterCreatorDelegateFromMethod(NewNative<Il2CppSystem.Reflection.MethodInfo>()))}, a null method {Caught(() => creator.RegisterCreatorDelegateFromMethod(null))}");
 
         var ignore = new JsonIgnoreAttribute();
         var before = ignore.Condition;
@@ -594,12 +1126,12 @@ public static unsafe class JsonJobs
         var polymorphic = NewNative<JsonPolymorphicAttribute>();
         polymorphic._TypeDiscriminatorPropertyName_k__BackingField = "$kind";
         polymorphic._UnknownDerivedTypeHandling_k__BackingField = JsonUnknownDerivedTypeHandling.FallBackToBaseType;
-        Console.WriteLine($"002 attributes: JsonIgnoreAttribute {before}, then {ignore.Condition}; JsonConverterAttribute(JsonConverterInt32) keeps {ClassOf(converterAttribute._ConverterType_k__BackingField)} and makes a {ClassName(converterAttribute.CreateConverter(TypeOf<int>()).Pointer)}; "
-            + $"without a converter type it makes {new JsonConverterAttribute(null).CreateConverter(TypeOf<int>())?.ToString() ?? "nothing"}; JsonPropertyNameAttribute \"{name._Name_k__BackingField}\"; JsonPolymorphicAttribute \"{polymorphic._TypeDiscriminatorPropertyName_k__BackingField}\", {polymorphic._UnknownDerivedTypeHandling_k__BackingField}");
+        Console.WriteLine($"002 attributes: JsonIgnoreAttribute {before}, then {ignore.Condition}; JsonConverterAttribute(JsonConverterInt32) keeps {ClassOf(converterAttribute._ConverterType_k__BackingField)}, "
+            + $"and its CreateConverter makes {converterAttribute.CreateConverter(TypeOf<int>())?.ToString() ?? "nothing"}, as the base attribute's does; JsonPropertyNameAttribute \"{name._Name_k__BackingField}\"; "
+            + $"JsonPolymorphicAttribute \"{polymorphic._TypeDiscriminatorPropertyName_k__BackingField}\", {polymorphic._UnknownDerivedTypeHandling_k__BackingField}");
 
         var property = new Il2CppSystem.Text.Json.JsonPropertyInfoNotNullable<Il2CppSystem.Object, int, int, int>();
         var uninitialized = Caught(() => property.GetDictionaryConcreteType());
-        var converter = new JsonConverterInt32();
         property.Initialize(TypeOf<Il2CppSystem.Object>(), TypeOf<int>(), TypeOf<int>(), TypeOf<int>(), null, null, converter, null);
         var target = NewNative<Il2CppSystem.Object>();
         property.SetValueAsObject(target, new Il2CppSystem.Object(BoxInt(5)));
@@ -610,31 +1142,69 @@ public static unsafe class JsonJobs
         new IJsonOnSerialized(callbacks.Pointer).OnSerialized();
         new IJsonOnDeserializing(callbacks.Pointer).OnDeserializing();
         new IJsonOnDeserialized(callbacks.Pointer).OnDeserialized();
+        var guid = DefaultValueHolder.CreateHolder(TypeOf<Il2CppSystem.Guid>()).DefaultValue;
+        var pair = new DefaultValueHolder(TypeOf<Il2CppSystem.Collections.Generic.KeyValuePair<string, int>>()).DefaultValue;
         Console.WriteLine($"002 metadata: JsonPropertyInfoNotNullable before Initialize {uninitialized}; after, its converter is the one given: {property.ConverterBase.Pointer == converter.Pointer}, "
             + $"a dictionary of it is {ClassOf(property.GetDictionaryConcreteType())}, 5 set on an object reads back {Unboxed(property.GetValueAsObject(target).Pointer)}, on another {property.GetValueAsObject(NewNative<Il2CppSystem.Object>())?.ToString() ?? "null"}; "
-            + $"DefaultValueHolder of Int32 {Unboxed(holder.DefaultValue.Pointer)}, of String {DefaultValueHolder.CreateHolder(TypeOf<string>()).DefaultValue?.ToString() ?? "null"}; "
+            + $"DefaultValueHolder of Int32 {Unboxed(holder.DefaultValue.Pointer)}, of Guid {*(Guid*)IL2CPP.il2cpp_object_unbox(guid.Pointer)}, made by its constructor of KeyValuePair<string, int> {Pair(new Il2CppSystem.Collections.Generic.KeyValuePair<string, int>(pair.Pointer))}, "
+            + $"of String {DefaultValueHolder.CreateHolder(TypeOf<string>()).DefaultValue?.ToString() ?? "null"}; "
             + $"PropertyRef key {reference.Key}, the property: {reference.Info.Pointer == property.Pointer}; callbacks {string.Join(", ", Callbacks[callbacks.Pointer])}; "
-            + $"ReflectionJsonTypeInfo<int> a {ClassName(new ReflectionJsonTypeInfo<int>(converter, null).Pointer)}");
+            + $"ReflectionJsonTypeInfo<int> a {ClassName(reflectionInfo.Pointer)}");
+        var values = NewNative<JsonPropertyInfoValues<int>>();
+        values._IsProperty_k__BackingField = true;
+        values._PropertyName_k__BackingField = "FirstName";
+        values._JsonPropertyName_k__BackingField = JsonNamingPolicy._CamelCase_k__BackingField.ConvertName("FirstName");
+        values._DeclaringType_k__BackingField = TypeOf<Il2CppSystem.Object>();
+        values._Converter_k__BackingField = converter;
+        *(NullableSetting*)Slot(values.Pointer, Class<JsonPropertyInfoValues<int>>(), "<IgnoreCondition>k__BackingField") = new NullableSetting { HasValue = true, Value = (int)JsonIgnoreCondition.WhenWritingDefault };
+        Console.WriteLine($"002 JsonPropertyInfoValues<int>: IsProperty {values.IsProperty}, IsPublic {values.IsPublic}, PropertyName {values.PropertyName}, JsonPropertyName {values.JsonPropertyName}, DeclaringType {ClassOf(values.DeclaringType)}, "
+            + $"its converter {values.Converter.Pointer == converter.Pointer}, PropertyTypeInfo {values.PropertyTypeInfo?.ToString() ?? "null"}, Getter {values.Getter?.ToString() ?? "null"}, Setter {values.Setter?.ToString() ?? "null"}, "
+            + $"IgnoreCondition {Setting<JsonIgnoreCondition>(values.IgnoreCondition)}, NumberHandling {Setting<JsonNumberHandling>(values.NumberHandling)}, HasJsonInclude {values.HasJsonInclude}, IsExtensionData {values.IsExtensionData}");
+
+        var info = new Il2CppSystem.Text.Json.JsonPropertyInfo(new PropertyInfoNotNullable().Pointer);
+        info.Initialize(null, TypeOf<int>(), TypeOf<int>(), null, null, null, converter, null);
+        var into = NewNative<Il2CppSystem.Object>();
+        var reading = NewReadStack(info, into);
+        var seven = NewReader("7");
+        info.OnRead(ref reading, ref seven);
+        var read = NewList();
+        var readingList = NewReadStack(info, read);
+        foreach (var json in new[] { "8", "9" })
+        {
+            var reader = NewReader(json);
+            info.OnReadEnumerable(ref readingList, ref reader);
+        }
+        var converterList = info.CreateConverterList();
+        info.ConverterBase = new JsonConverterInt16();
+        var tooLarge = NewReader("40000");
+        Console.WriteLine($"002 property info through JsonPropertyInfo: OnRead of 7 sets {Unboxed(info.GetValueAsObject(into).Pointer)} on the object read, OnReadEnumerable of 8 and 9 fills the list read with [{string.Join(",", Items(read).Select(Unboxed))}]; "
+            + $"with a JsonConverterInt16 as ConverterBase, it is the one read with: {info.ConverterBase.Pointer != converter.Pointer}, 40000 {Caught(() => info.OnRead(ref reading, ref tooLarge))}; "
+            + $"CreateConverterList a new {ClassName(converterList.Pointer)} of {Items(converterList).Count}; GetConcreteType of IList<int> {ClassOf(info.GetConcreteType(TypeOfClass(Closed("mscorlib.dll", "System.Collections.Generic", "IList`1", Class<int>()))))}, "
+            + $"of ISet<int> {ClassOf(info.GetConcreteType(TypeOfClass(Closed("mscorlib.dll", "System.Collections.Generic", "ISet`1", Class<int>()))))}, of Collection<int> {ClassOf(info.GetConcreteType(TypeOfClass(derivedList)))}; "
+            + $"GetDictionaryConcreteType {ClassOf(info.GetDictionaryConcreteType())}; a null object {Caught(() => info.SetValueAsObject(null, null))}");
+        var options = NewNative<JsonSerializerOptions>();
+        AddCreator(options, "ImmutableList", creator);
+        AddCreator(options, "ImmutableDictionary", dictionaryCreator);
+        var enumerable = info.CreateIEnumerableInstance(ref state, TypeOfClass(Closed("mscorlib.dll", "System.Collections.Generic", "IEnumerable`1", Class<int>())), list);
+        var iDictionary = info.CreateIDictionaryInstance(ref state, TypeOfClass(Closed("mscorlib.dll", "System.Collections.Generic", "IDictionary`2", Class<string>(), Class<int>())), entries);
+        var immutable = info.CreateImmutableCollectionInstance(ref state, null, "ImmutableList", list, options);
+        var immutableDictionary = info.CreateImmutableDictionaryInstance(ref state, null, "ImmutableDictionary", entries, options);
+        Console.WriteLine($"002 collections of property info through JsonPropertyInfo: CreateDerivedEnumerableInstance a {ClassName(info.CreateDerivedEnumerableInstance(ref state, NewProperty(derivedList, converter), list).Pointer)}, "
+            + $"CreateDerivedDictionaryInstance a {ClassName(info.CreateDerivedDictionaryInstance(ref state, NewProperty(derivedDictionary, converter), entries).Pointer)}, "
+            + $"CreateIEnumerableInstance of IEnumerable<int> a {ClassName(enumerable.Pointer)} of {Items(enumerable).Count}, CreateIDictionaryInstance of IDictionary<string, int> a {ClassName(iDictionary.Pointer)} of {Entries(iDictionary).Count}, "
+            + $"CreateImmutableCollectionInstance a {ClassName(immutable.Pointer)} of {Items(immutable).Count}, CreateImmutableDictionaryInstance a {ClassName(immutableDictionary.Pointer)} of {Entries(immutableDictionary).Count}; "
+            + $"a key the options hold no creator of {Caught(() => info.CreateImmutableCollectionInstance(ref state, null, "ImmutableStack", list, options))}");
 
         var comparer = new Il2CppSystem.Collections.Generic.ReferenceEqualityComparer();
         var one = new Il2CppSystem.Object(BoxInt(7));
+        var instance = Il2CppSystem.Collections.Generic.ReferenceEqualityComparer._Instance_k__BackingField;
         var value = NewValue(42, converter);
         var written = NewWriter();
         value.WriteTo(written);
         Console.WriteLine($"002 helpers: HexConverter.ToCharUpper 10 -> {ToCharUpper(10)}, 3 -> {ToCharUpper(3)}; SR is {NativeRuntime.GetClassName(Class<FxResources.System.Text.Json.SR>())}; "
             + $"AppContextSwitchHelper reflection fallback {Il2CppSystem.Text.Json.AppContextSwitchHelper._IsSourceGenReflectionFallbackEnabled_k__BackingField}; "
             + $"ReferenceEqualityComparer same {comparer.Equals(one, one)}, equal boxes {comparer.Equals(one, new Il2CppSystem.Object(BoxInt(7)))}, hash of null {comparer.GetHashCode(null)}; "
-            + $"JsonValueTrimmable<int> writes {Written(written)} with its {ClassName(value._converter.Pointer)}, to no writer {Caught(() => value.WriteTo(null))}");
-    }
-
-    /// <summary>Runs the creator's delegate over a list, as CreateImmutableEnumerable does.</summary>
-    private static IntPtr ImmutableCreate(Il2CppSystem.Text.Json.ImmutableEnumerableCreator<int, Il2CppSystem.Collections.IList> creator, IList list)
-    {
-        var func = creator._creatorDelegate;
-        var args = stackalloc void*[1];
-        args[0] = (void*)list.Pointer;
-        IntPtr exc = default;
-        var (invoke, _) = NativeRuntime.GetDelegate(func.Pointer);
-        return IL2CPP.il2cpp_runtime_invoke(invoke, func.Pointer, args, ref exc);
+            + $"its Instance a {ShortName(instance.Pointer)}, the same when read again: {Il2CppSystem.Collections.Generic.ReferenceEqualityComparer._Instance_k__BackingField.Pointer == instance.Pointer}; "
+            + $"JsonValueTrimmable<int> writes {Written(written)} with its {ShortName(value._converter.Pointer)}, to no writer {Caught(() => value.WriteTo(null))}, without a converter {Caught(() => NewValue(1, null).WriteTo(NewWriter()))}");
     }
 }

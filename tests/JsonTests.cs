@@ -18,11 +18,16 @@ public class JsonTests
     }
 
     [Fact]
-    public void SnakeCasePoliciesConvertNamesAndRefuseNull()
+    public void NamingPoliciesConvertNamesAsTheirClassAndRefuseNull()
     {
         Assert.Equal("url_path2", new JsonSnakeCaseLowerNamingPolicy().ConvertName("URLPath2"));
         Assert.Equal("VALUE_KIND", new JsonSnakeCaseUpperNamingPolicy().ConvertName("ValueKind"));
         Assert.Equal("raised Native exception System.ArgumentNullException", Caught(() => new JsonSnakeCaseUpperNamingPolicy().ConvertName(null)));
+        Assert.Equal("firstName", JsonNamingPolicy._CamelCase_k__BackingField.ConvertName("FirstName"));
+        Assert.Equal("FIRST-NAME", JsonNamingPolicy._KebabCaseUpper_k__BackingField.ConvertName("FirstName"));
+        Assert.Equal("first-name", JsonNamingPolicy._KebabCaseLower_k__BackingField.ConvertName("FirstName"));
+        Assert.Equal("System.Text.Json.JsonSnakeCaseUpperNamingPolicy", ClassName(JsonNamingPolicy._SnakeCaseUpper_k__BackingField.Pointer));
+        Assert.Equal("raised Native exception System.InvalidOperationException", Caught(() => new JsonNamingPolicy().ConvertName("FirstName")));
     }
 
     [Fact]
@@ -51,6 +56,11 @@ public class JsonTests
         Assert.Equal("2024-02-29T12:00:00.0000000Z", JsonJobs.ReadWith(new JsonConverterDateTime(), "\"2024-02-29T12:00:00Z\""));
         Assert.Equal("raised Native exception System.Text.Json.JsonException", JsonJobs.ReadWith(new JsonConverterInt32(), "\"7\""));
         Assert.Equal("raised Native exception System.Text.Json.JsonException", JsonJobs.ReadWith(new JsonConverterByte(), "256"));
+        Assert.Equal("18446744073709551615", JsonJobs.ReadWith(new JsonConverterUInt64(), "18446744073709551615"));
+        Assert.Equal("raised Native exception System.Text.Json.JsonException", JsonJobs.ReadWith(new JsonConverterInt16(), "40000"));
+        Assert.Equal("2024-02-29T12:00:00.0000000+05:30 -> \"2024-02-29T12:00:00+05:30\"", JsonJobs.RoundTrip(new JsonConverterDateTimeOffset(), "\"2024-02-29T12:00:00+05:30\""));
+        Assert.Equal("{\"a\":1} -> {\"a\":1}", JsonJobs.RoundTrip(new JsonConverterObject(), "{\"a\":1}"));
+        Assert.Equal("/a b -> \"/a b\"", JsonJobs.RoundTrip(new JsonConverterUri(), "\"/a b\""));
     }
 
     [Fact]
@@ -60,6 +70,25 @@ public class JsonTests
         Assert.Equal("\"\\u0022\"", JsonJobs.WriteWith(new CharConverter(), '"'));
         Assert.Equal("\"AQID\"", JsonJobs.WriteWith(new ByteArrayConverter(), new Il2CppStructArray<byte>(new byte[] { 1, 2, 3 })));
         Assert.Equal("null", JsonJobs.WriteWith(new ByteArrayConverter(), null));
+        Assert.Equal("-0.5", JsonJobs.WriteWith(new JsonConverterSingle(), -0.5f));
+        Assert.Equal("raised Native exception System.ArgumentNullException", Caught(() => new BooleanConverter().Write(null, true, null)));
+        Assert.Equal("raised Native exception System.ArgumentNullException", Caught(() => new ByteArrayConverter().Write(null, null, null)));
+    }
+
+    [Fact]
+    public void FactoriesTakeTheirTypesAndMakeTheirConvertersAlsoThroughTheBase()
+    {
+        var enums = new JsonConverterEnum();
+        var dayOfWeek = JsonJobs.TypeOfClass(Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "DayOfWeek"));
+        Assert.True(enums.CanConvert(dayOfWeek));
+        Assert.False(new JsonConverter(enums.Pointer).CanConvert(TypeOf<int>()));
+        Assert.Equal("System.Text.Json.Serialization.Converters.JsonConverterEnum`1[System.DayOfWeek]", ClassName(enums.CreateConverter(dayOfWeek, null).Pointer));
+        Assert.Equal("raised Native exception System.ArgumentException", Caught(() => enums.CreateConverter(TypeOf<int>(), null)));
+        var memory = JsonJobs.TypeOfClass(JsonJobs.Closed("mscorlib.dll", "System", "Memory`1", Class<byte>()));
+        Assert.False(new MemoryConverterFactory().CanConvert(TypeOf<string>()));
+        Assert.Equal("System.Text.Json.Serialization.Converters.MemoryConverter`1[System.Byte]", ClassName(new JsonConverterFactory(new MemoryConverterFactory().Pointer).CreateConverter(memory, null).Pointer));
+        Assert.True(new JsonConverterUri().CanConvert(TypeOf<Il2CppSystem.Uri>()));
+        Assert.False(new JsonConverterInt16().CanConvert(TypeOf<int>()));
     }
 
     [Fact]
@@ -75,6 +104,15 @@ public class JsonTests
         var dictionary = new DefaultIDictionaryConverter().CreateFromDictionary(ref state, JsonJobs.NewDictionary(new Dictionary<string, IntPtr> { ["a"] = BoxInt(1) }), null);
         Assert.Equal(1, JsonJobs.Unboxed(JsonJobs.Entries(dictionary)["a"]));
         Assert.Equal("raised Native exception System.ArgumentNullException", Caught(() => new DefaultIDictionaryConverter().CreateFromDictionary(ref state, null, null)));
+        Assert.Equal("System.Object[]", ClassName(new JsonEnumerableConverter(new DefaultArrayConverter().Pointer).CreateFromList(ref state, list, null).Pointer));
+        Assert.Equal("raised Native exception System.InvalidOperationException", Caught(() => new JsonEnumerableConverter().CreateFromList(ref state, list, null)));
+        Assert.Equal("raised Native exception System.InvalidOperationException", Caught(() => new DefaultDerivedEnumerableConverter().CreateFromList(ref state, list, null)));
+        var sorted = JsonJobs.Closed("System.dll", "System.Collections.Generic", "SortedList`2", Class<string>(), Class<int>());
+        var reading = JsonJobs.NewReadStack(JsonJobs.NewProperty(sorted, new JsonConverterInt32()));
+        var entries = JsonJobs.NewDictionary(new Dictionary<string, IntPtr> { ["b"] = BoxInt(2) });
+        var derived = new JsonDictionaryConverter(new DefaultDerivedDictionaryConverter().Pointer).CreateFromDictionary(ref reading, entries, null);
+        Assert.Equal(sorted, Il2CppHost.NativeRuntime.GetObjectClass(derived.Pointer));
+        Assert.Equal(JsonJobs.Entries(entries), JsonJobs.Entries(derived));
     }
 
     [Fact]
@@ -89,6 +127,8 @@ public class JsonTests
         Assert.Equal("[k, 3]", JsonJobs.ReadWith(pairs, "{\"Key\":\"k\",\"Value\":3}"));
         Assert.Equal("raised Native exception System.Text.Json.JsonException", JsonJobs.ReadWith(pairs, "{\"Key\":\"k\",\"Value\":3,\"Extra\":0}"));
         Assert.Equal("raised Native exception System.Text.Json.JsonException", JsonJobs.ReadWith(pairs, "[1]"));
+        foreach (var value in new[] { "\"1\"", "1.5", "2147483648" })
+            Assert.Equal("raised Native exception System.Text.Json.JsonException", JsonJobs.ReadWith(pairs, "{\"Key\":\"k\",\"Value\":" + value + "}"));
     }
 
     [Fact]
@@ -100,10 +140,22 @@ public class JsonTests
         var pairInfo = NewNative<JsonTypeInfo>();
         new KeyValuePairConverter<string, int>().ConfigureJsonTypeInfoUsingReflection(pairInfo, null);
         Assert.Equal("constructor(key, value)", JsonJobs.TypeInfoConfigured[pairInfo.Pointer]);
+        Assert.True(new KeyValuePairConverter<string, int>().CanHaveMetadata);
+        Assert.False(new JsonConverterInt32().CanHaveMetadata);
+        var reflectionInfo = new ReflectionJsonTypeInfo<int>(new JsonConverterInt32(), null);
+        new JsonConverter(new KeyValuePairConverter<string, int>().Pointer).ConfigureJsonTypeInfoUsingReflection(reflectionInfo, null);
+        new JsonTypeInfo(reflectionInfo.Pointer).LateAddProperties();
+        Assert.Equal(new[] { "Key", "Value" }, JsonJobs.TypeInfoProperties[reflectionInfo.Pointer]);
+        Assert.Equal(new[] { "key at 0", "value at 1" }, JsonJobs.Parameters(reflectionInfo));
+        Assert.Empty(JsonJobs.Parameters(stackInfo));
+        Assert.Equal("raised Native exception System.InvalidOperationException", Caught(() => NewNative<JsonTypeInfo>().GetParameterInfoValues()));
         var creator = new Il2CppSystem.Text.Json.ImmutableEnumerableCreator<int, Il2CppSystem.Collections.IList>();
         Assert.Null(creator._creatorDelegate);
-        creator.RegisterCreatorDelegateFromMethod(NewNative<Il2CppSystem.Reflection.MethodInfo>());
-        Assert.Equal("System.Func`2", ClassName(creator._creatorDelegate.Pointer));
+        Assert.Equal("raised Native exception System.ArgumentException", Caught(() => creator.RegisterCreatorDelegateFromMethod(NewNative<Il2CppSystem.Reflection.MethodInfo>())));
+        new Il2CppSystem.Text.Json.ImmutableCollectionCreator(creator.Pointer).RegisterCreatorDelegateFromMethod(JsonJobs.CreateRangeOf("ImmutableList"));
+        var made = JsonJobs.ImmutableCreate(creator.Pointer, JsonJobs.NewList(BoxInt(4)).Pointer);
+        Assert.Equal("System.Collections.Immutable.ImmutableList`1", ClassName(made));
+        Assert.Equal(4, JsonJobs.Unboxed(JsonJobs.Items(new Il2CppSystem.Object(made))[0]));
     }
 
     [Fact]
@@ -113,9 +165,7 @@ public class JsonTests
         Assert.Equal(JsonIgnoreCondition.Always, ignore.Condition);
         ignore._Condition_k__BackingField = JsonIgnoreCondition.Never;
         Assert.Equal(JsonIgnoreCondition.Never, ignore.Condition);
-        var attribute = new JsonConverterAttribute(TypeOf<JsonConverterString>());
-        Assert.Equal("System.Text.Json.Serialization.Converters.JsonConverterString", ClassName(attribute.CreateConverter(TypeOf<string>()).Pointer));
-        Assert.Null(new JsonConverterAttribute(null).CreateConverter(TypeOf<string>()));
+        Assert.Null(new JsonConverterAttribute(TypeOf<JsonConverterString>()).CreateConverter(TypeOf<string>()));
     }
 
     [Fact]
@@ -134,11 +184,48 @@ public class JsonTests
     }
 
     [Fact]
-    public void MetadataHoldersRefsAndCallbacks()
+    public void PropertyInfoThroughItsBaseReadsWithItsConverterAndMakesCollections()
+    {
+        var info = new Il2CppSystem.Text.Json.JsonPropertyInfo(JsonJobs.NewProperty(Class<int>(), new JsonConverterInt32()).Pointer);
+        var (target, list) = (NewNative<Il2CppSystem.Object>(), JsonJobs.NewList());
+        var (intoTarget, intoList) = (JsonJobs.NewReadStack(info, target), JsonJobs.NewReadStack(info, list));
+        var (seven, eight) = (JsonJobs.NewReader("7"), JsonJobs.NewReader("8"));
+        info.OnRead(ref intoTarget, ref seven);
+        info.OnReadEnumerable(ref intoList, ref eight);
+        Assert.Equal(7, JsonJobs.Unboxed(info.GetValueAsObject(target).Pointer));
+        Assert.Equal(8, JsonJobs.Unboxed(JsonJobs.Items(list)[0]));
+        info.ConverterBase = new JsonConverterByte();
+        var large = JsonJobs.NewReader("300");
+        Assert.Equal("raised Native exception System.Text.Json.JsonException", Caught(() => info.OnRead(ref intoTarget, ref large)));
+        Assert.Equal("raised Native exception System.InvalidOperationException", Caught(() => info.OnReadEnumerable(ref intoTarget, ref large)));
+        var set = JsonJobs.TypeOfClass(JsonJobs.Closed("mscorlib.dll", "System.Collections.Generic", "ISet`1", Class<int>()));
+        Assert.Equal("System.Collections.Generic.HashSet`1[System.Int32]", ClassOf(info.GetConcreteType(set)));
+        Assert.Equal("System.String", ClassOf(info.GetConcreteType(TypeOf<string>())));
+        var options = NewNative<JsonSerializerOptions>();
+        var creator = new Il2CppSystem.Text.Json.ImmutableEnumerableCreator<int, Il2CppSystem.Collections.IList>();
+        creator.RegisterCreatorDelegateFromMethod(JsonJobs.CreateRangeOf("ImmutableList"));
+        JsonJobs.AddCreator(options, "list", creator);
+        var state = JsonJobs.NewReadStack();
+        var immutable = info.CreateImmutableCollectionInstance(ref state, null, "list", JsonJobs.NewList(BoxInt(1), BoxInt(2)), options);
+        Assert.Equal(2, JsonJobs.Items(immutable).Count);
+        Assert.Equal("raised Native exception System.InvalidOperationException", Caught(() => info.CreateImmutableCollectionInstance(ref state, null, "other", list, options)));
+        Assert.Equal("raised Native exception System.InvalidOperationException", Caught(() => NewNative<Il2CppSystem.Text.Json.JsonPropertyInfo>().CreateConverterList()));
+    }
+
+    [Fact]
+    public unsafe void MetadataHoldersRefsAndCallbacks()
     {
         Assert.Equal(0, JsonJobs.Unboxed(DefaultValueHolder.CreateHolder(TypeOf<int>()).DefaultValue.Pointer));
         Assert.Null(DefaultValueHolder.CreateHolder(TypeOf<Il2CppSystem.Object>()).DefaultValue);
         Assert.Equal("raised Native exception System.ArgumentNullException", Caught(() => DefaultValueHolder.CreateHolder(null)));
+        var guid = new DefaultValueHolder(TypeOf<Il2CppSystem.Guid>()).DefaultValue;
+        Assert.Equal(Guid.Empty, *(Guid*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(guid.Pointer));
+        var values = NewNative<JsonPropertyInfoValues<int>>();
+        values._PropertyName_k__BackingField = "Age";
+        values._IsExtensionData_k__BackingField = true;
+        Assert.Equal("Age", values.PropertyName);
+        Assert.True(values.IsExtensionData);
+        Assert.Equal("none", JsonJobs.Setting<JsonIgnoreCondition>(values.IgnoreCondition));
         var reference = new PropertyRef { Key = ulong.MaxValue };
         Assert.Equal(ulong.MaxValue, reference.Key);
         Assert.Null(reference.Info);
@@ -163,5 +250,9 @@ public class JsonTests
         JsonJobs.NewValue(-5, new JsonConverterInt32()).WriteTo(writer);
         Assert.Equal("-5", JsonJobs.Written(writer));
         Assert.Equal("raised Native exception System.ArgumentNullException", Caught(() => JsonJobs.NewValue(1, null).WriteTo(null)));
+        Assert.Equal("raised Native exception System.ArgumentNullException", Caught(() => JsonJobs.NewValue(1, null).WriteTo(JsonJobs.NewWriter())));
+        var instance = Il2CppSystem.Collections.Generic.ReferenceEqualityComparer._Instance_k__BackingField;
+        Assert.Equal(Class<Il2CppSystem.Collections.Generic.ReferenceEqualityComparer>(), Il2CppHost.NativeRuntime.GetObjectClass(instance.Pointer));
+        Assert.Equal(instance.Pointer, Il2CppSystem.Collections.Generic.ReferenceEqualityComparer._Instance_k__BackingField.Pointer);
     }
 }
