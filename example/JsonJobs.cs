@@ -705,7 +705,7 @@ public static unsafe class JsonJobs
     }
 
     /// <summary>A type info's constructor parameters, which configuring it set.</summary>
-    private static string[] Parameters(IntPtr typeInfo) => TypeInfoParameters.TryGetValue(typeInfo, out var parameters) ? parameters : throw new InvalidOperationException("not configured");
+    private static string[] ConstructorParameters(IntPtr typeInfo) => TypeInfoParameters.TryGetValue(typeInfo, out var parameters) ? parameters : throw new InvalidOperationException("not configured");
 
     /// <summary>The name and position of each parameter info the type info gives.</summary>
     public static IEnumerable<string> Parameters(JsonTypeInfo typeInfo)
@@ -809,11 +809,11 @@ public static unsafe class JsonJobs
         var typeInfo = Class<ReflectionJsonTypeInfo<int>>();
         Func<IntPtr, IntPtr[], IntPtr> lateAdd = (instance, args) =>
         {
-            TypeInfoProperties[instance] = [.. Parameters(instance).Select(name => char.ToUpperInvariant(name[0]) + name[1..])];
+            TypeInfoProperties[instance] = [.. ConstructorParameters(instance).Select(name => char.ToUpperInvariant(name[0]) + name[1..])];
             return IntPtr.Zero;
         };
         Func<IntPtr, IntPtr[], IntPtr> parameterInfos = (instance, args) =>
-            new Il2CppReferenceArray<JsonParameterInfoValues>(Parameters(instance).Select((name, position) =>
+            new Il2CppReferenceArray<JsonParameterInfoValues>(ConstructorParameters(instance).Select((name, position) =>
             {
                 var made = IL2CPP.il2cpp_object_new(Class<JsonParameterInfoValues>());
                 *Slot(made, Class<JsonParameterInfoValues>(), "<Name>k__BackingField") = IL2CPP.ManagedStringToIl2Cpp(name);
