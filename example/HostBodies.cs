@@ -56,7 +56,10 @@ public static unsafe class HostBodies
         => IL2CPP.il2cpp_class_from_type(*Slot(type, HostBodies.RuntimeType, "_impl"));
 
     /// <summary>The type object of T's class.</summary>
-    public static Il2CppSystem.Type TypeOf<T>() => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Class<T>()));
+    public static Il2CppSystem.Type TypeOf<T>() => TypeOf(Class<T>());
+
+    /// <summary>The type object of the class.</summary>
+    public static Il2CppSystem.Type TypeOf(IntPtr klass) => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(klass));
 
     /// <summary>A new native object of T's class, seen through T, as the host hands objects out.</summary>
     public static T NewNative<T>() where T : Il2CppObjectBase => Il2CppObjectPool.Get<T>(IL2CPP.il2cpp_object_new(Class<T>()));
@@ -127,7 +130,7 @@ public static unsafe class HostBodies
             {
                 var arguments = new Il2CppReferenceArray<Il2CppSystem.Type>((IntPtr)args[0]);
                 var closed = NativeRuntime.MakeGenericClass(ClassOfType(instance), [.. Enumerable.Range(0, arguments.Length).Select(k => ClassOfType(arguments[k].Pointer))]);
-                return Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(closed)).Pointer;
+                return TypeOf(closed).Pointer;
             });
     }
 

@@ -215,9 +215,6 @@ public static unsafe class JsonJobs
     /// <summary>The class a type object names, refusing a null type.</summary>
     private static IntPtr TypeClass(IntPtr type) => type == IntPtr.Zero ? throw new ArgumentNullException("type") : ClassOfType(type);
 
-    /// <summary>The type object of the class.</summary>
-    public static Il2CppSystem.Type TypeOfClass(IntPtr klass) => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(klass));
-
     /// <summary>The generic class of this name closed over the arguments.</summary>
     public static IntPtr Closed(string assembly, string ns, string name, params IntPtr[] arguments)
         => NativeRuntime.MakeGenericClass(IL2CPP.GetIl2CppClass(assembly, ns, name), arguments);
@@ -766,7 +763,7 @@ public static unsafe class JsonJobs
         // A converter list is a new empty List of the declared type.
         PropertyInfoBody(common, PropertyInfoCreateConverterList, "CreateConverterList()", (instance, args) =>
             Holding(Closed("mscorlib.dll", "System.Collections.Generic", "List`1", Declared(instance)), Lists, new List<IntPtr>()));
-        PropertyInfoBody(common, PropertyInfoGetConcreteType, "GetConcreteType(System.Type)", (instance, args) => TypeOfClass(ConcreteClass(instance, args[0])).Pointer, 1);
+        PropertyInfoBody(common, PropertyInfoGetConcreteType, "GetConcreteType(System.Type)", (instance, args) => TypeOf(ConcreteClass(instance, args[0])).Pointer, 1);
         // A derived collection is an object of the collection property's runtime type; an IEnumerable one of the concrete class of the parent type;
         // an IDictionary a Dictionary<string, the declared type> for a dictionary interface, else one of the parent type. Each holds what was read.
         PropertyInfoBody(common, PropertyInfoCreateDerivedEnumerable, "CreateDerivedEnumerableInstance(System.Text.Json.ReadStack&,System.Text.Json.JsonPropertyInfo,System.Collections.IList)",
@@ -803,7 +800,7 @@ public static unsafe class JsonJobs
         }, 2);
         // A dictionary of this property's runtime type is a Dictionary<string, that type>.
         PropertyInfoBody(notNullable, NotNullableGetDictionaryConcreteType, "GetDictionaryConcreteType()", (instance, args) =>
-            TypeOfClass(Closed("mscorlib.dll", "System.Collections.Generic", "Dictionary`2", Class<string>(), RuntimeClass(instance))).Pointer);
+            TypeOf(Closed("mscorlib.dll", "System.Collections.Generic", "Dictionary`2", Class<string>(), RuntimeClass(instance))).Pointer);
         // A configured type info adds, late, a property for each constructor parameter, named as the member it binds; its parameter infos
         // give each parameter's name and position. A call through JsonTypeInfo does the same.
         var typeInfo = Class<ReflectionJsonTypeInfo<int>>();
@@ -998,7 +995,7 @@ public static unsafe class JsonJobs
     public static PropertyInfoNotNullable NewProperty(IntPtr runtimeClass, JsonConverter converter)
     {
         var property = new PropertyInfoNotNullable();
-        property.Initialize(null, TypeOf<int>(), TypeOfClass(runtimeClass), null, null, null, converter, null);
+        property.Initialize(null, TypeOf<int>(), TypeOf(runtimeClass), null, null, null, converter, null);
         return property;
     }
 
@@ -1053,9 +1050,9 @@ public static unsafe class JsonJobs
             + $"to no writer {Caught(() => new BooleanConverter().Write(null, true, null))}");
         var enums = new JsonConverterEnum();
         var memory = new MemoryConverterFactory();
-        var dayOfWeek = TypeOfClass(IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "DayOfWeek"));
-        var bytesMemory = TypeOfClass(Closed("mscorlib.dll", "System", "Memory`1", Class<byte>()));
-        var intsMemory = TypeOfClass(Closed("mscorlib.dll", "System", "ReadOnlyMemory`1", Class<int>()));
+        var dayOfWeek = TypeOf(IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "DayOfWeek"));
+        var bytesMemory = TypeOf(Closed("mscorlib.dll", "System", "Memory`1", Class<byte>()));
+        var intsMemory = TypeOf(Closed("mscorlib.dll", "System", "ReadOnlyMemory`1", Class<int>()));
         Console.WriteLine($"002 factories: JsonConverterEnum converts DayOfWeek {enums.CanConvert(dayOfWeek)}, Int32 {enums.CanConvert(TypeOf<int>())}, makes a {ShortName(enums.CreateConverter(dayOfWeek, null).Pointer)}, "
             + $"for Int32 {Caught(() => enums.CreateConverter(TypeOf<int>(), null))}; MemoryConverterFactory converts Memory<byte> {memory.CanConvert(bytesMemory)}, ReadOnlyMemory<int> {memory.CanConvert(intsMemory)}, "
             + $"String {memory.CanConvert(TypeOf<string>())}, makes a {ShortName(memory.CreateConverter(bytesMemory, null).Pointer)} and a {ShortName(memory.CreateConverter(intsMemory, null).Pointer)}; "
@@ -1179,14 +1176,14 @@ public static unsafe class JsonJobs
         var tooLarge = NewReader("40000");
         Console.WriteLine($"002 property info through JsonPropertyInfo: OnRead of 7 sets {Unboxed(info.GetValueAsObject(into).Pointer)} on the object read, OnReadEnumerable of 8 and 9 fills the list read with [{string.Join(",", Items(read).Select(Unboxed))}]; "
             + $"with a JsonConverterInt16 as ConverterBase, it is the one read with: {info.ConverterBase.Pointer != converter.Pointer}, 40000 {Caught(() => info.OnRead(ref reading, ref tooLarge))}; "
-            + $"CreateConverterList a new {ClassName(converterList.Pointer)} of {Items(converterList).Count}; GetConcreteType of IList<int> {ClassOf(info.GetConcreteType(TypeOfClass(Closed("mscorlib.dll", "System.Collections.Generic", "IList`1", Class<int>()))))}, "
-            + $"of ISet<int> {ClassOf(info.GetConcreteType(TypeOfClass(Closed("mscorlib.dll", "System.Collections.Generic", "ISet`1", Class<int>()))))}, of Collection<int> {ClassOf(info.GetConcreteType(TypeOfClass(derivedList)))}; "
+            + $"CreateConverterList a new {ClassName(converterList.Pointer)} of {Items(converterList).Count}; GetConcreteType of IList<int> {ClassOf(info.GetConcreteType(TypeOf(Closed("mscorlib.dll", "System.Collections.Generic", "IList`1", Class<int>()))))}, "
+            + $"of ISet<int> {ClassOf(info.GetConcreteType(TypeOf(Closed("mscorlib.dll", "System.Collections.Generic", "ISet`1", Class<int>()))))}, of Collection<int> {ClassOf(info.GetConcreteType(TypeOf(derivedList)))}; "
             + $"GetDictionaryConcreteType {ClassOf(info.GetDictionaryConcreteType())}; a null object {Caught(() => info.SetValueAsObject(null, null))}");
         var options = NewNative<JsonSerializerOptions>();
         AddCreator(options, "ImmutableList", creator);
         AddCreator(options, "ImmutableDictionary", dictionaryCreator);
-        var enumerable = info.CreateIEnumerableInstance(ref state, TypeOfClass(Closed("mscorlib.dll", "System.Collections.Generic", "IEnumerable`1", Class<int>())), list);
-        var iDictionary = info.CreateIDictionaryInstance(ref state, TypeOfClass(Closed("mscorlib.dll", "System.Collections.Generic", "IDictionary`2", Class<string>(), Class<int>())), entries);
+        var enumerable = info.CreateIEnumerableInstance(ref state, TypeOf(Closed("mscorlib.dll", "System.Collections.Generic", "IEnumerable`1", Class<int>())), list);
+        var iDictionary = info.CreateIDictionaryInstance(ref state, TypeOf(Closed("mscorlib.dll", "System.Collections.Generic", "IDictionary`2", Class<string>(), Class<int>())), entries);
         var immutable = info.CreateImmutableCollectionInstance(ref state, null, "ImmutableList", list, options);
         var immutableDictionary = info.CreateImmutableDictionaryInstance(ref state, null, "ImmutableDictionary", entries, options);
         Console.WriteLine($"002 collections of property info through JsonPropertyInfo: CreateDerivedEnumerableInstance a {ClassName(info.CreateDerivedEnumerableInstance(ref state, NewProperty(derivedList, converter), list).Pointer)}, "

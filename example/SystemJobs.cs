@@ -479,7 +479,7 @@ public static unsafe class SystemJobs
     private static IntPtr ComponentModelClass(string name) => IL2CPP.GetIl2CppClass("System.dll", "System.ComponentModel", name);
 
     /// <summary>The type object of a System.ComponentModel class that no wrapper holds.</summary>
-    public static Il2CppSystem.Type ComponentModelType(string name) => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(ComponentModelClass(name)));
+    public static Il2CppSystem.Type ComponentModelType(string name) => TypeOf(ComponentModelClass(name));
 
     private static IntPtr* ExceptionField(Il2CppSystem.Exception exception, string field) => Slot(exception.Pointer, Class<Il2CppSystem.Exception>(), field);
 

@@ -79,12 +79,12 @@ public class JsonTests
     public void FactoriesTakeTheirTypesAndMakeTheirConvertersAlsoThroughTheBase()
     {
         var enums = new JsonConverterEnum();
-        var dayOfWeek = JsonJobs.TypeOfClass(Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "DayOfWeek"));
+        var dayOfWeek = TypeOf(Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "DayOfWeek"));
         Assert.True(enums.CanConvert(dayOfWeek));
         Assert.False(new JsonConverter(enums.Pointer).CanConvert(TypeOf<int>()));
         Assert.Equal("System.Text.Json.Serialization.Converters.JsonConverterEnum`1[System.DayOfWeek]", ClassName(enums.CreateConverter(dayOfWeek, null).Pointer));
         Assert.Equal("raised Native exception System.ArgumentException", Caught(() => enums.CreateConverter(TypeOf<int>(), null)));
-        var memory = JsonJobs.TypeOfClass(JsonJobs.Closed("mscorlib.dll", "System", "Memory`1", Class<byte>()));
+        var memory = TypeOf(JsonJobs.Closed("mscorlib.dll", "System", "Memory`1", Class<byte>()));
         Assert.False(new MemoryConverterFactory().CanConvert(TypeOf<string>()));
         Assert.Equal("System.Text.Json.Serialization.Converters.MemoryConverter`1[System.Byte]", ClassName(new JsonConverterFactory(new MemoryConverterFactory().Pointer).CreateConverter(memory, null).Pointer));
         Assert.True(new JsonConverterUri().CanConvert(TypeOf<Il2CppSystem.Uri>()));
@@ -198,7 +198,7 @@ public class JsonTests
         var large = JsonJobs.NewReader("300");
         Assert.Equal("raised Native exception System.Text.Json.JsonException", Caught(() => info.OnRead(ref intoTarget, ref large)));
         Assert.Equal("raised Native exception System.InvalidOperationException", Caught(() => info.OnReadEnumerable(ref intoTarget, ref large)));
-        var set = JsonJobs.TypeOfClass(JsonJobs.Closed("mscorlib.dll", "System.Collections.Generic", "ISet`1", Class<int>()));
+        var set = TypeOf(JsonJobs.Closed("mscorlib.dll", "System.Collections.Generic", "ISet`1", Class<int>()));
         Assert.Equal("System.Collections.Generic.HashSet`1[System.Int32]", ClassOf(info.GetConcreteType(set)));
         Assert.Equal("System.String", ClassOf(info.GetConcreteType(TypeOf<string>())));
         var options = NewNative<JsonSerializerOptions>();

@@ -70,8 +70,6 @@ namespace Il2CppHost
             public IntPtr Class;
             public string Name;
             public MethodBody Body;
-            /// <summary>The key the method was looked up by: its token or its name.</summary>
-            public string Key;
         }
 
         private static readonly object Gate = new object();
@@ -229,7 +227,7 @@ namespace Il2CppHost
                 {
                     method = (IntPtr)NativeMemory.AllocZeroed(1);
                     MethodsByKey.Add((klass, name), method);
-                    Methods.Add(method, new NativeMethod { Class = klass, Name = name, Key = name });
+                    Methods.Add(method, new NativeMethod { Class = klass, Name = name });
                 }
                 return method;
             }
@@ -361,7 +359,7 @@ namespace Il2CppHost
             var body = m.Body;
             if (body == null)
                 lock (Gate)
-                    if (Classes[m.Class].Definition != IntPtr.Zero && MethodsByKey.TryGetValue((Classes[m.Class].Definition, m.Key), out var shared))
+                    if (Classes[m.Class].Definition != IntPtr.Zero && MethodsByKey.TryGetValue((Classes[m.Class].Definition, m.Name), out var shared))
                         body = Methods[shared].Body;
             if (body == null)
                 throw new InvalidOperationException($"The host holds no body for method {m.Name} of {GetClassName(m.Class)}.");
