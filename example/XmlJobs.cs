@@ -452,9 +452,14 @@ public static unsafe class XmlJobs
         On(Class<XPathArrayIterator>(), GetEnumeratorBody, 100663745);
 
         // The DOM's element iterators: the elements under the navigator's node, and the node itself for the _AndSelf ones; they
-        // match element nodes.
+        // match element nodes, and refuse no node with a NullReferenceException.
         var descendants = Class<DocumentXPathNodeIterator_ElemDescendants>();
-        MethodBody isElement = (IntPtr instance, void** args, ref IntPtr exception) => BoxBool(DomNodes[(IntPtr)args[0]].NodeType == System.Xml.XmlNodeType.Element);
+        MethodBody isElement = (IntPtr instance, void** args, ref IntPtr exception) =>
+        {
+            if (DomNodes.TryGetValue((IntPtr)args[0], out var node)) return BoxBool(node.NodeType == System.Xml.XmlNodeType.Element);
+            exception = NativeException("NullReferenceException");
+            return IntPtr.Zero;
+        };
         Ctor(descendants, 100665979, args => Elements(NavArg(args, 0), false, node => true));
         On(descendants, CopyBody, 100665980);
         On(descendants, isElement, 100665981);
@@ -487,23 +492,24 @@ public static unsafe class XmlJobs
         On(Class<DocumentXPathNodeIterator_Empty>(), PositionBody, 100665977);
         On(Class<DocumentXPathNodeIterator_Empty>(), CountBody, 100665978);
 
-        // The XPathDocument's iterators: its base keeps the position and current node, standing on its navigator from the start.
+        // The XPathDocument's iterators: their base keeps the position and current node, each standing on a copy of its navigator
+        // from the start.
         Ctor(Class<XPathDocumentBaseIterator>(), 100663845, args => [], onNavigator: true);
         On(Class<XPathDocumentBaseIterator>(), CopyBody, 100663846);
         On(Class<XPathDocumentBaseIterator>(), CurrentBody, 100663847);
         On(Class<XPathDocumentBaseIterator>(), PositionBody, 100663848);
         Ctor(Class<XPathDocumentElementChildIterator>(), 100663849, args => Children(NavArg(args, 0)).Where(node
-            => node.NodeType == System.Xml.XPath.XPathNodeType.Element && node.LocalName == StringArg(args, 1) && node.NamespaceURI == StringArg(args, 2)));
+            => node.NodeType == System.Xml.XPath.XPathNodeType.Element && node.LocalName == StringArg(args, 1) && node.NamespaceURI == StringArg(args, 2)), onNavigator: true);
         On(Class<XPathDocumentElementChildIterator>(), CopyBody, 100663850);
         On(Class<XPathDocumentElementChildIterator>(), CloneBody, 100663851);
         On(Class<XPathDocumentElementChildIterator>(), MoveNextBody, 100663852);
         Ctor(Class<XPathDocumentKindChildIterator>(), KindChildIteratorCtor, args => Children(NavArg(args, 0))
-            .Where(node => ValueArg<XPathNodeType>(args, 1) == XPathNodeType.All || (int)node.NodeType == (int)ValueArg<XPathNodeType>(args, 1)));
+            .Where(node => ValueArg<XPathNodeType>(args, 1) == XPathNodeType.All || (int)node.NodeType == (int)ValueArg<XPathNodeType>(args, 1)), onNavigator: true);
         On(Class<XPathDocumentKindChildIterator>(), CopyBody, 100663854);
         On(Class<XPathDocumentKindChildIterator>(), CloneBody, 100663855);
         On(Class<XPathDocumentKindChildIterator>(), MoveNextBody, 100663856);
         Ctor(Class<XPathDocumentElementDescendantIterator>(), ElementDescendantIteratorCtor, args => Elements(NavArg(args, 0), ValueArg<bool>(args, 3),
-            node => node.LocalName == StringArg(args, 1) && node.NamespaceURI == StringArg(args, 2)));
+            node => node.LocalName == StringArg(args, 1) && node.NamespaceURI == StringArg(args, 2)), onNavigator: true);
         On(Class<XPathDocumentElementDescendantIterator>(), CopyBody, 100663858);
         On(Class<XPathDocumentElementDescendantIterator>(), CloneBody, 100663859);
         On(Class<XPathDocumentElementDescendantIterator>(), MoveNextBody, 100663860);
@@ -834,12 +840,17 @@ public static unsafe class XmlJobs
         NativeRuntime.SetBody(Class<IXsltContextVariable>(), VariableEvaluate, (IntPtr instance, void** args, ref IntPtr exception)
             => ToNative(ContextVariables[(string)Held[instance]]));
         // The context keeps whitespace nodes unless it strips every element's; it preserves a node's whitespace unless it
-        // strips that of the node's element (a text node's parent).
+        // strips that of the node's element (a text node's parent); of no node it raises a NullReferenceException.
         NativeRuntime.SetBody(Class<XsltContext>(), 100670809, (IntPtr instance, void** args, ref IntPtr exception)
             => BoxBool(!((ContextState)Held[instance]).Strip.Contains("*")));
         NativeRuntime.SetBody(Class<XsltContext>(), 100670810, (IntPtr instance, void** args, ref IntPtr exception) =>
         {
             var strip = ((ContextState)Held[instance]).Strip;
+            if (args[0] == null)
+            {
+                exception = NativeException("NullReferenceException");
+                return IntPtr.Zero;
+            }
             var element = NavArg((IntPtr)args, 0).Clone();
             if (element.NodeType != System.Xml.XPath.XPathNodeType.Element) element.MoveToParent();
             return BoxBool(!strip.Contains("*") && !strip.Contains(element.LocalName));
@@ -1154,20 +1165,23 @@ public static unsafe class XmlJobs
         Console.WriteLine($"001 ResetableIterator copied from the book array one book in goes on with {goesOn}; after ResetCount at {copied.CurrentPosition}, again {Names(copied)}; made on its own it holds {new ResetableIterator().Count}, as XPathNodeIterator does: {new XPathNodeIterator().Count}, moving {new XPathNodeIterator().MoveNext()}");
 
         var dom = DocumentElement<DocumentXPathNavigator>(Catalog, true);
-        Console.WriteLine($"001 DocumentXPathNodeIterator_AllElemChildren: {Names(new DocumentXPathNodeIterator_AllElemChildren(dom))}; _AndSelf: {Names(new DocumentXPathNodeIterator_AllElemChildren_AndSelf(dom))}");
+        Console.WriteLine($"001 DocumentXPathNodeIterator_AllElemChildren: {Names(new DocumentXPathNodeIterator_AllElemChildren(dom))}, matching no node {Caught(() => new DocumentXPathNodeIterator_AllElemChildren(dom).Match(null))}; _AndSelf: {Names(new DocumentXPathNodeIterator_AllElemChildren_AndSelf(dom))}");
         var descendants = new DocumentXPathNodeIterator_ElemDescendants(dom);
         var shelf = new DocumentXPathNodeIterator_ElemDescendants(DocumentElement<DocumentXPathNavigator>(Shelf, true));
         shelf.MoveNext();
         var documentNode = new IHasXmlNode(Document(Catalog, true).CreateNavigator().Pointer).GetNode();
-        Console.WriteLine($"001 DocumentXPathNodeIterator_ElemDescendants of <catalog>: {Names(descendants)}; of <shelf>, copied one in: {Names(new DocumentXPathNodeIterator_ElemDescendants(shelf))}; Match <catalog> {descendants.Match(new IHasXmlNode(dom.Pointer).GetNode())}, the document {descendants.Match(documentNode)}");
+        Console.WriteLine($"001 DocumentXPathNodeIterator_ElemDescendants of <catalog>: {Names(descendants)}; of <shelf>, copied one in: {Names(new DocumentXPathNodeIterator_ElemDescendants(shelf))}; Match <catalog> {descendants.Match(new IHasXmlNode(dom.Pointer).GetNode())}, the document {descendants.Match(documentNode)}, no node {Caught(() => descendants.Match(null))}");
         Console.WriteLine($"001 DocumentXPathNodeIterator_ElemChildren_AndSelf title: {Names(new DocumentXPathNodeIterator_ElemChildren_AndSelf(dom, "title", ""))}; _NoLocalName in no namespace: {new DocumentXPathNodeIterator_ElemChildren_AndSelf_NoLocalName(dom, "").Count}, in urn:x: {new DocumentXPathNodeIterator_ElemChildren_AndSelf_NoLocalName(dom, "urn:x").Count}; _Empty: {new DocumentXPathNodeIterator_Empty(dom).Count}");
         var document = DocumentElement<XPathDocumentNavigator>(Catalog, false);
         foreach (var at in new[] { document, DocumentElement<XPathDocumentNavigator>(Shelf, false) })
         {
             var based = new XPathDocumentBaseIterator(at);
             Console.WriteLine($"001 XPathDocumentBaseIterator on <{Name(at)}>: stands on {Name(based.Current)} at {based.CurrentPosition}, holds {based.Count}, moves {based.MoveNext()}; its copy stands on {Name(new XPathDocumentBaseIterator(based).Current)}");
+            var shelved = new XPathDocumentElementChildIterator(at, "book", "");
+            var elements = Made<XPathDocumentKindChildIterator>(KindChildIteratorCtor, at, XPathNodeType.Element);
+            var titles = Made<XPathDocumentElementDescendantIterator>(ElementDescendantIteratorCtor, at, "title", "", false);
+            Console.WriteLine($"001 XPathDocumentElementChildIterator book on <{Name(at)}> stands on {Name(shelved.Current)}, then {Names(shelved)}; KindChildIterator elements on {Name(elements.Current)}, holds {elements.Count}; ElementDescendantIterator title on {Name(titles.Current)}, then {Names(titles)}");
         }
-        Console.WriteLine($"001 XPathDocumentElementChildIterator book: {Names(new XPathDocumentElementChildIterator(document, "book", ""))}; KindChildIterator elements: {Made<XPathDocumentKindChildIterator>(KindChildIteratorCtor, document, XPathNodeType.Element).Count}; ElementDescendantIterator title: {Names(Made<XPathDocumentElementDescendantIterator>(ElementDescendantIteratorCtor, document, "title", "", false))}");
     }
 
     private static void RunXslt()
@@ -1189,7 +1203,7 @@ public static unsafe class XmlJobs
         foreach (var strip in new[] { "title", "*" })
         {
             var stripping = Context(strip);
-            Console.WriteLine($"001 XsltContext stripping the whitespace of {strip}: keeps whitespace nodes {stripping.Whitespace}; preserves that of the text '{Value(text.Current)}' in a title {stripping.PreserveWhitespace(text.Current)}, of <note> {stripping.PreserveWhitespace(note.Current)}");
+            Console.WriteLine($"001 XsltContext stripping the whitespace of {strip}: keeps whitespace nodes {stripping.Whitespace}; preserves that of the text '{Value(text.Current)}' in a title {stripping.PreserveWhitespace(text.Current)}, of <note> {stripping.PreserveWhitespace(note.Current)}, of no node {Caught(() => stripping.PreserveWhitespace(null))}");
         }
     }
 

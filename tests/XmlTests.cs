@@ -141,8 +141,11 @@ public class XmlTests
         Assert.Equal("x:a", XmlJobs.Names(new DocumentXPathNodeIterator_ElemChildren_AndSelf_NoLocalName(dom, "urn:x")));
         var element = new IHasXmlNode(dom.Pointer).GetNode();
         Assert.True(new DocumentXPathNodeIterator_AllElemChildren(dom).Match(element));
+        Assert.Equal("raised Native exception System.NullReferenceException", Caught(() => new DocumentXPathNodeIterator_AllElemChildren(dom).Match(null)));
         var document = XmlJobs.DocumentElement<XPathDocumentNavigator>("<r><a/>text<a/><b/></r>", false);
-        Assert.Equal("a, a", XmlJobs.Names(new XPathDocumentElementChildIterator(document, "a", "")));
+        var children = new XPathDocumentElementChildIterator(document, "a", "");
+        Assert.Equal("r", XmlJobs.Name(children.Current));
+        Assert.Equal("a, a", XmlJobs.Names(children));
         Assert.Equal(1, XmlJobs.Made<XPathDocumentKindChildIterator>(XmlJobs.KindChildIteratorCtor, document, XPathNodeType.Text).Count);
         Assert.Equal(4, XmlJobs.Made<XPathDescendantIterator>(XmlJobs.DescendantIteratorCtor, document, XPathNodeType.Element, true).Count);
         Assert.Equal(3, XmlJobs.Made<XPathDescendantIterator>(XmlJobs.DescendantIteratorCtor, document, XPathNodeType.Element, false).Count);
@@ -162,13 +165,14 @@ public class XmlTests
     }
 
     [Fact]
-    public void XsltContextRefusesWrongArgumentCountsAndResolvesUnknownNamesToNull()
+    public void XsltContextRefusesWrongArgumentCountsAndNoNodeAndResolvesUnknownNamesToNull()
     {
         var context = XmlJobs.Context();
         Assert.Equal("raised Native exception System.ArgumentException", Caught(() => context.ResolveFunction("", "upper", null).Invoke(context, Args("a", "b"), null)));
         Assert.Equal("raised Native exception System.ArgumentException", Caught(() => context.ResolveFunction("", "concat", null).Invoke(context, Args("a"), null)));
         Assert.Null(context.ResolveFunction("", "lower", null));
         Assert.Null(context.ResolveVariable("", "missing"));
+        Assert.Equal("raised Native exception System.NullReferenceException", Caught(() => context.PreserveWhitespace(null)));
     }
 
     [Fact]
