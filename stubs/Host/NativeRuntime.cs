@@ -104,11 +104,11 @@ namespace Il2CppHost
             }
         }
 
-        /// <summary>The type nested in the class under this name.</summary>
+        /// <summary>The type nested in the class under this name; a closed generic class's nested types are its definition's, which the caller closes.</summary>
         public static IntPtr GetNestedClass(IntPtr enclosing, string name)
         {
             NativeClass c;
-            lock (Gate) c = Classes[enclosing];
+            lock (Gate) c = Classes[Classes[enclosing].Definition == IntPtr.Zero ? enclosing : Classes[enclosing].Definition];
             return GetClass(c.Assembly, c.Namespace, c.Name + "/" + name);
         }
 
@@ -146,6 +146,12 @@ namespace Il2CppHost
         public static void SetValueSize(IntPtr klass, int size)
         {
             lock (Gate) Classes[klass].ValueSize = size;
+        }
+
+        /// <summary>Size of the value a box of the class holds; zero for a reference type.</summary>
+        public static int GetValueSize(IntPtr klass)
+        {
+            lock (Gate) return Classes[klass].ValueSize;
         }
 
         /// <summary>Whether the class is a value type, whose boxes hold a value.</summary>
