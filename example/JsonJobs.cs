@@ -24,6 +24,8 @@ using static HostBodies;
 using NetJson = System.Text.Json.JsonSerializer;
 using NetPolicy = System.Text.Json.JsonNamingPolicy;
 using PropertyInfoCommon = Il2CppSystem.Text.Json.JsonPropertyInfoCommon<Il2CppSystem.Object, int, int, int>;
+using TypedItems = Il2CppSystem.Text.Json.ImmutableEnumerableCreator<int, Il2CppSystem.Collections.IList>._CreateGenericTElementIEnumerable_d__4;
+using TypedPairs = Il2CppSystem.Text.Json.ImmutableDictionaryCreator<int, Il2CppSystem.Collections.IDictionary>._CreateGenericTElementIDictionary_d__4;
 using PropertyInfoNotNullable = Il2CppSystem.Text.Json.JsonPropertyInfoNotNullable<Il2CppSystem.Object, int, int, int>;
 
 public static unsafe class JsonJobs
@@ -48,7 +50,11 @@ public static unsafe class JsonJobs
         PropertyInfoCreateDerivedDictionary = 100663949, PropertyInfoCreateIEnumerable = 100663950, PropertyInfoCreateIDictionary = 100663951,
         PropertyInfoCreateImmutableCollection = 100663952, PropertyInfoCreateImmutableDictionary = 100663953,
         NotNullableOnRead = 100663965, NotNullableOnReadEnumerable = 100663966, NotNullableGetDictionaryConcreteType = 100663967;
-    public const int TypeInfoLateAddProperties = 100664843, TypeInfoGetParameterInfoValues = 100664848;
+    public const int PropertyInfoGetGet = 100663935, PropertyInfoSetGet = 100663936, PropertyInfoGetSet = 100663937, PropertyInfoSetSet = 100663938,
+        PropertyInfoGetConverter = 100663939, PropertyInfoSetConverter = 100663940, PropertyInfoCreateGenericEnumerable = 100663954, PropertyInfoIterator = 100663956;
+    public const int ImmutableEnumerableCreateGeneric = 100663774, ImmutableEnumerableIterator = 100663776, ImmutableDictionaryCreateGeneric = 100663788, ImmutableDictionaryIterator = 100663790;
+    public const int MemoryCanHaveMetadata = 100664620, MemoryHandleNull = 100664621, MemoryOnWriteResume = 100664622, MemorySpanOnWriteResume = 100664623, MetadataServicesGetConverter = 100664630;
+    public const int TypeInfoLateAddProperties = 100664843, TypeInfoGetNumberHandling = 100664846, TypeInfoGetParameterInfoValues = 100664848, TypeInfoOrderOf = 100664851;
     public const int DefaultValueHolderCtor = 100664537, DefaultValueHolderGetDefaultValue = 100664538, DefaultValueHolderCreateHolder = 100664539;
     public const int OnDeserialized = 100664149, OnDeserializing = 100664150, OnSerialized = 100664151, OnSerializing = 100664152;
     public const int HexConverterToCharUpper = 100663298, ComparerEquals = 100663409, ComparerGetHashCode = 100663410, ValueTrimmableCtor = 100664289, ValueTrimmableWriteTo = 100664290;
@@ -75,6 +81,8 @@ public static unsafe class JsonJobs
         (Class<Il2CppSystem.Text.Json.ImmutableDictionaryCreator<int, Il2CppSystem.Collections.IDictionary>>, 100663789),
         (Class<PropertyInfoNotNullable>, 100663968), (Class<JsonAttribute>, 100664139), (Class<Il2CppSystem.Runtime.CompilerServices.IsByRefLikeAttribute>, 100663297),
         (Class<Il2CppSystem.Collections.Generic.ReferenceEqualityComparer>, 100663408), (Class<ReflectionJsonTypeInfo<int>>, 100664842),
+        (Class<PropertyInfoCommon>, 100663955), (Class<ReadOnlyMemoryConverter<int>>, 100664624), (Class<ReflectionJsonTypeInfo<int>.__c>, 100664850),
+        (Class<SmallObjectWithParameterizedConstructorConverter<Il2CppSystem.Collections.Generic.KeyValuePair<string, int>, string, int, Il2CppSystem.Object, Il2CppSystem.Object>>, 100664788),
     };
 
     /// <summary>JsonNamingPolicy's policies: the static field its class initialiser sets, the class of the object it sets there, and .NET's policy that converts as that class does.</summary>
@@ -97,8 +105,14 @@ public static unsafe class JsonJobs
     /// <summary>Each read stack's frame: the property it reads and the object or list it reads into.</summary>
     private static readonly Dictionary<IntPtr, (IntPtr Property, IntPtr Into)> Frames = new Dictionary<IntPtr, (IntPtr, IntPtr)>();
 
-    /// <summary>The value converters: the class each reads and its Read method's token.</summary>
-    private static readonly Dictionary<IntPtr, (IntPtr Converts, int Read)> ValueConverters = new Dictionary<IntPtr, (IntPtr, int)>();
+    /// <summary>Each write stack's frame: the converter of the items of the collection it writes.</summary>
+    private static readonly Dictionary<IntPtr, IntPtr> WriteFrames = new Dictionary<IntPtr, IntPtr>();
+
+    /// <summary>How far each iterator has gone through its source's items.</summary>
+    private static readonly Dictionary<IntPtr, int> Positions = new Dictionary<IntPtr, int>();
+
+    /// <summary>The value converters: the class each reads, and the class and token of the Read it reads with.</summary>
+    private static readonly Dictionary<IntPtr, (IntPtr Converts, IntPtr Reader, int Read)> ValueConverters = new();
 
     /// <summary>The converter factories: the classes each takes, and the converter each makes for one.</summary>
     private static readonly Dictionary<IntPtr, (Func<IntPtr, bool> Takes, Func<IntPtr, IntPtr> Makes)> Factories = new();
@@ -144,7 +158,9 @@ public static unsafe class JsonJobs
         NativeRuntime.SetValueSize(Class<Il2CppSystem.Guid>(), sizeof(Il2CppSystem.Guid));
         NativeRuntime.SetValueSize(Class<Il2CppSystem.Decimal>(), sizeof(Il2CppSystem.Decimal));
         NativeRuntime.SetValueSize(Class<Il2CppSystem.ReadOnlyMemory<byte>>(), sizeof(MemoryData));
+        NativeRuntime.SetValueSize(Class<Il2CppSystem.ReadOnlySpan<int>>(), sizeof(CoreJobs.SpanData));
         NativeRuntime.SetValueSize(Class<Il2CppSystem.Collections.Generic.KeyValuePair<string, int>>(), sizeof(PairData));
+        NativeRuntime.SetValueSize(Class<Il2CppSystem.Collections.Generic.KeyValuePair<string, Il2CppSystem.Text.Json.JsonPropertyInfo>>(), 2 * IntPtr.Size);
         RegisterNaming();
         RegisterBufferWriter();
         RegisterValueConverters();
@@ -186,9 +202,9 @@ public static unsafe class JsonJobs
         {
             exception = NativeException("ArgumentException");
         }
-        catch (InvalidOperationException)
+        catch (Exception e) when (e is InvalidOperationException or NotSupportedException or InvalidCastException)
         {
-            exception = NativeException("InvalidOperationException");
+            exception = NativeException(e.GetType().Name);
         }
         return IntPtr.Zero;
     }
@@ -335,7 +351,7 @@ public static unsafe class JsonJobs
     /// <summary>A converter of this class reads a TNet as a value of the class it converts.</summary>
     private static void Reads<TNet>(IntPtr klass, int token, IntPtr converts, Func<TNet, IntPtr> toNative)
     {
-        ValueConverters[klass] = (converts, token);
+        ValueConverters[klass] = (converts, klass, token);
         Body(klass, token, (instance, args) => toNative(ReadValue<TNet>(args[0])), 3);
     }
 
@@ -401,7 +417,30 @@ public static unsafe class JsonJobs
         Reads<System.Text.Json.JsonElement>(Class<JsonConverterJsonElement>(), JsonElementRead, Class<JsonElement>(), NewElement);
         // An object reads as the JSON element it is, as .NET's object converter reads it.
         Reads<object>(Class<JsonConverterObject>(), ObjectRead, Class<Il2CppSystem.Object>(), v => v == null ? IntPtr.Zero : NewElement((System.Text.Json.JsonElement)v));
-        // The value converters write through JsonConverter<T>.Write, the byte-array converter through its own.
+        // The new-named converters read as the old-named converter of their type; a read through JsonConverter<T> reads as the object's class does.
+        foreach (var (named, old) in new[]
+        {
+            (Class<BooleanConverter>(), Class<JsonConverterBoolean>()), (Class<ByteConverter>(), Class<JsonConverterByte>()), (Class<CharConverter>(), Class<JsonConverterChar>()),
+            (Class<DateTimeConverter>(), Class<JsonConverterDateTime>()), (Class<DateTimeOffsetConverter>(), Class<JsonConverterDateTimeOffset>()), (Class<ByteArrayConverter>(), Class<JsonConverterByteArray>()),
+        })
+            ValueConverters[named] = ValueConverters[old];
+        Body(Class<JsonConverter<int>>(), "Read(System.Text.Json.Utf8JsonReader&,System.Type,System.Text.Json.JsonSerializerOptions)", (instance, args) => ReadBy(instance, args[0], args[1], args[2]), 3);
+        // A value converter has nothing to resume: OnWriteResume writes the whole value with its Write and is done.
+        Body(Class<JsonConverter<int>>(), "OnWriteResume(System.Text.Json.Utf8JsonWriter,T,System.Text.Json.JsonSerializerOptions,System.Text.Json.WriteStack&)", (instance, args) =>
+        {
+            WriteBy(instance, args[0], args[1], args[2]);
+            return Box(Class<bool>(), true);
+        }, 4);
+        // The value converters write through JsonConverter<T>.Write, the byte-array converter through its own, which a write through
+        // JsonConverter<byte[]> lands on; that one comes first, so the others' bodies serve the closures that have none.
+        Func<IntPtr, IntPtr[], IntPtr> writeBytes = (instance, args) =>
+        {
+            var array = args[1] == IntPtr.Zero ? null : new Il2CppStructArray<byte>(args[1]);
+            NetJson.Serialize(NetWriter(args[0]), array == null ? null : Enumerable.Range(0, array.Length).Select(k => array[k]).ToArray());
+            return IntPtr.Zero;
+        };
+        Body(Class<ByteArrayConverter>(), ByteArrayConverterWrite, writeBytes, 3);
+        Body(Class<JsonConverter<Il2CppStructArray<byte>>>(), WriteName, writeBytes, 3);
         WritesValue<bool>();
         WritesValue<byte>();
         WritesValue<sbyte>();
@@ -422,12 +461,6 @@ public static unsafe class JsonJobs
         WritesAs<Il2CppSystem.Uri>(data => data == IntPtr.Zero ? null : new Uri(UriText(data), UriKind.RelativeOrAbsolute));
         WritesAs<JsonElement>(NetObject);
         WritesAs<Il2CppSystem.Object>(NetObject);
-        Body(Class<ByteArrayConverter>(), ByteArrayConverterWrite, (instance, args) =>
-        {
-            var array = args[1] == IntPtr.Zero ? null : new Il2CppStructArray<byte>(args[1]);
-            NetJson.Serialize(NetWriter(args[0]), array == null ? null : Enumerable.Range(0, array.Length).Select(k => array[k]).ToArray());
-            return IntPtr.Zero;
-        }, 3);
     }
 
     /// <summary>JsonConverter<TWrapper>.Write writes, with .NET, the value the argument stands for.</summary>
@@ -440,6 +473,29 @@ public static unsafe class JsonJobs
         }, 3);
 
     private static void WritesValue<T>() where T : unmanaged => WritesAs<T>(data => *(T*)data);
+
+    /// <summary>What the converter reads from the reader whose data is here, with the Read of its class (a new-named converter's being the old-named one's).</summary>
+    private static IntPtr ReadBy(IntPtr converter, IntPtr readerData, IntPtr type, IntPtr options)
+    {
+        var (_, reader, read) = Overriding(ValueConverters, converter);
+        var args = stackalloc void*[3];
+        args[0] = (void*)readerData;
+        args[1] = (void*)type;
+        args[2] = (void*)options;
+        return Invoke(reader, read, converter, args);
+    }
+
+    /// <summary>Writes the value (its address when it is a value type) with the Write of JsonConverter&lt;T&gt; of the class the converter converts.</summary>
+    private static void WriteBy(IntPtr converter, IntPtr writer, IntPtr value, IntPtr options)
+    {
+        var args = stackalloc void*[3];
+        args[0] = (void*)writer;
+        args[1] = (void*)value;
+        args[2] = (void*)options;
+        IntPtr exc = default;
+        IL2CPP.il2cpp_runtime_invoke(NativeRuntime.GetMethod(Closed("System.Text.Json.dll", "System.Text.Json.Serialization", "JsonConverter`1", Overriding(ValueConverters, converter).Converts), WriteName), converter, args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
 
     // ---- converter factories: each takes some classes and makes the converter of one.
 
@@ -591,7 +647,27 @@ public static unsafe class JsonJobs
         Body(Class<SmallObjectWithParameterizedConstructorConverter<Il2CppSystem.Collections.Generic.KeyValuePair<string, int>, string, int, Il2CppSystem.Object, Il2CppSystem.Object>>(),
             SmallObjectConfigure, configure, 2);
         Body(Class<JsonConverter>(), "ConfigureJsonTypeInfoUsingReflection(System.Text.Json.Serialization.Metadata.JsonTypeInfo,System.Text.Json.JsonSerializerOptions)", configure, 2);
-        Body(Class<JsonConverter>(), "get_CanHaveMetadata()", (instance, args) => Box(Class<bool>(), Filling(instance) != null));
+        Func<IntPtr, IntPtr[], IntPtr> canHaveMetadata = (instance, args) => Box(Class<bool>(), Filling(instance) != null);
+        Body(Class<JsonConverter>(), "get_CanHaveMetadata()", canHaveMetadata);
+        Body(Class<ReadOnlyMemoryConverter<int>>(), MemoryCanHaveMetadata, canHaveMetadata);
+        // A converter handles null itself only where what it converts is a memory, whose null reads as its empty default; any other leaves null to the serializer.
+        Func<IntPtr, IntPtr[], IntPtr> handleNull = (instance, args) => Box(Class<bool>(),
+            Definition(NativeRuntime.GetObjectClass(instance)) is "System.Text.Json.Serialization.Converters.ReadOnlyMemoryConverter`1" or "System.Text.Json.Serialization.Converters.MemoryConverter`1");
+        Body(Class<JsonConverter<int>>(), "get_HandleNull()", handleNull);
+        Body(Class<ReadOnlyMemoryConverter<int>>(), MemoryHandleNull, handleNull);
+        // A memory converter writes the items of the memory's range of its array, or of the span, each with the item converter of the write stack.
+        Body(Class<ReadOnlyMemoryConverter<int>>(), MemoryOnWriteResume, (instance, args) =>
+        {
+            var memory = *(MemoryData*)args[1];
+            return WriteItems(args[0], memory.Object + NativeRuntime.ArrayDataOffset + memory.Index * Stride(ItemConverter(args[3]).Converts), memory.Length, args[2], args[3]);
+        }, 4);
+        Body(Class<ReadOnlyMemoryConverter<int>>(), MemorySpanOnWriteResume, (instance, args) =>
+        {
+            var span = *(CoreJobs.SpanData*)args[1];
+            return WriteItems(args[0], span.Items, span.Length, args[2], args[3]);
+        }, 4);
+        // A metadata services converter's Converter is the one it was made with, kept in its field.
+        Body(Class<JsonMetadataServicesConverter<int>>(), MetadataServicesGetConverter, (instance, args) => *Field(instance, "<Converter>k__BackingField"));
         // An immutable creator keeps, as its delegate, one that runs the creator method it was given.
         Func<IntPtr, IntPtr[], IntPtr> register = (instance, args) =>
         {
@@ -605,6 +681,13 @@ public static unsafe class JsonJobs
         Body(Class<Il2CppSystem.Text.Json.ImmutableEnumerableCreator<int, Il2CppSystem.Collections.IList>>(), ImmutableEnumerableRegister, register, 1);
         Body(Class<Il2CppSystem.Text.Json.ImmutableDictionaryCreator<int, Il2CppSystem.Collections.IDictionary>>(), ImmutableDictionaryRegister, register, 1);
         Body(Class<Il2CppSystem.Text.Json.ImmutableCollectionCreator>(), ImmutableCollectionRegister, register, 1);
+        // Their CreateGeneric… give the typed items of the list or dictionary handed to them, through a new iterator of the class nested in theirs.
+        Body(Class<Il2CppSystem.Text.Json.ImmutableEnumerableCreator<int, IList>>(), ImmutableEnumerableCreateGeneric, (instance, args) =>
+            NewIterator(Nested("ImmutableEnumerableCreator`2", "<CreateGenericTElementIEnumerable>d__4", instance), -2, "sourceList", args[0]), 1);
+        Body(Class<Il2CppSystem.Text.Json.ImmutableDictionaryCreator<int, IDictionary>>(), ImmutableDictionaryCreateGeneric, (instance, args) =>
+            NewIterator(Nested("ImmutableDictionaryCreator`2", "<CreateGenericTElementIDictionary>d__4", instance), -2, "sourceDictionary", args[0]), 1);
+        RegisterIterator(Class<TypedItems>(), ImmutableEnumerableIterator, "sourceList", 0);
+        RegisterIterator(Class<TypedPairs>(), ImmutableDictionaryIterator, "sourceDictionary", 0);
         // The immutable collections' CreateRange, the creator methods: each makes its collection of the items.
         Body(Immutable("ImmutableList"), CreateRangeName, (instance, args) => Holding(Immutable("ImmutableList`1"), Lists, [.. ItemsOf(args[0])]), 1);
         Body(Immutable("ImmutableDictionary"), CreateRangeName, (instance, args) => Holding(Immutable("ImmutableDictionary`2"), Dictionaries, new Dictionary<string, IntPtr>(EntriesOf(args[0]))), 1);
@@ -621,6 +704,142 @@ public static unsafe class JsonJobs
             "System.Text.Json.Serialization.Converters.StackOrQueueConverterWithReflection`1" => (NativeRuntime.GetClassName(klass).Split('[')[1].Contains("Queue") ? "Enqueue" : "Push", []),
             _ => null,
         };
+    }
+
+    /// <summary>The item converter of the collection the write stack writes.</summary>
+    private static (IntPtr Converter, IntPtr Converts) ItemConverter(IntPtr state)
+    {
+        var converter = WriteFrames.GetValueOrDefault(state);
+        return converter == IntPtr.Zero ? throw new InvalidOperationException("the write stack holds no item converter") : (converter, Overriding(ValueConverters, converter).Converts);
+    }
+
+    /// <summary>How far apart items of the class lie in an array: a value's size, else a reference's.</summary>
+    private static int Stride(IntPtr klass) => NativeRuntime.IsValueClass(klass) ? NativeRuntime.GetValueSize(klass) : IntPtr.Size;
+
+    /// <summary>Writes the items that start here with the write stack's item converter, as ReadOnlyMemoryConverter's OnWriteResume does; all written, it is done.</summary>
+    private static IntPtr WriteItems(IntPtr writer, IntPtr items, int length, IntPtr options, IntPtr state)
+    {
+        NetWriter(writer);
+        var (converter, converts) = ItemConverter(state);
+        for (var k = 0; k < length; k++)
+        {
+            var at = items + k * Stride(converts);
+            WriteBy(converter, writer, NativeRuntime.IsValueClass(converts) ? at : *(IntPtr*)at, options);
+        }
+        return Box(Class<bool>(), true);
+    }
+
+    /// <summary>A write stack writing a collection whose items this converter writes.</summary>
+    public static WriteStack NewWriteStack(JsonConverter itemConverter)
+    {
+        var state = NewNative<WriteStack>();
+        WriteFrames[IL2CPP.il2cpp_object_unbox(state.Pointer)] = IL2CPP.Il2CppObjectBaseToPtr(itemConverter);
+        return state;
+    }
+
+    /// <summary>What a memory converter's OnWriteResume writes, inside the array the collection converter starts before it and ends after.</summary>
+    public static string WriteResumed(Func<Utf8JsonWriter, bool> resume) => Raised(() =>
+    {
+        var writer = NewWriter();
+        Writers[writer.Pointer].Writer.WriteStartArray();
+        var done = resume(writer);
+        Writers[writer.Pointer].Writer.WriteEndArray();
+        return $"{Written(writer)}, done {done}";
+    });
+
+    // ---- the compiler-made iterators of the generic classes, over a native list or dictionary.
+
+    /// <summary>The iterator class nested in this part's generic class, closed over the object's type arguments, as the wrappers name it.</summary>
+    private static IntPtr Nested(string definition, string name, IntPtr instance)
+        => NativeRuntime.MakeGenericClass(NativeRuntime.GetNestedClass(IL2CPP.GetIl2CppClass("System.Text.Json.dll", "System.Text.Json", definition), name),
+            NativeRuntime.GetGenericArguments(NativeRuntime.GetObjectClass(instance)));
+
+    private static IntPtr* Field(IntPtr obj, string name) => Slot(obj, NativeRuntime.GetObjectClass(obj), name);
+
+    /// <summary>A new iterator in this state, made on this thread, over this source: kept aside until an enumerator is taken (state -2), else its own.</summary>
+    private static IntPtr NewIterator(IntPtr klass, int state, string source, IntPtr list)
+    {
+        var made = IL2CPP.il2cpp_object_new(klass);
+        *(int*)Field(made, "<>1__state") = state;
+        *(int*)Field(made, "<>l__initialThreadId") = Environment.CurrentManagedThreadId;
+        *Field(made, state == -2 ? "<>3__" + source : source) = list;
+        return made;
+    }
+
+    /// <summary>Puts the item, as an object of the class, into this place: a value copied out of its box, which must be of that class, else the reference.</summary>
+    private static void Cast(IntPtr item, IntPtr klass, IntPtr into)
+    {
+        if (!NativeRuntime.IsValueClass(klass))
+            *(IntPtr*)into = item;
+        else if (item == IntPtr.Zero || NativeRuntime.GetObjectClass(item) != klass)
+            throw new InvalidCastException($"{(item == IntPtr.Zero ? "null" : ClassName(item))} is no {NativeRuntime.GetClassName(klass)}");
+        else
+            Buffer.MemoryCopy((void*)IL2CPP.il2cpp_object_unbox(item), (void*)into, NativeRuntime.GetValueSize(klass), NativeRuntime.GetValueSize(klass));
+    }
+
+    /// <summary>
+    /// An iterator's members, by the tokens from its constructor's on: the first enumerator taken on the thread that made it is the
+    /// iterator itself, any other a new one over the same source; MoveNext yields the source's items in turn as the class of the type
+    /// argument at this place (a dictionary's as pairs of a key and that class), then runs the finally step, which ends it, as Dispose
+    /// does while it runs; Reset is not supported.
+    /// </summary>
+    private static void RegisterIterator(IntPtr klass, int ctor, string source, int element)
+    {
+        var pairs = source == "sourceDictionary";
+        IntPtr Element(IntPtr iterator) => NativeRuntime.GetGenericArguments(NativeRuntime.GetObjectClass(iterator))[element];
+        IntPtr Yielded(IntPtr iterator) => pairs ? Closed("mscorlib.dll", "System.Collections.Generic", "KeyValuePair`2", Class<string>(), Element(iterator)) : Element(iterator);
+        void Finally(IntPtr iterator)
+        {
+            *(int*)Field(iterator, "<>1__state") = -1;
+            Positions.Remove(iterator);
+        }
+        Body(klass, ctor + 1, (instance, args) =>
+        {
+            if (*(int*)Field(instance, "<>1__state") is -3 or 1) Finally(instance);
+            return IntPtr.Zero;
+        });
+        Body(klass, ctor + 2, (instance, args) =>
+        {
+            var state = (int*)Field(instance, "<>1__state");
+            if (*state is not (0 or 1)) return Box(Class<bool>(), false);
+            var started = *state == 1;
+            *state = -1;
+            var items = pairs ? EntriesOf(*Field(instance, source)).ToList() : ItemsOf(*Field(instance, source)).Select(item => new KeyValuePair<string, IntPtr>(null, item)).ToList();
+            var at = started ? Positions[instance] : 0;
+            *state = -3;
+            if (at == items.Count)
+            {
+                Finally(instance);
+                return Box(Class<bool>(), false);
+            }
+            var current = (IntPtr)Field(instance, "<>2__current");
+            if (pairs) *(IntPtr*)current = IL2CPP.ManagedStringToIl2Cpp(items[at].Key);
+            Cast(items[at].Value, Element(instance), pairs ? current + IntPtr.Size : current);
+            Positions[instance] = at + 1;
+            *state = 1;
+            return Box(Class<bool>(), true);
+        });
+        Body(klass, ctor + 3, (instance, args) =>
+        {
+            Finally(instance);
+            return IntPtr.Zero;
+        });
+        Func<IntPtr, IntPtr[], IntPtr> current = (instance, args) =>
+            NativeRuntime.IsValueClass(Yielded(instance)) ? IL2CPP.il2cpp_value_box(Yielded(instance), (IntPtr)Field(instance, "<>2__current")) : *Field(instance, "<>2__current");
+        Body(klass, ctor + 4, current);
+        Body(klass, ctor + 6, current);
+        Body(klass, ctor + 5, (instance, args) => throw new NotSupportedException("Reset"));
+        Func<IntPtr, IntPtr[], IntPtr> getEnumerator = (instance, args) =>
+        {
+            var state = (int*)Field(instance, "<>1__state");
+            var taken = *state == -2 && *(int*)Field(instance, "<>l__initialThreadId") == Environment.CurrentManagedThreadId;
+            if (taken) *state = 0;
+            var made = taken ? instance : NewIterator(NativeRuntime.GetObjectClass(instance), 0, source, IntPtr.Zero);
+            *Field(made, source) = *Field(instance, "<>3__" + source);
+            return made;
+        };
+        Body(klass, ctor + 7, getEnumerator);
+        Body(klass, ctor + 8, getEnumerator);
     }
 
     private static IntPtr Immutable(string name) => IL2CPP.GetIl2CppClass("System.Collections.Immutable.dll", "System.Collections.Immutable", name);
@@ -692,13 +911,9 @@ public static unsafe class JsonJobs
     /// <summary>The value the property's converter reads from the reader whose data is here.</summary>
     private static IntPtr ReadAs(IntPtr property, IntPtr readerData)
     {
-        var converter = *Slot(property, Common, "<ConverterBase>k__BackingField");
+        var converter = *Slot(property, Common, "<Converter>k__BackingField");
         if (converter == IntPtr.Zero) throw new InvalidOperationException("not initialized");
-        var args = stackalloc void*[3];
-        args[0] = (void*)readerData;
-        args[1] = (void*)*Slot(property, Common, "<RuntimePropertyType>k__BackingField");
-        args[2] = null;
-        return Invoke(NativeRuntime.GetObjectClass(converter), Overriding(ValueConverters, converter).Read, converter, args);
+        return ReadBy(converter, readerData, *Slot(property, Common, "<RuntimePropertyType>k__BackingField"), IntPtr.Zero);
     }
 
     /// <summary>A type info's constructor parameters, which configuring it set.</summary>
@@ -711,6 +926,9 @@ public static unsafe class JsonJobs
         return Enumerable.Range(0, parameters.Length).Select(k => parameters[k].Pointer).Select(parameter =>
             $"{IL2CPP.Il2CppStringToManaged(*Slot(parameter, Class<JsonParameterInfoValues>(), "<Name>k__BackingField"))} at {*(int*)Slot(parameter, Class<JsonParameterInfoValues>(), "<Position>k__BackingField")}");
     }
+
+    /// <summary>Nullable&lt;T&gt; of this part's setting enum of this name.</summary>
+    private static IntPtr NullableOf(string setting) => Closed("mscorlib.dll", "System", "Nullable`1", IL2CPP.GetIl2CppClass("System.Text.Json.dll", "System.Text.Json.Serialization", setting));
 
     private static void RegisterMetadata()
     {
@@ -744,13 +962,13 @@ public static unsafe class JsonJobs
             (instance, args) =>
             {
                 *Slot(instance, common, "<RuntimePropertyType>k__BackingField") = args[2];
-                *Slot(instance, common, "<ConverterBase>k__BackingField") = args[6];
+                *Slot(instance, common, "<Converter>k__BackingField") = args[6];
                 return IntPtr.Zero;
             }, 8);
-        PropertyInfoBody(common, PropertyInfoGetConverterBase, "get_ConverterBase()", (instance, args) => *Slot(instance, common, "<ConverterBase>k__BackingField"));
+        PropertyInfoBody(common, PropertyInfoGetConverterBase, "get_ConverterBase()", (instance, args) => *Slot(instance, common, "<Converter>k__BackingField"));
         PropertyInfoBody(common, PropertyInfoSetConverterBase, "set_ConverterBase(System.Text.Json.Serialization.JsonConverter)", (instance, args) =>
         {
-            *Slot(instance, common, "<ConverterBase>k__BackingField") = args[0];
+            *Slot(instance, common, "<Converter>k__BackingField") = args[0];
             return IntPtr.Zero;
         }, 1);
         PropertyInfoBody(common, PropertyInfoSetValue, "SetValueAsObject(System.Object,System.Object)", (instance, args) =>
@@ -760,6 +978,20 @@ public static unsafe class JsonJobs
         }, 2);
         PropertyInfoBody(common, PropertyInfoGetValue, "GetValueAsObject(System.Object)", (instance, args) =>
             PropertyValues.GetValueOrDefault((instance, args[0] == IntPtr.Zero ? throw new ArgumentNullException("obj") : args[0])), 1);
+        // Get, Set and Converter keep what they are set to in their backing fields; ConverterBase is Converter, seen as its base.
+        foreach (var (get, set, name) in new[] { (PropertyInfoGetGet, PropertyInfoSetGet, "Get"), (PropertyInfoGetSet, PropertyInfoSetSet, "Set"), (PropertyInfoGetConverter, PropertyInfoSetConverter, "Converter") })
+        {
+            Body(common, get, (instance, args) => *Slot(instance, common, $"<{name}>k__BackingField"));
+            Body(common, set, (instance, args) =>
+            {
+                *Slot(instance, common, $"<{name}>k__BackingField") = args[0];
+                return IntPtr.Zero;
+            }, 1);
+        }
+        // The typed items of a list come through a new iterator of the class nested in JsonPropertyInfoCommon, closed as the property info is.
+        Body(common, PropertyInfoCreateGenericEnumerable, (instance, args) =>
+            NewIterator(Nested("JsonPropertyInfoCommon`4", "<CreateGenericTDeclaredPropertyIEnumerable>d__26", instance), -2, "sourceList", args[0]), 1);
+        RegisterIterator(Class<PropertyInfoCommon._CreateGenericTDeclaredPropertyIEnumerable_d__26>(), PropertyInfoIterator, "sourceList", 1);
         // A converter list is a new empty List of the declared type.
         PropertyInfoBody(common, PropertyInfoCreateConverterList, "CreateConverterList()", (instance, args) =>
             Holding(Closed("mscorlib.dll", "System.Collections.Generic", "List`1", Declared(instance)), Lists, new List<IntPtr>()));
@@ -820,23 +1052,35 @@ public static unsafe class JsonJobs
         Body(typeInfo, TypeInfoLateAddProperties, lateAdd);
         Body(Class<JsonTypeInfo>(), "LateAddProperties()", lateAdd);
         Body(typeInfo, TypeInfoGetParameterInfoValues, parameterInfos);
+        // A type's number handling is that of its JsonNumberHandlingAttribute, read by .NET off its type of the class's name; none without one.
+        Body(typeInfo, TypeInfoGetNumberHandling, (instance, args) =>
+        {
+            var attribute = NetType(TypeClass(args[0]))?.GetCustomAttributes(typeof(System.Text.Json.Serialization.JsonNumberHandlingAttribute), true).FirstOrDefault();
+            var setting = new NullableSetting { HasValue = attribute != null, Value = (int)((attribute as System.Text.Json.Serialization.JsonNumberHandlingAttribute)?.Handling ?? 0) };
+            return IL2CPP.il2cpp_value_box(NullableOf("JsonNumberHandling"), (IntPtr)(&setting));
+        }, 1);
+        // LateAddProperties orders the properties by their Order, which its lambda reads off the property of a name and property pair.
+        Body(Class<ReflectionJsonTypeInfo<int>.__c>(), TypeInfoOrderOf, (instance, args) =>
+        {
+            var property = ((IntPtr*)args[0])[1];
+            return BoxInt(property == IntPtr.Zero ? throw new ArgumentNullException("p") : *(int*)Slot(property, Class<Il2CppSystem.Text.Json.JsonPropertyInfo>(), "_order"));
+        }, 1);
         Body(Class<JsonTypeInfo>(), "GetParameterInfoValues()", parameterInfos);
         // JsonPropertyInfoValues<T>'s getters read their backing fields: a flag boxed, a reference as it is, an optional setting boxed as its Nullable.
         var values = Class<JsonPropertyInfoValues<int>>();
-        IntPtr* Field(IntPtr instance, string name) => Slot(instance, NativeRuntime.GetObjectClass(instance), $"<{name}>k__BackingField");
         foreach (var (token, name) in new[] { (100664711, "IsProperty"), (100664712, "IsPublic"), (100664719, "HasJsonInclude"), (100664720, "IsExtensionData") })
-            Body(values, token, (instance, args) => Box(Class<bool>(), *(bool*)Field(instance, name)));
+            Body(values, token, (instance, args) => Box(Class<bool>(), *(bool*)Field(instance, $"<{name}>k__BackingField")));
         foreach (var (token, name) in new[]
         {
             (100664713, "DeclaringType"), (100664714, "PropertyTypeInfo"), (100664715, "Converter"), (100664716, "Getter"), (100664717, "Setter"),
             (100664722, "PropertyName"), (100664723, "JsonPropertyName"),
         })
-            Body(values, token, (instance, args) => *Field(instance, name));
+            Body(values, token, (instance, args) => *Field(instance, $"<{name}>k__BackingField"));
         foreach (var (token, name, setting) in new[] { (100664718, "IgnoreCondition", "JsonIgnoreCondition"), (100664721, "NumberHandling", "JsonNumberHandling") })
         {
-            var nullable = Closed("mscorlib.dll", "System", "Nullable`1", IL2CPP.GetIl2CppClass("System.Text.Json.dll", "System.Text.Json.Serialization", setting));
+            var nullable = NullableOf(setting);
             NativeRuntime.SetValueSize(nullable, sizeof(NullableSetting));
-            Body(values, token, (instance, args) => IL2CPP.il2cpp_value_box(nullable, (IntPtr)Field(instance, name)));
+            Body(values, token, (instance, args) => IL2CPP.il2cpp_value_box(nullable, (IntPtr)Field(instance, $"<{name}>k__BackingField")));
         }
         // A default value holder holds the zero of a value type, its class's new object being a box of zero over the whole value, and null for a reference type.
         var holder = Class<DefaultValueHolder>();
@@ -903,14 +1147,17 @@ public static unsafe class JsonJobs
             *Slot(instance, trimmable, "_converter") = args[1];
             return IntPtr.Zero;
         }, 3);
-        Body(trimmable, ValueTrimmableWriteTo, (instance, args) =>
+        // A call through JsonValue<T> writes as the trimmable value does.
+        Func<IntPtr, IntPtr[], IntPtr> writeTo = (instance, args) =>
         {
             NetWriter(args[0]);
             var converter = *Slot(instance, trimmable, "_converter");
             if (converter == IntPtr.Zero) throw new ArgumentNullException("converter");
             new JsonConverter<int>(converter).Write(new Utf8JsonWriter(args[0]), *(int*)Slot(instance, trimmable, "_value"), args[1] == IntPtr.Zero ? null : new JsonSerializerOptions(args[1]));
             return IntPtr.Zero;
-        }, 2);
+        };
+        Body(trimmable, ValueTrimmableWriteTo, writeTo, 2);
+        Body(Class<JsonValue<int>>(), "WriteTo(System.Text.Json.Utf8JsonWriter,System.Text.Json.JsonSerializerOptions)", writeTo, 2);
     }
 
     /// <summary>A trimmable JSON value made by its native constructor, as the native nodes make them.</summary>
@@ -974,6 +1221,24 @@ public static unsafe class JsonJobs
         var writer = NewWriter();
         converter.Write(writer, value, null);
         return Written(writer);
+    }
+
+    /// <summary>What a converter's OnWriteResume writes for this value, and whether it is done.</summary>
+    public static string Resumed<T>(JsonConverter<T> converter, T value) => Resumed(converter, value, NewWriter());
+
+    private static string Resumed<T>(JsonConverter<T> converter, T value, Utf8JsonWriter writer) => Raised(() =>
+    {
+        var state = NewNative<WriteStack>();
+        var done = converter.OnWriteResume(writer, value, null, ref state);
+        return $"{Written(writer)}, done {done}";
+    });
+
+    /// <summary>The items an iterator yields, one per MoveNext.</summary>
+    public static List<T> Enumerate<T>(Func<bool> moveNext, Func<T> current)
+    {
+        var items = new List<T>();
+        while (moveNext()) items.Add(current());
+        return items;
     }
 
     public static string Pair(Il2CppSystem.Collections.Generic.KeyValuePair<string, int> pair)
@@ -1048,6 +1313,10 @@ public static unsafe class JsonJobs
             + $"DateTimeOffsetConverter {WriteWith(new DateTimeOffsetConverter(), ToNative(new DateTimeOffset(2024, 2, 29, 12, 0, 0, TimeSpan.FromHours(-3))))}, "
             + $"ByteArrayConverter {WriteWith(new ByteArrayConverter(), new Il2CppStructArray<byte>(new byte[] { 1, 2, 3 }))}, a null array {WriteWith(new ByteArrayConverter(), null)}; "
             + $"to no writer {Caught(() => new BooleanConverter().Write(null, true, null))}");
+        Console.WriteLine($"002 Converters read through JsonConverter<T>: BooleanConverter {ReadWith(new BooleanConverter(), "false")}, ByteConverter {ReadWith(new ByteConverter(), "200")}, CharConverter {ReadWith(new CharConverter(), "\"y\"")}, "
+            + $"DateTimeConverter {ReadWith(new DateTimeConverter(), "\"2024-03-01T08:30:00Z\"")}, DateTimeOffsetConverter {ReadWith(new DateTimeOffsetConverter(), "\"2024-03-01T08:30:00-02:00\"")}, ByteArrayConverter {ReadWith(new ByteArrayConverter(), "\"BAUG\"")}; "
+            + $"256 as ByteConverter {ReadWith(new ByteConverter(), "256")}, \"xy\" as CharConverter {ReadWith(new CharConverter(), "\"xy\"")}; OnWriteResume through the base: DateTimeConverter {Resumed(new DateTimeConverter(), ToNative(new DateTime(2024, 3, 1, 0, 0, 0, DateTimeKind.Utc)))}, "
+            + $"ByteArrayConverter {Resumed(new ByteArrayConverter(), new Il2CppStructArray<byte>(new byte[] { 4, 5, 6 }))}, BooleanConverter {Resumed(new BooleanConverter(), true)}, to no writer {Resumed(new BooleanConverter(), false, null)}; HandleNull through the base: BooleanConverter {new BooleanConverter().HandleNull}");
         var enums = new JsonConverterEnum();
         var memory = new MemoryConverterFactory();
         var dayOfWeek = TypeOf(IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "DayOfWeek"));
@@ -1059,6 +1328,15 @@ public static unsafe class JsonJobs
             + $"through JsonConverter the enum factory converts DayOfWeek {new JsonConverter(enums.Pointer).CanConvert(dayOfWeek)}, through JsonConverterFactory the memory one makes a {ShortName(new JsonConverterFactory(memory.Pointer).CreateConverter(intsMemory, null).Pointer)}; "
             + $"JsonConverterInt32 converts Int32 {new JsonConverterInt32().CanConvert(TypeOf<int>())}, Int64 {new JsonConverterInt32().CanConvert(TypeOf<long>())}, a null type {Caught(() => new JsonConverterInt32().CanConvert(null))}; "
             + $"can carry metadata: JsonConverterInt32 {new JsonConverterInt32().CanHaveMetadata}, StackOrQueueConverterWithReflection {new StackOrQueueConverterWithReflection<IList>().CanHaveMetadata}");
+        var memoryConverter = new ReadOnlyMemoryConverter<int>();
+        var ints = new Il2CppStructArray<int>(new[] { 10, 20, 30, 40 });
+        var middle = new Il2CppSystem.ReadOnlyMemory<int>(Box(Class<Il2CppSystem.ReadOnlyMemory<int>>(), new MemoryData { Object = ints.Pointer, Index = 1, Length = 2 }));
+        var whole = new Il2CppSystem.ReadOnlyMemory<int>(Box(Class<Il2CppSystem.ReadOnlyMemory<int>>(), new MemoryData { Object = ints.Pointer, Length = 4 }));
+        var (intItems, noItems) = (NewWriteStack(new JsonConverterInt32()), NewWriteStack(null));
+        Console.WriteLine($"002 ReadOnlyMemoryConverter<int>: OnWriteResume, with a JsonConverterInt32 for the items, of [10,20,30,40] from 1 for 2 writes {WriteResumed(w => memoryConverter.OnWriteResume(w, middle, null, ref intItems))}, "
+            + $"of the whole {WriteResumed(w => memoryConverter.OnWriteResume(w, whole, null, ref intItems))}, of a span of its first 3 {WriteResumed(w => ReadOnlyMemoryConverter<int>.OnWriteResume(w, CoreJobs.SpanOver<Il2CppSystem.ReadOnlySpan<int>>((byte*)(ints.Pointer + NativeRuntime.ArrayDataOffset), 3), null, ref intItems))}; "
+            + $"CanHaveMetadata {memoryConverter.CanHaveMetadata}, HandleNull {memoryConverter.HandleNull}, through JsonConverter<ReadOnlyMemory<int>> {new JsonConverter<Il2CppSystem.ReadOnlyMemory<int>>(memoryConverter.Pointer).HandleNull}; "
+            + $"with no item converter {WriteResumed(w => memoryConverter.OnWriteResume(w, middle, null, ref noItems))}");
 
         var state = NewReadStack();
         var list = NewList(BoxInt(1), BoxInt(2), BoxInt(3));
@@ -1113,6 +1391,21 @@ public static unsafe class JsonJobs
         Console.WriteLine($"002 immutable creator: given ImmutableList.CreateRange, it registered a {ClassName(creator._creatorDelegate.Pointer)}, which made a {ClassName(created)} of {Lists[created].Count}; "
             + $"through ImmutableCollectionCreator, given ImmutableDictionary.CreateRange, a {ClassName(createdDictionary)} of {Dictionaries[createdDictionary].Count}; "
             + $"a MethodInfo of no method {Caught(() => creator.RegisterCreatorDelegateFromMethod(NewNative<Il2CppSystem.Reflection.MethodInfo>()))}, a null method {Caught(() => creator.RegisterCreatorDelegateFromMethod(null))}");
+        TypedItems Typed(IList source)
+            => new(creator.CreateGenericTElementIEnumerable(source).Pointer);
+        var typed = Typed(NewList(BoxInt(4), BoxInt(5), BoxInt(6)));
+        var first = new TypedItems(typed.System_Collections_Generic_IEnumerable_TElement__GetEnumerator().Pointer);
+        var second = new TypedItems(typed.System_Collections_IEnumerable_GetEnumerator().Pointer);
+        var firstItems = Enumerate(first.MoveNext, () => first.c);
+        var secondItem = second.MoveNext() ? Unboxed(second.d.Pointer) : 0;
+        second.System_IDisposable_Dispose();
+        var typedPairs = new TypedPairs(dictionaryCreator.CreateGenericTElementIDictionary(entries).Pointer);
+        var pairing = new TypedPairs(typedPairs.Method_Private_Virtual_Final_New_IEnumerator_1_KeyValuePair_2_String_TElement_0().Pointer);
+        Console.WriteLine($"002 immutable creators' typed items: ImmutableEnumerableCreator<int, IList> of [4,5,6] gives a {ShortName(typed.Pointer)}, whose first enumerator is itself: {first.Pointer == typed.Pointer}, the next a new one: {second.Pointer != typed.Pointer}; "
+            + $"the first yields {string.Join(",", firstItems)}, then MoveNext {first.MoveNext()}; the second yields {secondItem}, then, disposed, MoveNext {second.MoveNext()}; "
+            + $"ImmutableDictionaryCreator<int, IDictionary> of {{a=1,b=2}} yields {string.Join(", ", Enumerate(pairing.MoveNext, () => Pair(pairing.prop_KeyValuePair_2_String_TElement_0)))}; "
+            + $"Reset {Caught(() => first.System_Collections_IEnumerator_Reset())}, a list holding a string {Caught(() => new TypedItems(Typed(NewList(IL2CPP.ManagedStringToIl2Cpp("x"))).System_Collections_Generic_IEnumerable_TElement__GetEnumerator().Pointer).MoveNext())}, "
+            + $"a null list, at its first MoveNext, {Caught(() => new TypedItems(Typed(null).System_Collections_Generic_IEnumerable_TElement__GetEnumerator().Pointer).MoveNext())}");
 
         var ignore = new JsonIgnoreAttribute();
         var before = ignore.Condition;
@@ -1147,6 +1440,22 @@ public static unsafe class JsonJobs
             + $"of String {DefaultValueHolder.CreateHolder(TypeOf<string>()).DefaultValue?.ToString() ?? "null"}; "
             + $"PropertyRef key {reference.Key}, the property: {reference.Info.Pointer == property.Pointer}; callbacks {string.Join(", ", Callbacks[callbacks.Pointer])}; "
             + $"ReflectionJsonTypeInfo<int> a {ClassName(reflectionInfo.Pointer)}");
+        var (ordered, unordered) = (NewProperty(Class<int>(), converter), NewProperty(Class<int>(), converter));
+        *(int*)Slot(ordered.Pointer, Class<Il2CppSystem.Text.Json.JsonPropertyInfo>(), "_order") = -1;
+        var byName = new Il2CppSystem.Text.Json.ImmutableDictionaryCreator<Il2CppSystem.Text.Json.JsonPropertyInfo, IDictionary>();
+        var named = new Il2CppSystem.Text.Json.ImmutableDictionaryCreator<Il2CppSystem.Text.Json.JsonPropertyInfo, IDictionary>._CreateGenericTElementIDictionary_d__4(
+            byName.CreateGenericTElementIDictionary(NewDictionary(new Dictionary<string, IntPtr> { ["id"] = ordered.Pointer, ["name"] = unordered.Pointer })).Pointer);
+        var naming = new Il2CppSystem.Text.Json.ImmutableDictionaryCreator<Il2CppSystem.Text.Json.JsonPropertyInfo, IDictionary>._CreateGenericTElementIDictionary_d__4(named.System_Collections_IEnumerable_GetEnumerator().Pointer);
+        var orderOf = new ReflectionJsonTypeInfo<int>.__c();
+        var services = NewNative<JsonMetadataServicesConverter<int>>();
+        services._Converter_k__BackingField = converter;
+        var quoted = TypeOf(IL2CPP.GetIl2CppClass("Example.dll", "", nameof(QuotedNumbers)));
+        Console.WriteLine($"002 type info metadata: LateAddProperties' lambda orders the pairs ImmutableDictionaryCreator<JsonPropertyInfo, IDictionary> gives "
+            + $"{string.Join(", ", Enumerate(naming.MoveNext, () => naming.prop_KeyValuePair_2_String_TElement_0).Select(p => $"{IL2CPP.Il2CppStringToManaged(*(IntPtr*)IL2CPP.il2cpp_object_unbox(p.Pointer))} at {orderOf._LateAddProperties_b__1_0(p)}"))}, "
+            + $"a pair of no property {Caught(() => orderOf._LateAddProperties_b__1_0(new(Box(Class<Il2CppSystem.Collections.Generic.KeyValuePair<string, Il2CppSystem.Text.Json.JsonPropertyInfo>>(), new PairData { Key = IL2CPP.ManagedStringToIl2Cpp("none") }))))}; "
+            + $"GetNumberHandlingForType of QuotedNumbers {Setting<JsonNumberHandling>(ReflectionJsonTypeInfo<int>.GetNumberHandlingForType(quoted))}, of Int32 {Setting<JsonNumberHandling>(ReflectionJsonTypeInfo<int>.GetNumberHandlingForType(TypeOf<int>()))}, "
+            + $"of no type {Caught(() => ReflectionJsonTypeInfo<int>.GetNumberHandlingForType(null))}; JsonMetadataServicesConverter<int>'s Converter the one it holds: {services.Converter.Pointer == converter.Pointer}, reading 21 as {ReadWith(services.Converter, "21")}, "
+            + $"an empty one's {NewNative<JsonMetadataServicesConverter<int>>().Converter?.ToString() ?? "null"}; a new {ShortName(new SmallObjectWithParameterizedConstructorConverter<Il2CppSystem.Collections.Generic.KeyValuePair<string, int>, string, int, Il2CppSystem.Object, Il2CppSystem.Object>().Pointer)}");
         var values = NewNative<JsonPropertyInfoValues<int>>();
         values._IsProperty_k__BackingField = true;
         values._PropertyName_k__BackingField = "FirstName";
@@ -1158,6 +1467,21 @@ public static unsafe class JsonJobs
             + $"its converter {values.Converter.Pointer == converter.Pointer}, PropertyTypeInfo {values.PropertyTypeInfo?.ToString() ?? "null"}, Getter {values.Getter?.ToString() ?? "null"}, Setter {values.Setter?.ToString() ?? "null"}, "
             + $"IgnoreCondition {Setting<JsonIgnoreCondition>(values.IgnoreCondition)}, NumberHandling {Setting<JsonNumberHandling>(values.NumberHandling)}, HasJsonInclude {values.HasJsonInclude}, IsExtensionData {values.IsExtensionData}");
 
+        var common = new PropertyInfoCommon(NewProperty(Class<int>(), converter).Pointer);
+        var sameConverter = common.Converter.Pointer == common.ConverterBase.Pointer;
+        var replacement = new JsonConverterInt32();
+        common.Converter = replacement;
+        var (getter, setter) = (NewNative<Il2CppSystem.Func<Il2CppSystem.Object, int>>(), NewNative<Il2CppSystem.Action<Il2CppSystem.Object, int>>());
+        common.Get = getter;
+        common.Set = setter;
+        PropertyInfoCommon._CreateGenericTDeclaredPropertyIEnumerable_d__26 Declared(IList source)
+            => new(new PropertyInfoCommon._CreateGenericTDeclaredPropertyIEnumerable_d__26(common.CreateGenericTDeclaredPropertyIEnumerable(source).Pointer).System_Collections_Generic_IEnumerable_TDeclaredProperty__GetEnumerator().Pointer);
+        var declared = Declared(NewList(BoxInt(8), BoxInt(9)));
+        var boxes = Declared(NewList(BoxInt(10)));
+        Console.WriteLine($"002 property info through JsonPropertyInfoCommon: its Converter is its ConverterBase: {sameConverter}, and a new JsonConverterInt32 set as Converter is the ConverterBase: {common.ConverterBase.Pointer == replacement.Pointer}; "
+            + $"Get and Set keep the delegates given: {common.Get.Pointer == getter.Pointer}, {common.Set.Pointer == setter.Pointer}; CreateGenericTDeclaredPropertyIEnumerable of [8,9] yields {string.Join(",", Enumerate(declared.MoveNext, () => declared.System_Collections_Generic_IEnumerator_TDeclaredProperty__Current))}, "
+            + $"of [10] the object {string.Join(",", Enumerate(boxes.MoveNext, () => ClassName(boxes.System_Collections_IEnumerator_Current.Pointer) + " " + Unboxed(boxes.System_Collections_IEnumerator_Current.Pointer)))}; "
+            + $"a list holding 2.5 {Caught(() => Declared(NewList(Box(Class<double>(), 2.5))).MoveNext())}");
         var info = new Il2CppSystem.Text.Json.JsonPropertyInfo(new PropertyInfoNotNullable().Pointer);
         info.Initialize(null, TypeOf<int>(), TypeOf<int>(), null, null, null, converter, null);
         var into = NewNative<Il2CppSystem.Object>();
@@ -1203,5 +1527,14 @@ public static unsafe class JsonJobs
             + $"ReferenceEqualityComparer same {comparer.Equals(one, one)}, equal boxes {comparer.Equals(one, new Il2CppSystem.Object(BoxInt(7)))}, hash of null {comparer.GetHashCode(null)}; "
             + $"its Instance a {ShortName(instance.Pointer)}, the same when read again: {Il2CppSystem.Collections.Generic.ReferenceEqualityComparer._Instance_k__BackingField.Pointer == instance.Pointer}; "
             + $"JsonValueTrimmable<int> writes {Written(written)} with its {ShortName(value._converter.Pointer)}, to no writer {Caught(() => value.WriteTo(null))}, without a converter {Caught(() => NewValue(1, null).WriteTo(NewWriter()))}");
+        var throughBase = NewWriter();
+        new JsonValue<int>(NewValue(-7, converter).Pointer).WriteTo(throughBase, null);
+        Console.WriteLine($"002 JsonValue<int>.WriteTo of a trimmable -7 writes {Written(throughBase)}, of one without a converter {Caught(() => new JsonValue<int>(NewValue(3, null).Pointer).WriteTo(NewWriter(), null))}");
     }
+}
+
+/// <summary>A .NET class whose numbers are read from strings and written as strings, standing for the native class of its name.</summary>
+[System.Text.Json.Serialization.JsonNumberHandling(System.Text.Json.Serialization.JsonNumberHandling.AllowReadingFromString | System.Text.Json.Serialization.JsonNumberHandling.WriteAsString)]
+public sealed class QuotedNumbers
+{
 }

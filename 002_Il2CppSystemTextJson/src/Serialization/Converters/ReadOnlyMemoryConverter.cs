@@ -80,7 +80,7 @@ public sealed class ReadOnlyMemoryConverter<T> : JsonCollectionConverter<Il2CppS
         *intPtr = IL2CPP.Il2CppObjectBaseToPtr(writer);
         *(nint*)((nuint)intPtr + (nuint)1 * (nuint)sizeof(nint)) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
         *(nint*)((nuint)intPtr + (nuint)2 * (nuint)sizeof(nint)) = IL2CPP.Il2CppObjectBaseToPtr(options);
-        *(nint*)((nuint)intPtr + (nuint)3 * (nuint)sizeof(nint)) = IL2CPP.Il2CppObjectBaseToPtrNotNull(state);
+        *(nint*)((nuint)intPtr + (nuint)3 * (nuint)sizeof(nint)) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(state));
         nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnWriteResume_Protected_Virtual_Boolean_Utf8JsonWriter_ReadOnlyMemory_1_T_JsonSerializerOptions_byref_WriteStack_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(bool*)(IL2CPP.il2cpp_object_unbox(ptr));
@@ -94,7 +94,7 @@ public sealed class ReadOnlyMemoryConverter<T> : JsonCollectionConverter<Il2CppS
         *intPtr = IL2CPP.Il2CppObjectBaseToPtr(writer);
         *(nint*)((nuint)intPtr + (nuint)1 * (nuint)sizeof(nint)) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
         *(nint*)((nuint)intPtr + (nuint)2 * (nuint)sizeof(nint)) = IL2CPP.Il2CppObjectBaseToPtr(options);
-        *(nint*)((nuint)intPtr + (nuint)3 * (nuint)sizeof(nint)) = IL2CPP.Il2CppObjectBaseToPtrNotNull(state);
+        *(nint*)((nuint)intPtr + (nuint)3 * (nuint)sizeof(nint)) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(state));
         // The method is static, so the instance pointer is zero.
         nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnWriteResume_Internal_Static_Boolean_Utf8JsonWriter_ReadOnlySpan_1_T_JsonSerializerOptions_byref_WriteStack_0, (nint)0, (void**)intPtr, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
