@@ -8,6 +8,8 @@ using Il2CppSystem.Text.Json.Serialization.Metadata;
 using Xunit;
 using static HostBodies;
 using KeyValuePair = Il2CppSystem.Collections.Generic.KeyValuePair<string, int>;
+using TypedItems = Il2CppSystem.Text.Json.ImmutableEnumerableCreator<int, Il2CppSystem.Collections.IList>._CreateGenericTElementIEnumerable_d__4;
+using TypedPairs = Il2CppSystem.Text.Json.ImmutableDictionaryCreator<int, Il2CppSystem.Collections.IDictionary>._CreateGenericTElementIDictionary_d__4;
 
 public class JsonTests
 {
@@ -61,6 +63,9 @@ public class JsonTests
         Assert.Equal("2024-02-29T12:00:00.0000000+05:30 -> \"2024-02-29T12:00:00+05:30\"", JsonJobs.RoundTrip(new JsonConverterDateTimeOffset(), "\"2024-02-29T12:00:00+05:30\""));
         Assert.Equal("{\"a\":1} -> {\"a\":1}", JsonJobs.RoundTrip(new JsonConverterObject(), "{\"a\":1}"));
         Assert.Equal("/a b -> \"/a b\"", JsonJobs.RoundTrip(new JsonConverterUri(), "\"/a b\""));
+        Assert.Equal("True", JsonJobs.ReadWith(new BooleanConverter(), "true"));
+        Assert.Equal("raised Native exception System.Text.Json.JsonException", JsonJobs.ReadWith(new ByteConverter(), "256"));
+        Assert.Equal("[1,2]", JsonJobs.ReadWith(new ByteArrayConverter(), "\"AQI=\""));
     }
 
     [Fact]
@@ -73,6 +78,21 @@ public class JsonTests
         Assert.Equal("-0.5", JsonJobs.WriteWith(new JsonConverterSingle(), -0.5f));
         Assert.Equal("raised Native exception System.ArgumentNullException", Caught(() => new BooleanConverter().Write(null, true, null)));
         Assert.Equal("raised Native exception System.ArgumentNullException", Caught(() => new ByteArrayConverter().Write(null, null, null)));
+        Assert.Equal("\"AQI=\", done True", JsonJobs.Resumed(new ByteArrayConverter(), new Il2CppStructArray<byte>(new byte[] { 1, 2 })));
+        Assert.Equal("7, done True", JsonJobs.Resumed(new ByteConverter(), (byte)7));
+    }
+
+    [Fact]
+    public unsafe void MemoryConverterWritesItsRangeWithTheItemConverterAndHandlesNull()
+    {
+        var converter = new ReadOnlyMemoryConverter<int>();
+        var memory = new Il2CppSystem.ReadOnlyMemory<int>(Box(Class<Il2CppSystem.ReadOnlyMemory<int>>(),
+            new JsonJobs.MemoryData { Object = new Il2CppStructArray<int>(new[] { 1, 2, 3 }).Pointer, Index = 2, Length = 1 }));
+        var (items, none) = (JsonJobs.NewWriteStack(new JsonConverterInt32()), JsonJobs.NewWriteStack(null));
+        Assert.Equal("[3], done True", JsonJobs.WriteResumed(w => converter.OnWriteResume(w, memory, null, ref items)));
+        Assert.Equal("raised Native exception System.InvalidOperationException", JsonJobs.WriteResumed(w => converter.OnWriteResume(w, memory, null, ref none)));
+        Assert.True(new JsonConverter<Il2CppSystem.ReadOnlyMemory<int>>(converter.Pointer).HandleNull);
+        Assert.False(new JsonConverter<bool>(new BooleanConverter().Pointer).HandleNull);
     }
 
     [Fact]
@@ -159,6 +179,32 @@ public class JsonTests
     }
 
     [Fact]
+    public void ImmutableCreatorsIterateTheirSourceOnceTypedAndLazily()
+    {
+        var creator = new Il2CppSystem.Text.Json.ImmutableEnumerableCreator<int, Il2CppSystem.Collections.IList>();
+        var typed = new TypedItems(creator.CreateGenericTElementIEnumerable(JsonJobs.NewList(BoxInt(1), BoxInt(2))).Pointer);
+        var first = new TypedItems(typed.System_Collections_Generic_IEnumerable_TElement__GetEnumerator().Pointer);
+        var second = new TypedItems(typed.System_Collections_IEnumerable_GetEnumerator().Pointer);
+        Assert.Equal(typed.Pointer, first.Pointer);
+        Assert.NotEqual(typed.Pointer, second.Pointer);
+        Assert.Equal(new[] { 1, 2 }, JsonJobs.Enumerate(first.MoveNext, () => first.c));
+        Assert.False(first.MoveNext());
+        Assert.True(second.MoveNext());
+        second.System_IDisposable_Dispose();
+        Assert.False(second.MoveNext());
+        Assert.Equal("raised Native exception System.NotSupportedException", Caught(() => second.System_Collections_IEnumerator_Reset()));
+        var lazy = new TypedItems(new TypedItems(creator.CreateGenericTElementIEnumerable(null).Pointer).System_Collections_Generic_IEnumerable_TElement__GetEnumerator().Pointer);
+        Assert.Equal("raised Native exception System.ArgumentNullException", Caught(() => lazy.MoveNext()));
+        var strings = new TypedItems(new TypedItems(creator.CreateGenericTElementIEnumerable(JsonJobs.NewList(BoxInt(3), Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp("x"))).Pointer).System_Collections_Generic_IEnumerable_TElement__GetEnumerator().Pointer);
+        Assert.True(strings.MoveNext());
+        Assert.Equal("raised Native exception System.InvalidCastException", Caught(() => strings.MoveNext()));
+        var pairs = new TypedPairs(new Il2CppSystem.Text.Json.ImmutableDictionaryCreator<int, Il2CppSystem.Collections.IDictionary>()
+            .CreateGenericTElementIDictionary(JsonJobs.NewDictionary(new Dictionary<string, IntPtr> { ["k"] = BoxInt(9) })).Pointer);
+        var pairing = new TypedPairs(pairs.Method_Private_Virtual_Final_New_IEnumerator_1_KeyValuePair_2_String_TElement_0().Pointer);
+        Assert.Equal(new[] { "[k, 9]" }, JsonJobs.Enumerate(pairing.MoveNext, () => JsonJobs.Pair(new KeyValuePair(pairing.System_Collections_IEnumerator_Current.Pointer))));
+    }
+
+    [Fact]
     public void AttributesKeepWhatTheyWereGiven()
     {
         var ignore = new JsonIgnoreAttribute();
@@ -181,6 +227,9 @@ public class JsonTests
         Assert.Equal(1, JsonJobs.Unboxed(property.GetValueAsObject(first).Pointer));
         Assert.Equal(2, JsonJobs.Unboxed(property.GetValueAsObject(second).Pointer));
         Assert.Equal("raised Native exception System.ArgumentNullException", Caught(() => property.GetValueAsObject(null)));
+        var replacement = new JsonConverterInt32();
+        property.Converter = replacement;
+        Assert.Equal(replacement.Pointer, property.ConverterBase.Pointer);
     }
 
     [Fact]
@@ -233,6 +282,18 @@ public class JsonTests
         new Il2CppSystem.Text.Json.Serialization.IJsonOnDeserialized(target.Pointer).OnDeserialized();
         new Il2CppSystem.Text.Json.Serialization.IJsonOnSerializing(target.Pointer).OnSerializing();
         Assert.Equal(new[] { "OnDeserialized", "OnSerializing" }, JsonJobs.Callbacks[target.Pointer]);
+        var quoted = TypeOf(Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Example.dll", "", nameof(QuotedNumbers)));
+        Assert.Equal("AllowReadingFromString, WriteAsString", JsonJobs.Setting<JsonNumberHandling>(ReflectionJsonTypeInfo<int>.GetNumberHandlingForType(quoted)));
+        Assert.Equal("none", JsonJobs.Setting<JsonNumberHandling>(ReflectionJsonTypeInfo<long>.GetNumberHandlingForType(TypeOf<string>())));
+        var property = JsonJobs.NewProperty(Class<int>(), new JsonConverterInt32());
+        *(int*)Slot(property.Pointer, Class<Il2CppSystem.Text.Json.JsonPropertyInfo>(), "_order") = 3;
+        var byName = new Il2CppSystem.Text.Json.ImmutableDictionaryCreator<Il2CppSystem.Text.Json.JsonPropertyInfo, Il2CppSystem.Collections.IDictionary>();
+        var pairs = new Il2CppSystem.Text.Json.ImmutableDictionaryCreator<Il2CppSystem.Text.Json.JsonPropertyInfo, Il2CppSystem.Collections.IDictionary>._CreateGenericTElementIDictionary_d__4(
+            byName.CreateGenericTElementIDictionary(JsonJobs.NewDictionary(new Dictionary<string, IntPtr> { ["p"] = property.Pointer })).Pointer);
+        var pairing = new Il2CppSystem.Text.Json.ImmutableDictionaryCreator<Il2CppSystem.Text.Json.JsonPropertyInfo, Il2CppSystem.Collections.IDictionary>._CreateGenericTElementIDictionary_d__4(
+            pairs.Method_Private_Virtual_Final_New_IEnumerator_1_KeyValuePair_2_String_TElement_0().Pointer);
+        Assert.True(pairing.MoveNext());
+        Assert.Equal(3, new ReflectionJsonTypeInfo<int>.__c()._LateAddProperties_b__1_0(pairing.prop_KeyValuePair_2_String_TElement_0));
     }
 
     [Fact]
@@ -251,6 +312,9 @@ public class JsonTests
         Assert.Equal("-5", JsonJobs.Written(writer));
         Assert.Equal("raised Native exception System.ArgumentNullException", Caught(() => JsonJobs.NewValue(1, null).WriteTo(null)));
         Assert.Equal("raised Native exception System.ArgumentNullException", Caught(() => JsonJobs.NewValue(1, null).WriteTo(JsonJobs.NewWriter())));
+        var throughBase = JsonJobs.NewWriter();
+        new Il2CppSystem.Text.Json.Nodes.JsonValue<int>(JsonJobs.NewValue(4, new JsonConverterInt32()).Pointer).WriteTo(throughBase, null);
+        Assert.Equal("4", JsonJobs.Written(throughBase));
         var instance = Il2CppSystem.Collections.Generic.ReferenceEqualityComparer._Instance_k__BackingField;
         Assert.Equal(Class<Il2CppSystem.Collections.Generic.ReferenceEqualityComparer>(), Il2CppHost.NativeRuntime.GetObjectClass(instance.Pointer));
         Assert.Equal(instance.Pointer, Il2CppSystem.Collections.Generic.ReferenceEqualityComparer._Instance_k__BackingField.Pointer);
