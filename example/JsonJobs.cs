@@ -675,7 +675,7 @@ public static unsafe class JsonJobs
             if (method == IntPtr.Zero) throw new ArgumentException("the MethodInfo stands for no method", "creator");
             var func = Class<Il2CppSystem.Func<Il2CppSystem.Collections.Generic.IEnumerable<int>, Il2CppSystem.Collections.IList>>();
             var made = NativeRuntime.NewDelegate(func, IL2CPP.GetIl2CppMethod(func, false, "Invoke", "TResult", "T"), [(IntPtr self, void** a, ref IntPtr e) => IL2CPP.il2cpp_runtime_invoke(method, IntPtr.Zero, a, ref e)]);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)Slot(instance, NativeRuntime.GetObjectClass(instance), "_creatorDelegate"), made);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)Field(instance, "_creatorDelegate"), made);
             return IntPtr.Zero;
         };
         Body(Class<Il2CppSystem.Text.Json.ImmutableEnumerableCreator<int, Il2CppSystem.Collections.IList>>(), ImmutableEnumerableRegister, register, 1);
@@ -858,7 +858,7 @@ public static unsafe class JsonJobs
     /// <summary>Runs the creator's delegate over the list or dictionary read, as CreateImmutableEnumerable and CreateImmutableDictionary do.</summary>
     public static IntPtr ImmutableCreate(IntPtr creator, IntPtr source)
     {
-        var func = *Slot(creator, NativeRuntime.GetObjectClass(creator), "_creatorDelegate");
+        var func = *Field(creator, "_creatorDelegate");
         if (func == IntPtr.Zero) throw new InvalidOperationException("no creator method registered");
         var args = stackalloc void*[1];
         args[0] = (void*)source;
