@@ -83,9 +83,22 @@ public static unsafe class CoreJobs
 
     private static IntPtr Mscorlib(string ns, string name) => IL2CPP.GetIl2CppClass("mscorlib.dll", ns, name);
 
+    /// <summary>A task already done, with this result.</summary>
+    private static IntPtr DoneTask(int result)
+    {
+        var task = IL2CPP.il2cpp_object_new(Class<Task<int>>());
+        *(int*)Slot(task, Class<Task<int>>(), "m_result") = result;
+        return task;
+    }
+
     public static void Register()
     {
         HostBodies.Register();
+        // A wrapper's static constructor runs its class's initialiser, so these come before anything touches the wrappers: each
+        // provider's Empty is an empty array, and PipeStream's s_zeroTask a task done with 0.
+        foreach (var provider in new[] { "SHA384CryptoServiceProvider", "SHA512CryptoServiceProvider" })
+            Initialises(IL2CPP.GetIl2CppClass("System.Core.dll", "System.Security.Cryptography", provider), ("Empty", _ => IL2CPP.il2cpp_array_new(Class<byte>(), 0)));
+        Initialises(IL2CPP.GetIl2CppClass("System.Core.dll", "System.IO.Pipes", "PipeStream"), ("s_zeroTask", _ => DoneTask(0)));
         NativeRuntime.SetValueSize(Class<Il2CppSystem.Span<byte>>(), sizeof(SpanData));
         NativeRuntime.SetValueSize(Class<Il2CppSystem.ReadOnlySpan<byte>>(), sizeof(SpanData));
         NativeRuntime.SetValueSize(Class<Il2CppSystem.Memory<byte>>(), sizeof(JsonJobs.MemoryData));
@@ -325,13 +338,7 @@ public static unsafe class CoreJobs
                     bytes.Enqueue(((byte*)from.Items)[at]);
             return IntPtr.Zero;
         }
-        // The host's reads and writes complete at once: an asynchronous one gives a task already done, or a ValueTask that holds no task.
-        IntPtr DoneTask(int result)
-        {
-            var task = IL2CPP.il2cpp_object_new(Class<Task<int>>());
-            *(int*)Slot(task, Class<Task<int>>(), "m_result") = result;
-            return task;
-        }
+        // The host's reads and writes complete at once: an asynchronous one gives a task already done (DoneTask), or a ValueTask that holds no task.
         // Ending an operation takes the task that stands for it; anything else did not come from these streams.
         IntPtr NotATask(IntPtr result, params IntPtr[] taskClasses)
             => result == IntPtr.Zero ? NativeException("ArgumentNullException") : taskClasses.Contains(NativeRuntime.GetObjectClass(result)) ? IntPtr.Zero : NativeException("ArgumentException");
@@ -679,8 +686,8 @@ public static unsafe class CoreJobs
     {
         var sha384 = new SHA384CryptoServiceProvider();
         var sha512 = new SHA512CryptoServiceProvider();
-        Console.WriteLine($"006 SHA384CryptoServiceProvider hashes its state in a {ClassName(sha384.hash.Pointer)}; \"abc\" {Digest(sha384, SHA384HashCore, "abc")[..16]}…, \"\" {Digest(sha384, SHA384HashCore, "")[..16]}…");
-        Console.WriteLine($"006 SHA512CryptoServiceProvider hashes its state in a {ClassName(sha512.hash.Pointer)}; \"abc\" {Digest(sha512, SHA512HashCore, "abc")[..16]}…, \"\" {Digest(sha512, SHA512HashCore, "")[..16]}…");
+        Console.WriteLine($"006 SHA384CryptoServiceProvider hashes its state in a {ClassName(sha384.hash.Pointer)}; \"abc\" {Digest(sha384, SHA384HashCore, "abc")[..16]}…, \"\" {Digest(sha384, SHA384HashCore, "")[..16]}…; its class's Empty holds {SHA384CryptoServiceProvider.Empty.Length} bytes");
+        Console.WriteLine($"006 SHA512CryptoServiceProvider hashes its state in a {ClassName(sha512.hash.Pointer)}; \"abc\" {Digest(sha512, SHA512HashCore, "abc")[..16]}…, \"\" {Digest(sha512, SHA512HashCore, "")[..16]}…; its class's Empty holds {SHA512CryptoServiceProvider.Empty.Length} bytes");
         var data = System.Text.Encoding.UTF8.GetBytes("xxabc");
         HashCore(sha384, SHA384HashCore, data, 0, 2);
         sha384.Initialize();
@@ -764,7 +771,8 @@ public static unsafe class CoreJobs
         Console.WriteLine($"006 PipeStream WriteAsyncCore of \"as\" gives a {ClassName(written.Pointer)}: EndWrite of it {Caught(() => writer.EndWrite(written.Cast<Il2CppSystem.IAsyncResult>()))}, EndRead of it {Caught(() => reader.EndRead(written.Cast<Il2CppSystem.IAsyncResult>()))}, "
             + $"EndRead of nothing {Caught(() => reader.EndRead(null))}; ReadAsync on the writer {Caught(() => writer.ReadAsync(MemoryOver<Il2CppSystem.Memory<byte>>(buffer, 0, 1), token))}; the reader then reads the {Result(reader.ReadAsync(MemoryOver<Il2CppSystem.Memory<byte>>(buffer, 0, 8), token))} bytes written");
         writer.InitializeAsyncHandle(handle);
-        Console.WriteLine($"006 PipeStream.InitializeAsyncHandle binds the writer's handle to the thread pool: {*Slot(writer._threadPoolBinding.Pointer, Class<ThreadPoolBoundHandle>(), "_handle") == handle.Pointer}; binding no handle {Caught(() => writer.InitializeAsyncHandle(null))}");
+        Console.WriteLine($"006 PipeStream.InitializeAsyncHandle binds the writer's handle to the thread pool: {*Slot(writer._threadPoolBinding.Pointer, Class<ThreadPoolBoundHandle>(), "_handle") == handle.Pointer}; binding no handle {Caught(() => writer.InitializeAsyncHandle(null))}; "
+            + $"the class's s_zeroTask is a {ClassName(PipeStream.s_zeroTask.Pointer)} done with {*(int*)Slot(PipeStream.s_zeroTask.Pointer, Class<Task<int>>(), "m_result")}");
 
         var security = new PipeSecurity();
         security.AddAccessRule(NewNative<PipeAccessRule>());

@@ -51,6 +51,22 @@ public static unsafe class HostBodies
         return result;
     }
 
+    /// <summary>
+    /// Registers the class's static initialiser: it sets each static field, in order, to what its function makes of the class it
+    /// initialises, so that a generic definition's serves each closure.
+    /// </summary>
+    public static void Initialises(IntPtr klass, params (string Field, Func<IntPtr, IntPtr> Value)[] fields)
+        => NativeRuntime.SetBody(klass, ".cctor", (IntPtr initialised, void** args, ref IntPtr exception) =>
+        {
+            foreach (var (field, value) in fields)
+                IL2CPP.il2cpp_field_static_set_value(IL2CPP.GetIl2CppField(initialised, field), (void*)value(initialised));
+            return IntPtr.Zero;
+        });
+
+    /// <summary>A new delegate of the class, whose Invoke runs the static method with the arguments it is given.</summary>
+    public static IntPtr DelegateOf(IntPtr klass, IntPtr invoke, IntPtr method)
+        => NativeRuntime.NewDelegate(klass, invoke, [(IntPtr self, void** args, ref IntPtr exception) => IL2CPP.il2cpp_runtime_invoke(method, IntPtr.Zero, args, ref exception)]);
+
     /// <summary>The class a type object stands for.</summary>
     public static IntPtr ClassOfType(IntPtr type)
         => IL2CPP.il2cpp_class_from_type(*Slot(type, HostBodies.RuntimeType, "_impl"));

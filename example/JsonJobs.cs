@@ -151,6 +151,9 @@ public static unsafe class JsonJobs
             NamingPolicies.Select(p => (p.Field, IL2CPP.GetIl2CppClass("System.Text.Json.dll", "System.Text.Json", p.Class))).ToArray());
         var comparer = IL2CPP.GetIl2CppClass("System.Text.Json.dll", "System.Collections.Generic", "ReferenceEqualityComparer");
         Initialises(comparer, ("<Instance>k__BackingField", comparer));
+        // ReflectionJsonTypeInfo<T>.<>c's <>9 is a new <>c of its closure.
+        HostBodies.Initialises(IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("System.Text.Json.dll", "System.Text.Json.Serialization.Metadata", "ReflectionJsonTypeInfo`1"), "<>c"),
+            ("<>9", closure => IL2CPP.il2cpp_object_new(closure)));
         foreach (var (klass, token) in PlainConstructors)
             NativeRuntime.SetBody(klass(), token, (IntPtr instance, void** args, ref IntPtr exception) => IntPtr.Zero);
         NativeRuntime.SetValueSize(Class<Il2CppSystem.DateTime>(), sizeof(Il2CppSystem.DateTime));
@@ -172,12 +175,7 @@ public static unsafe class JsonJobs
 
     /// <summary>Registers the class's static initialiser: it sets each static field to a new object of the field's class.</summary>
     private static void Initialises(IntPtr klass, params (string Field, IntPtr Class)[] fields)
-        => NativeRuntime.SetBody(klass, ".cctor", (IntPtr instance, void** args, ref IntPtr exception) =>
-        {
-            foreach (var (field, made) in fields)
-                IL2CPP.il2cpp_field_static_set_value(IL2CPP.GetIl2CppField(klass, field), (void*)IL2CPP.il2cpp_object_new(made));
-            return IntPtr.Zero;
-        });
+        => HostBodies.Initialises(klass, [.. fields.Select(f => (f.Field, (Func<IntPtr, IntPtr>)(_ => IL2CPP.il2cpp_object_new(f.Class))))]);
 
     /// <summary>Runs the body; a native exception it meets passes on, and a failure of .NET's reading or writing becomes the native exception of its kind.</summary>
     private static IntPtr Guarded(ref IntPtr exception, Func<IntPtr> body)
@@ -674,7 +672,7 @@ public static unsafe class JsonJobs
             var method = args[0] == IntPtr.Zero ? throw new ArgumentNullException("creator") : *Slot(args[0], Class<Il2CppSystem.Reflection.MethodInfo>(), "mhandle");
             if (method == IntPtr.Zero) throw new ArgumentException("the MethodInfo stands for no method", "creator");
             var func = Class<Il2CppSystem.Func<Il2CppSystem.Collections.Generic.IEnumerable<int>, Il2CppSystem.Collections.IList>>();
-            var made = NativeRuntime.NewDelegate(func, IL2CPP.GetIl2CppMethod(func, false, "Invoke", "TResult", "T"), [(IntPtr self, void** a, ref IntPtr e) => IL2CPP.il2cpp_runtime_invoke(method, IntPtr.Zero, a, ref e)]);
+            var made = DelegateOf(func, IL2CPP.GetIl2CppMethod(func, false, "Invoke", "TResult", "T"), method);
             IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)Field(instance, "_creatorDelegate"), made);
             return IntPtr.Zero;
         };
@@ -1446,11 +1444,11 @@ public static unsafe class JsonJobs
         var named = new Il2CppSystem.Text.Json.ImmutableDictionaryCreator<Il2CppSystem.Text.Json.JsonPropertyInfo, IDictionary>._CreateGenericTElementIDictionary_d__4(
             byName.CreateGenericTElementIDictionary(NewDictionary(new Dictionary<string, IntPtr> { ["id"] = ordered.Pointer, ["name"] = unordered.Pointer })).Pointer);
         var naming = new Il2CppSystem.Text.Json.ImmutableDictionaryCreator<Il2CppSystem.Text.Json.JsonPropertyInfo, IDictionary>._CreateGenericTElementIDictionary_d__4(named.System_Collections_IEnumerable_GetEnumerator().Pointer);
-        var orderOf = new ReflectionJsonTypeInfo<int>.__c();
+        var orderOf = ReflectionJsonTypeInfo<int>.__c.__9;
         var services = NewNative<JsonMetadataServicesConverter<int>>();
         services._Converter_k__BackingField = converter;
         var quoted = TypeOf(IL2CPP.GetIl2CppClass("Example.dll", "", nameof(QuotedNumbers)));
-        Console.WriteLine($"002 type info metadata: LateAddProperties' lambda orders the pairs ImmutableDictionaryCreator<JsonPropertyInfo, IDictionary> gives "
+        Console.WriteLine($"002 type info metadata: the class's <>9 is a {ClassName(orderOf.Pointer)}, whose LateAddProperties lambda orders the pairs ImmutableDictionaryCreator<JsonPropertyInfo, IDictionary> gives "
             + $"{string.Join(", ", Enumerate(naming.MoveNext, () => naming.prop_KeyValuePair_2_String_TElement_0).Select(p => $"{IL2CPP.Il2CppStringToManaged(*(IntPtr*)IL2CPP.il2cpp_object_unbox(p.Pointer))} at {orderOf._LateAddProperties_b__1_0(p)}"))}, "
             + $"a pair of no property {Caught(() => orderOf._LateAddProperties_b__1_0(new(Box(Class<Il2CppSystem.Collections.Generic.KeyValuePair<string, Il2CppSystem.Text.Json.JsonPropertyInfo>>(), new PairData { Key = IL2CPP.ManagedStringToIl2Cpp("none") }))))}; "
             + $"GetNumberHandlingForType of QuotedNumbers {Setting<JsonNumberHandling>(ReflectionJsonTypeInfo<int>.GetNumberHandlingForType(quoted))}, of Int32 {Setting<JsonNumberHandling>(ReflectionJsonTypeInfo<int>.GetNumberHandlingForType(TypeOf<int>()))}, "

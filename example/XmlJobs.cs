@@ -37,7 +37,7 @@ public static unsafe class XmlJobs
     public const int ResetableReset = 100663671, ResetableCurrentPosition = 100663672;
     public const int CompileExpression = 100667193, CreateNavigator = 100667170, GetNode = 100666721;
     public const int ChildrenQueryCtor = 100663384, FollowingQueryCtor = 100663469, ParentQueryCtor = 100663623, SelfQueryCtor = 100663832,
-        LogicalExprCtor = 100663523, NodeSetCtor = 100663565, DescendantIteratorCtor = 100663758, KindChildIteratorCtor = 100663853, ElementDescendantIteratorCtor = 100663857;
+        LogicalExprCtor = 100663523, CmpXsltInvoke = 100663562, NodeSetCtor = 100663565, DescendantIteratorCtor = 100663758, KindChildIteratorCtor = 100663853, ElementDescendantIteratorCtor = 100663857;
     public const int XsltResolveVariable = 100670807, XsltResolveFunction = 100670808, FunctionReturnType = 100670802, FunctionInvoke = 100670803,
         VariableType = 100670804, VariableEvaluate = 100670805;
     public const int DOMTextWriterCtor = 100665411, DOMWriteStartElement = 100665412, DOMWriteStartAttribute = 100665413;
@@ -177,6 +177,22 @@ public static unsafe class XmlJobs
     }
 
     private static IntPtr BoxBool(bool value) => Box(Class<bool>(), value);
+
+    /// <summary>A new native array of the element class holding these objects.</summary>
+    private static IntPtr NativeArray(IntPtr elementClass, IEnumerable<IntPtr> items)
+    {
+        IntPtr[] all = [.. items];
+        var array = IL2CPP.il2cpp_array_new(elementClass, (ulong)all.Length);
+        all.CopyTo(new Span<IntPtr>((void*)(array + NativeRuntime.ArrayDataOffset), all.Length));
+        return array;
+    }
+
+    /// <summary>Invokes an entry of LogicalExpr's comparison tables, as native code does, on the operator and two values.</summary>
+    public static bool Compared(LogicalExpr.cmpXslt entry, Operator.Op op, IntPtr first, IntPtr second)
+    {
+        var args = stackalloc void*[] { &op, (void*)first, (void*)second };
+        return *(bool*)IL2CPP.il2cpp_object_unbox(Invoke(Class<LogicalExpr.cmpXslt>(), CmpXsltInvoke, entry.Pointer, args));
+    }
 
     /// <summary>A field of a value whose method runs on it unboxed: the field's offset counts from the start of its box.</summary>
     private static IntPtr* ValueSlot(IntPtr value, IntPtr klass, string field) => Slot(value - NativeRuntime.HeaderSize, klass, field);
@@ -576,6 +592,46 @@ public static unsafe class XmlJobs
         _ => Number(a) >= Number(b),
     };
 
+    /// <summary>
+    /// XPath 1.0's comparison of two values of any kind: a number, a string, a Boolean, or a node set as its nodes' values. A node set
+    /// beside a Boolean is its truth, else it holds when one of its values does; two strings compare as above; else = and != compare
+    /// truths beside a Boolean and numbers otherwise, as the other operators always do.
+    /// </summary>
+    private static bool Compare(Operator.Op op, object a, object b)
+    {
+        if (a is List<string> && b is bool) a = Truth(a);
+        if (b is List<string> && a is bool) b = Truth(b);
+        if (a is List<string> set) return set.Any(item => Compare(op, item, b));
+        if (b is List<string> other) return other.Any(item => Compare(op, a, item));
+        if (a is string x && b is string y) return Compare(op, x, y);
+        if (op is Operator.Op.EQ or Operator.Op.NE && (a is bool || b is bool)) return Truth(a) == Truth(b) == (op == Operator.Op.EQ);
+        double m = NumberOf(a), n = NumberOf(b);
+        return op switch
+        {
+            Operator.Op.EQ => m == n,
+            Operator.Op.NE => m != n,
+            Operator.Op.LT => m < n,
+            Operator.Op.LE => m <= n,
+            Operator.Op.GT => m > n,
+            _ => m >= n,
+        };
+    }
+
+    private static bool Truth(object value) => value switch
+    {
+        bool truth => truth,
+        double number => number != 0 && !double.IsNaN(number),
+        string text => text.Length > 0,
+        _ => ((List<string>)value).Count > 0,
+    };
+
+    private static double NumberOf(object value) => value switch
+    {
+        double number => number,
+        bool truth => truth ? 1 : 0,
+        _ => Number((string)value),
+    };
+
     private static void RegisterQueries()
     {
         // An axis query keeps its input, axis, name, prefix and node type; Evaluate walks what it selects from the context iterator's current node.
@@ -655,7 +711,20 @@ public static unsafe class XmlJobs
         }, 100663716, 100663717, 100663718, 100663719);
         // A comparison holds when some value of its first operand's nodes compares so with some value of its second's; an
         // operator that neither joins nor compares is refused with an XPathException.
-        var logical = Class<LogicalExpr>();
+        // Its class is looked up by name: the wrapper's static constructor runs the initialiser, registered here first.
+        var logical = IL2CPP.GetIl2CppClass("System.Xml.dll", "MS.Internal.Xml.XPath", "LogicalExpr");
+        // The initialiser makes the comparison tables, CompXsltE for = and != and CompXsltO for the others: row and column by the operands'
+        // result types (number, string, Boolean, node set, fragment), each entry up to the row's own column a delegate of the
+        // (Op, object, object) method for that pair, null after. Each such method compares its two values by their kinds.
+        int[][] equality = [[100663547], [100663548, 100663551], [100663539, 100663541, 100663537], [100663529, 100663530, 100663534, 100663527], [100663549, 100663552, 100663542, 100663532, 100663553]];
+        int[][] order = [[100663547], [100663548, 100663554], [100663540, 100663543, 100663538], [100663529, 100663531, 100663535, 100663528], [100663549, 100663555, 100663544, 100663533, 100663556]];
+        MethodBody compareValues = (IntPtr instance, void** args, ref IntPtr exception)
+            => BoxBool(Compare(*(Operator.Op*)args[0], ToManaged((IntPtr)args[1]), ToManaged((IntPtr)args[2])));
+        foreach (var token in equality.Concat(order).SelectMany(row => row)) NativeRuntime.SetBody(logical, token, compareValues);
+        var cmpXslt = IL2CPP.GetIl2CppNestedType(logical, "cmpXslt");
+        IntPtr Table(int[][] rows) => NativeArray(IL2CPP.il2cpp_array_class_get(cmpXslt, 1), rows.Select(row => NativeArray(cmpXslt,
+            [.. row.Select(token => DelegateOf(cmpXslt, IL2CPP.GetIl2CppMethodByToken(cmpXslt, CmpXsltInvoke), IL2CPP.GetIl2CppMethodByToken(logical, token))), .. new IntPtr[rows.Length - row.Length]])));
+        Initialises(logical, ("CompXsltE", _ => Table(equality)), ("CompXsltO", _ => Table(order)));
         NativeRuntime.SetBody(logical, LogicalExprCtor, (IntPtr instance, void** args, ref IntPtr exception) =>
         {
             *(Operator.Op*)Slot(instance, logical, "op") = *(Operator.Op*)args[0];
@@ -684,7 +753,7 @@ public static unsafe class XmlJobs
             {
                 Operator.Op.OR => first.Count > 0 || second.Count > 0,
                 Operator.Op.AND => first.Count > 0 && second.Count > 0,
-                _ => first.Any(a => second.Any(b => Compare(op, a, b))),
+                _ => Compare(op, first, second),
             });
         });
         On(logical, CloneBody, 100663557);
@@ -796,7 +865,7 @@ public static unsafe class XmlJobs
         if (klass == Class<string>()) return IL2CPP.Il2CppStringToManaged(native);
         if (klass == Class<double>()) return *(double*)IL2CPP.il2cpp_object_unbox(native);
         if (klass == Class<bool>()) return *(bool*)IL2CPP.il2cpp_object_unbox(native);
-        return Navigators[native].Value;
+        return Walks.TryGetValue(native, out var walk) ? walk.Nodes.Select(node => node.Value).ToList() : Navigators[native].Value;
     }
 
     /// <summary>The value a native string, number, boolean or navigator stands for.</summary>
@@ -953,7 +1022,8 @@ public static unsafe class XmlJobs
             => *(bool*)Slot(instance, enumerator, "valid") ? ((List<IntPtr>)Held[*Slot(instance, enumerator, "list")])[*(int*)Slot(instance, enumerator, "index")] : IntPtr.Zero);
 
         // The decoder's output window lies in its fields: what it decoded is curIndex - startIndex, and it is full at endIndex.
-        var decoder = Class<Base64Decoder>();
+        // Its class is looked up by name: the wrapper's static constructor runs the initialiser, which needs the map's body.
+        var decoder = IL2CPP.GetIl2CppClass("System.Xml.dll", "System.Xml", "Base64Decoder");
         int* Field(IntPtr instance, string name) => (int*)Slot(instance, decoder, name);
         NativeRuntime.SetBody(decoder, Base64Ctor, (IntPtr instance, void** args, ref IntPtr exception) => IntPtr.Zero);
         MethodBody decodedCount = (IntPtr instance, void** args, ref IntPtr exception) => BoxInt(*Field(instance, "curIndex") - *Field(instance, "startIndex"));
@@ -973,12 +1043,15 @@ public static unsafe class XmlJobs
         // The map gives each Base64 character its value, and 0xFF to every other character up to 'z'.
         NativeRuntime.SetBody(decoder, Base64ConstructMap, (IntPtr instance, void** args, ref IntPtr exception) =>
         {
-            var chars = Base64Decoder.CharsBase64;
+            IntPtr native;
+            IL2CPP.il2cpp_field_static_get_value(IL2CPP.GetIl2CppField(decoder, "CharsBase64"), &native);
+            var chars = IL2CPP.Il2CppStringToManaged(native);
             var map = Enumerable.Repeat((byte)0xFF, 'z' + 1).ToArray();
             for (var k = 0; k < chars.Length; k++) map[chars[k]] = (byte)k;
             return new Il2CppStructArray<byte>(map).Pointer;
         });
-        if (Base64Decoder.CharsBase64 == null) Base64Decoder.CharsBase64 = CharsBase64;
+        // The class's initialiser sets its characters, then the map made of them.
+        Initialises(decoder, ("CharsBase64", _ => IL2CPP.ManagedStringToIl2Cpp(CharsBase64)), ("MapBase64", _ => Invoke(decoder, Base64ConstructMap, IntPtr.Zero, null)));
 
         // A ClonableStack is a list whose last item is its top; popping or peeking an empty one is out of range.
         var stack = Class<ClonableStack<int>>();
@@ -1114,6 +1187,10 @@ public static unsafe class XmlJobs
         same.SetXsltContext(Context());
         Console.WriteLine($"001 Query.SetXsltContext on <r>: child::x:a selects {Names(new XPathNodeIterator(Named("x").Evaluate(at).Pointer))} with no context, {Given(Named("x"))} with one; child::a {Given(Named(""))}; child::z:a {Given(Named("z"))}; "
             + $"LogicalExpr x:a = a {before}, with a context {Value(same.Evaluate(at))}");
+        var every = Named("");
+        every.Evaluate(at);
+        Console.WriteLine($"001 LogicalExpr's tables from its class's initialiser: CompXsltE[3][0] on the a's (1, 2, 3) = 2 {Compared(LogicalExpr.CompXsltE[3][0], Operator.Op.EQ, every.Pointer, Box(Class<double>(), 2.0))}, "
+            + $"CompXsltO[2][1] true > \"0.5\" {Compared(LogicalExpr.CompXsltO[2][1], Operator.Op.GT, BoxBool(true), IL2CPP.ManagedStringToIl2Cpp("0.5"))}; past its row's own column CompXsltE[1][2] is null: {LogicalExpr.CompXsltE[1][2] == null}");
         var resolver = new IXmlNamespaceResolver(root.Pointer);
         var prefixed = XPathExpression.Compile("x:a", resolver);
         var compiled = SelectedNames(prefixed, root);
@@ -1244,7 +1321,7 @@ public static unsafe class XmlJobs
         incremental.Reset();
         var map = Base64Decoder.ConstructMapBase64();
         Console.WriteLine($"001 Base64Decoder: {empty}; through IncrementalReadDecoder {partly}; at its end {decoder.DecodedCount} decoded, full {incremental.IsFull}, Reset leaves bits {reset}, "
-            + $"through IncrementalReadDecoder {decoder.bits}/{decoder.bitsFilled}; map A={map['A']} z={map['z']} /={map['/']} *={map['*']}");
+            + $"through IncrementalReadDecoder {decoder.bits}/{decoder.bitsFilled}; map A={map['A']} z={map['z']} /={map['/']} *={map['*']}; the class's MapBase64, made by its initialiser, gives A={Base64Decoder.MapBase64['A']} /={Base64Decoder.MapBase64['/']}");
 
         var stack = new ClonableStack<int>(Ints(3, 5, 8));
         var popped = stack.Pop();

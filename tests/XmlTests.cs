@@ -46,6 +46,29 @@ public class XmlTests
     }
 
     [Fact]
+    public unsafe void StaticFieldsHoldWhatTheirClassesInitialisersSet()
+    {
+        CoreJobs.Register();
+        JsonJobs.Register();
+        var a = Child(NewNative<ContextQuery>(), "a");
+        var none = Child(NewNative<ContextQuery>(), "c");
+        var context = ContextAt(XmlJobs.DocumentElement<XPathNavigator>("<r><a>1</a><a>2</a></r>", false));
+        a.Evaluate(context);
+        none.Evaluate(context);
+        Assert.True(XmlJobs.Compared(LogicalExpr.CompXsltE[3][0], Operator.Op.EQ, a.Pointer, Box(Class<double>(), 2.0)));
+        Assert.False(XmlJobs.Compared(LogicalExpr.CompXsltE[3][0], Operator.Op.EQ, a.Pointer, Box(Class<double>(), 3.0)));
+        Assert.True(XmlJobs.Compared(LogicalExpr.CompXsltE[3][2], Operator.Op.EQ, none.Pointer, Box(Class<bool>(), false)));
+        Assert.True(XmlJobs.Compared(LogicalExpr.CompXsltO[2][1], Operator.Op.GT, Box(Class<bool>(), true), IL2CPP.ManagedStringToIl2Cpp("0.5")));
+        Assert.Null(LogicalExpr.CompXsltO[1][2]);
+        Assert.Equal(63, Base64Decoder.MapBase64['/']);
+        Assert.Equal(0, Il2CppSystem.Security.Cryptography.SHA384CryptoServiceProvider.Empty.Length);
+        Assert.Equal(0, Il2CppSystem.Security.Cryptography.SHA512CryptoServiceProvider.Empty.Length);
+        var zero = Il2CppSystem.IO.Pipes.PipeStream.s_zeroTask;
+        Assert.Equal(0, *(int*)Slot(zero.Pointer, Class<Il2CppSystem.Threading.Tasks.Task<int>>(), "m_result"));
+        Assert.NotNull(Il2CppSystem.Text.Json.Serialization.Metadata.ReflectionJsonTypeInfo<int>.__c.__9);
+    }
+
+    [Fact]
     public void LogicalExprOperatorsCompareAsStringsNumbersOrNodeSets()
     {
         var context = ContextAt(XmlJobs.DocumentElement<XPathNavigator>("<r><a>2</a><a>10</a><b>9</b><e>1e3</e><p>+8</p></r>", false));

@@ -257,18 +257,22 @@ namespace Il2CppHost
                 SetBody(definition, name, body);
         }
 
-        /// <summary>Runs the body registered for the class's static initialiser (".cctor") once, if it has one.</summary>
+        /// <summary>
+        /// Runs the body registered for the class's static initialiser (".cctor") once, if it has one; a closed generic class
+        /// runs its definition's. The body is handed the class it initialises as its instance.
+        /// </summary>
         public static void InitClass(IntPtr klass)
         {
             MethodBody body = null;
             lock (Gate)
             {
-                if (Classes[klass].Initialized || !MethodsByKey.TryGetValue((klass, ".cctor"), out var method) || (body = Methods[method].Body) == null)
+                var owner = MethodsByKey.ContainsKey((klass, ".cctor")) ? klass : Classes[klass].Definition;
+                if (Classes[klass].Initialized || !MethodsByKey.TryGetValue((owner, ".cctor"), out var method) || (body = Methods[method].Body) == null)
                     return;
                 Classes[klass].Initialized = true;
             }
             var exception = IntPtr.Zero;
-            body(IntPtr.Zero, null, ref exception);
+            body(klass, null, ref exception);
         }
 
         /// <summary>A new zeroed object of the class.</summary>
