@@ -266,13 +266,21 @@ namespace Il2CppHost
             MethodBody body = null;
             lock (Gate)
             {
-                var owner = MethodsByKey.ContainsKey((klass, ".cctor")) ? klass : Classes[klass].Definition;
-                if (Classes[klass].Initialized || !MethodsByKey.TryGetValue((owner, ".cctor"), out var method) || (body = Methods[method].Body) == null)
+                if (Classes[klass].Initialized || (body = BodyOf(klass, ".cctor")) == null)
                     return;
                 Classes[klass].Initialized = true;
             }
             var exception = IntPtr.Zero;
             body(klass, null, ref exception);
+        }
+
+        /// <summary>The body of the class's method of this name, or else its generic definition's; the caller holds the gate.</summary>
+        private static MethodBody BodyOf(IntPtr klass, string name)
+        {
+            if (MethodsByKey.TryGetValue((klass, name), out var method) && Methods[method].Body != null)
+                return Methods[method].Body;
+            var definition = Classes[klass].Definition;
+            return definition != IntPtr.Zero && MethodsByKey.TryGetValue((definition, name), out var shared) ? Methods[shared].Body : null;
         }
 
         /// <summary>A new zeroed object of the class.</summary>
@@ -351,11 +359,13 @@ namespace Il2CppHost
         public static IntPtr Invoke(IntPtr method, IntPtr obj, void** args, ref IntPtr exception)
         {
             NativeMethod m;
+            MethodBody body;
             (IntPtr Invoke, MethodBody[] Targets) del = default;
             bool isDelegate;
             lock (Gate)
             {
                 m = Methods[method];
+                body = BodyOf(m.Class, m.Name);
                 isDelegate = obj != IntPtr.Zero && Delegates.TryGetValue(obj, out del) && del.Invoke == method;
             }
             if (isDelegate)
@@ -366,11 +376,6 @@ namespace Il2CppHost
                     result = del.Targets[i](obj, args, ref exception);
                 return result;
             }
-            var body = m.Body;
-            if (body == null)
-                lock (Gate)
-                    if (Classes[m.Class].Definition != IntPtr.Zero && MethodsByKey.TryGetValue((Classes[m.Class].Definition, m.Name), out var shared))
-                        body = Methods[shared].Body;
             if (body == null)
                 throw new InvalidOperationException($"The host holds no body for method {m.Name} of {GetClassName(m.Class)}.");
             exception = IntPtr.Zero;
