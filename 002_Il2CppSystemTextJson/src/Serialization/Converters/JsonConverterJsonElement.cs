@@ -60,7 +60,8 @@ public sealed class JsonConverterJsonElement : JsonConverter<JsonElement>
 	{
 		// Runs the native parameterless constructor on storage the chained constructor allocated.
 		// A native exception surfaces as a managed one.
-		Il2CppException.RaiseExceptionIfNecessary(IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc));
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	/// <summary>
