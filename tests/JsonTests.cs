@@ -50,8 +50,10 @@ public class JsonTests
     }
 
     [Fact]
-    public void ValueConvertersReadTheirTypeAndRefuseOtherJson()
+    public unsafe void ValueConvertersReadTheirTypeAndRefuseOtherJson()
     {
+        Il2CppHost.NativeRuntime.SetBody(Class<JsonConverterInt64>(), 100664200, (IntPtr instance, void** args, ref IntPtr exception) => { exception = NativeException("InvalidOperationException"); return IntPtr.Zero; });
+        Assert.Equal("raised Native exception System.InvalidOperationException", Caught(() => new JsonConverterInt64()));
         Assert.Equal("False", JsonJobs.ReadWith(new JsonConverterBoolean(), "false"));
         Assert.Equal("-42", JsonJobs.ReadWith(new JsonConverterInt32(), "-42"));
         Assert.Equal("null", JsonJobs.ReadWith(new JsonConverterString(), "null"));
