@@ -14,7 +14,7 @@ using Il2CppSystem;
 
 namespace Il2CppSystem.Text.Json.Serialization.Converters;
 
-public sealed unsafe partial class JsonKeyValuePairConverter : JsonConverterFactory
+public sealed unsafe class JsonKeyValuePairConverter : JsonConverterFactory
 {
     /// <summary>
     /// Native method handles shared by all instances; they are set once by the static constructor,

@@ -20,7 +20,7 @@ namespace Il2CppSystem.Text.Json.Serialization.Converters;
 /// A converter over, say, string and int has handles bound to that closed native class, separate
 /// from those of any other pair of type arguments.
 /// </summary>
-public sealed partial class JsonKeyValuePairConverter<TKey, TValue> : JsonConverter<KeyValuePair<TKey, TValue>>
+public sealed class JsonKeyValuePairConverter<TKey, TValue> : JsonConverter<KeyValuePair<TKey, TValue>>
 {
 	/// <summary>
 	/// Field handle for the native key-name static, looked up by field name rather than by token.
