@@ -1,1 +1,0 @@
-namespace Il2CppSystem.Security.Cryptography;
