@@ -66,7 +66,6 @@ namespace MS.Internal.Xml.XPath
             // override in a subclass runs instead of this class's own implementation.
             IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), XPathArrayIterator.NativeMethodInfoPtr_Clone_Public_Virtual_XPathNodeIterator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            IntPtr intPtr3 = intPtr2;
             Il2CppSystem.Xml.XPath.XPathNodeIterator xpathNodeIterator;
             // A zero pointer from native code becomes null here rather than a wrapper around
             // address zero.
@@ -78,7 +77,7 @@ namespace MS.Internal.Xml.XPath
             {
                 // The wrapper is typed as the base iterator even when the native clone is an
                 // XPathArrayIterator.
-                xpathNodeIterator = new Il2CppSystem.Xml.XPath.XPathNodeIterator(intPtr3);
+                xpathNodeIterator = new Il2CppSystem.Xml.XPath.XPathNodeIterator(intPtr2);
             }
             return xpathNodeIterator;
         }
@@ -93,7 +92,6 @@ namespace MS.Internal.Xml.XPath
                 IntPtr intPtr = IntPtr.Zero;
                 IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), XPathArrayIterator.NativeMethodInfoPtr_get_Current_Public_Virtual_XPathNavigator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                IntPtr intPtr3 = intPtr2;
                 Il2CppSystem.Xml.XPath.XPathNavigator xpathNavigator;
                 if (intPtr2 == (IntPtr)0)
                 {
@@ -101,7 +99,7 @@ namespace MS.Internal.Xml.XPath
                 }
                 else
                 {
-                    xpathNavigator = new Il2CppSystem.Xml.XPath.XPathNavigator(intPtr3);
+                    xpathNavigator = new Il2CppSystem.Xml.XPath.XPathNavigator(intPtr2);
                 }
                 return xpathNavigator;
             }
@@ -118,7 +116,7 @@ namespace MS.Internal.Xml.XPath
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 // runtime_invoke returns value types boxed, so the int is read out of the boxed
                 // object.
-                return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+                return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
             }
         }
 
@@ -132,7 +130,7 @@ namespace MS.Internal.Xml.XPath
                 IntPtr intPtr = IntPtr.Zero;
                 IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), XPathArrayIterator.NativeMethodInfoPtr_get_Count_Public_Virtual_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+                return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
             }
         }
 
@@ -145,7 +143,7 @@ namespace MS.Internal.Xml.XPath
             IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), XPathArrayIterator.NativeMethodInfoPtr_MoveNext_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // The bool result comes back boxed and is unboxed the same way as the int getters.
-            return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
         }
 
         [CallerCount(0)]
@@ -165,7 +163,6 @@ namespace MS.Internal.Xml.XPath
             IntPtr intPtr = IntPtr.Zero;
             IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), XPathArrayIterator.NativeMethodInfoPtr_GetEnumerator_Public_Virtual_IEnumerator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            IntPtr intPtr3 = intPtr2;
             Il2CppSystem.Collections.IEnumerator ienumerator;
             if (intPtr2 == (IntPtr)0)
             {
@@ -173,7 +170,7 @@ namespace MS.Internal.Xml.XPath
             }
             else
             {
-                ienumerator = new Il2CppSystem.Collections.IEnumerator(intPtr3);
+                ienumerator = new Il2CppSystem.Collections.IEnumerator(intPtr2);
             }
             return ienumerator;
         }
@@ -188,8 +185,8 @@ namespace MS.Internal.Xml.XPath
             {
                 // The field lives at a runtime-reported offset from the native object's base
                 // address. The offset is read each time rather than hard-coded.
-                IntPtr intPtr = (IntPtr)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(XPathArrayIterator.NativeFieldInfoPtr_list));
-                IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XPathArrayIterator.NativeFieldInfoPtr_list));
+                IntPtr intPtr2 = *(IntPtr*)intPtr;
                 Il2CppSystem.Collections.IList ilist;
                 if (intPtr2 == (IntPtr)0)
                 {
@@ -206,7 +203,7 @@ namespace MS.Internal.Xml.XPath
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // The store goes through the GC write barrier so the collector sees the new
                 // reference. A plain pointer write here would bypass it.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)((void*)intPtr) + (int)IL2CPP.il2cpp_field_get_offset(XPathArrayIterator.NativeFieldInfoPtr_list)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(XPathArrayIterator.NativeFieldInfoPtr_list)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -217,14 +214,14 @@ namespace MS.Internal.Xml.XPath
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(XPathArrayIterator.NativeFieldInfoPtr_index));
-                return *(int*)(void*)intPtr;
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XPathArrayIterator.NativeFieldInfoPtr_index));
+                return *(int*)intPtr;
             }
             // This writes the raw int straight into the native field. Nothing here checks it
             // against the list's count.
             set
             {
-                *(int*)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(XPathArrayIterator.NativeFieldInfoPtr_index)) = value;
+                *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XPathArrayIterator.NativeFieldInfoPtr_index)) = value;
             }
         }
 

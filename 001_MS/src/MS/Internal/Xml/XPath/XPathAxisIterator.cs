@@ -68,7 +68,7 @@ public class XPathAxisIterator : XPathNodeIterator
 			global::System.IntPtr value;
 			// A zero field reads as null; otherwise a fresh wrapper is built on each get, so
 			// reference equality between two reads does not hold.
-			global::Il2CppSystem.Xml.XPath.XPathNavigator result = (((value = *(global::System.IntPtr*)(void*)(num + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(XPathAxisIterator.NativeFieldInfoPtr_nav))) == global::System.IntPtr.Zero) ? null : new global::Il2CppSystem.Xml.XPath.XPathNavigator(value));
+			global::Il2CppSystem.Xml.XPath.XPathNavigator result = (((value = *(global::System.IntPtr*)(num + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(XPathAxisIterator.NativeFieldInfoPtr_nav))) == global::System.IntPtr.Zero) ? null : new global::Il2CppSystem.Xml.XPath.XPathNavigator(value));
 			return result;
 		}
 		set
@@ -90,12 +90,12 @@ public class XPathAxisIterator : XPathNodeIterator
 		get
 		{
 			nint num = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			global::Il2CppSystem.Xml.XPath.XPathNodeType result = *(global::Il2CppSystem.Xml.XPath.XPathNodeType*)(void*)(num + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(XPathAxisIterator.NativeFieldInfoPtr_type));
+			global::Il2CppSystem.Xml.XPath.XPathNodeType result = *(global::Il2CppSystem.Xml.XPath.XPathNodeType*)(num + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(XPathAxisIterator.NativeFieldInfoPtr_type));
 			return result;
 		}
 		set
 		{
-			*(global::Il2CppSystem.Xml.XPath.XPathNodeType*)(void*)(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(XPathAxisIterator.NativeFieldInfoPtr_type)) = value;
+			*(global::Il2CppSystem.Xml.XPath.XPathNodeType*)(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(XPathAxisIterator.NativeFieldInfoPtr_type)) = value;
 		}
 	}
 
@@ -106,7 +106,7 @@ public class XPathAxisIterator : XPathNodeIterator
 			nint num = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Each read copies the native string into a new managed string; editing the result
 			// does not change the iterator.
-			string result = global::Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(*(nint*)(void*)(num + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(XPathAxisIterator.NativeFieldInfoPtr_name)));
+			string result = global::Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(*(nint*)(num + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(XPathAxisIterator.NativeFieldInfoPtr_name)));
 			return result;
 		}
 		set
@@ -123,7 +123,7 @@ public class XPathAxisIterator : XPathNodeIterator
 		get
 		{
 			nint num = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			string result = global::Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(*(nint*)(void*)(num + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(XPathAxisIterator.NativeFieldInfoPtr_uri)));
+			string result = global::Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(*(nint*)(num + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(XPathAxisIterator.NativeFieldInfoPtr_uri)));
 			return result;
 		}
 		set
@@ -138,12 +138,12 @@ public class XPathAxisIterator : XPathNodeIterator
 		get
 		{
 			nint num = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			int result = *(int*)(void*)(num + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(XPathAxisIterator.NativeFieldInfoPtr_position));
+			int result = *(int*)(num + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(XPathAxisIterator.NativeFieldInfoPtr_position));
 			return result;
 		}
 		set
 		{
-			*(int*)(void*)(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(XPathAxisIterator.NativeFieldInfoPtr_position)) = value;
+			*(int*)(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(XPathAxisIterator.NativeFieldInfoPtr_position)) = value;
 		}
 	}
 
@@ -154,12 +154,12 @@ public class XPathAxisIterator : XPathNodeIterator
 			nint num = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Native booleans occupy one byte; any nonzero byte reads as true and writes store
 			// exactly 1 or 0.
-			bool result = *(byte*)(void*)(num + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(XPathAxisIterator.NativeFieldInfoPtr_matchSelf)) != 0;
+			bool result = *(byte*)(num + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(XPathAxisIterator.NativeFieldInfoPtr_matchSelf)) != 0;
 			return result;
 		}
 		set
 		{
-			*(byte*)(void*)(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(XPathAxisIterator.NativeFieldInfoPtr_matchSelf)) = (byte)(value ? 1 : 0);
+			*(byte*)(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(XPathAxisIterator.NativeFieldInfoPtr_matchSelf)) = (byte)(value ? 1 : 0);
 		}
 	}
 
@@ -168,12 +168,12 @@ public class XPathAxisIterator : XPathNodeIterator
 		get
 		{
 			nint num = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			bool result = *(byte*)(void*)(num + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(XPathAxisIterator.NativeFieldInfoPtr_first)) != 0;
+			bool result = *(byte*)(num + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(XPathAxisIterator.NativeFieldInfoPtr_first)) != 0;
 			return result;
 		}
 		set
 		{
-			*(byte*)(void*)(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(XPathAxisIterator.NativeFieldInfoPtr_first)) = (byte)(value ? 1 : 0);
+			*(byte*)(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(XPathAxisIterator.NativeFieldInfoPtr_first)) = (byte)(value ? 1 : 0);
 		}
 	}
 
@@ -217,7 +217,7 @@ public class XPathAxisIterator : XPathNodeIterator
 		*ptr = (void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(it);
 		// The native call reports a thrown exception through the out pointer instead of unwinding;
 		// the next line turns a nonzero value into a managed exception.
-		global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(XPathAxisIterator.NativeMethodInfoPtr__ctor_Public_Void_XPathAxisIterator_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+		global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(XPathAxisIterator.NativeMethodInfoPtr__ctor_Public_Void_XPathAxisIterator_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 
@@ -233,10 +233,9 @@ public class XPathAxisIterator : XPathNodeIterator
 			global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			global::System.IntPtr zero = global::System.IntPtr.Zero;
 			void** args = null;
-			global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), XPathAxisIterator.NativeMethodInfoPtr_get_Current_Public_Virtual_XPathNavigator_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref zero);
+			global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), XPathAxisIterator.NativeMethodInfoPtr_get_Current_Public_Virtual_XPathNavigator_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref zero);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
-			global::System.IntPtr value = intPtr;
-			XPathNavigator result = ((value == global::System.IntPtr.Zero) ? null : new XPathNavigator(value));
+			XPathNavigator result = ((intPtr == global::System.IntPtr.Zero) ? null : new XPathNavigator(intPtr));
 			return result;
 		}
 	}
@@ -249,10 +248,10 @@ public class XPathAxisIterator : XPathNodeIterator
 			global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			global::System.IntPtr zero = global::System.IntPtr.Zero;
 			void** args = null;
-			global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), XPathAxisIterator.NativeMethodInfoPtr_get_CurrentPosition_Public_Virtual_Int32_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref zero);
+			global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), XPathAxisIterator.NativeMethodInfoPtr_get_CurrentPosition_Public_Virtual_Int32_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref zero);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
 			// The runtime returns value types boxed, so the int is read from the unboxed payload.
-			int result = *(int*)(void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
+			int result = *(int*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
 			return result;
 		}
 	}
@@ -270,9 +269,9 @@ public class XPathAxisIterator : XPathNodeIterator
 			global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			global::System.IntPtr zero = global::System.IntPtr.Zero;
 			void** args = null;
-			global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), XPathAxisIterator.NativeMethodInfoPtr_get_Matches_Protected_Virtual_New_Boolean_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref zero);
+			global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), XPathAxisIterator.NativeMethodInfoPtr_get_Matches_Protected_Virtual_New_Boolean_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref zero);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
-			bool result = *(byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr) != 0;
+			bool result = *(byte*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr) != 0;
 			return result;
 		}
 	}

@@ -21,10 +21,9 @@ namespace MS.Internal.Xml.XPath
 			// The copy constructor's native failure is surfaced through the exception slot,
 			// exactly as in the other constructors.
 			IL2CPP.il2cpp_runtime_invoke(MethodInfoPtrXPathSelfQueryXPathSelfQueryOther, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-			IntPtr intPtr2 = intPtr;
-			if (intPtr2 != IntPtr.Zero)
+			if (intPtr != IntPtr.Zero)
 			{
-				Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return;
 			}
 		}
@@ -37,13 +36,11 @@ namespace MS.Internal.Xml.XPath
 			void** ptr = null;
 			// Calls the cached method handle directly, with no virtual lookup, so an override in a
 			// native subclass would not be reached through this wrapper.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoPtrAdvance, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-			IntPtr intPtr3 = intPtr;
-			if (intPtr3 != IntPtr.Zero)
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoPtrAdvance, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+			if (intPtr != IntPtr.Zero)
 			{
-				Il2CppException.RaiseExceptionIfNecessary(intPtr3);
+				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
-			IntPtr intPtr4 = intPtr2;
 			XPathNavigator result;
 			// Zero from native means no further node; that is returned as null.
 			if (intPtr2 == IntPtr.Zero)
@@ -52,7 +49,7 @@ namespace MS.Internal.Xml.XPath
 			}
 			else
 			{
-				result = new XPathNavigator(intPtr4);
+				result = new XPathNavigator(intPtr2);
 			}
 			return result;
 		}
@@ -64,13 +61,11 @@ namespace MS.Internal.Xml.XPath
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			void** ptr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoPtrClone, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-			IntPtr intPtr3 = intPtr;
-			if (intPtr3 != IntPtr.Zero)
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoPtrClone, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+			if (intPtr != IntPtr.Zero)
 			{
-				Il2CppException.RaiseExceptionIfNecessary(intPtr3);
+				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
-			IntPtr intPtr4 = intPtr2;
 			XPathNodeIterator result;
 			if (intPtr2 == IntPtr.Zero)
 			{
@@ -80,7 +75,7 @@ namespace MS.Internal.Xml.XPath
 			{
 				// Returned as the base iterator type; rewrap the pointer to reach members specific
 				// to this query.
-				result = new XPathNodeIterator(intPtr4);
+				result = new XPathNodeIterator(intPtr2);
 			}
 			return result;
 		}
