@@ -60,14 +60,13 @@ namespace MS.Internal.Xml.XPath
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(context);
             IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Evaluate_Public_Virtual_Object_XPathNodeIterator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
-            IntPtr intPtr = value;
             Il2CppSystem.Object result;
             // A zero pointer from the runtime becomes null instead of a wrapper around zero.
             if (!(value == IntPtr.Zero))
             {
                 // Wrapped as the base object type, so the wrapper does not reflect the value's
                 // actual native type.
-                result = new Il2CppSystem.Object(intPtr);
+                result = new Il2CppSystem.Object(value);
             }
             else
             {
@@ -88,12 +87,11 @@ namespace MS.Internal.Xml.XPath
             IntPtr* intPtr = null;
             IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clone_Public_Virtual_XPathNodeIterator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
-            IntPtr intPtr2 = value;
             Il2CppSystem.Xml.XPath.XPathNodeIterator result;
             if (!(value == IntPtr.Zero))
             {
                 // The copy comes back typed as XPathNodeIterator, not ParentQuery.
-                result = new Il2CppSystem.Xml.XPath.XPathNodeIterator(intPtr2);
+                result = new Il2CppSystem.Xml.XPath.XPathNodeIterator(value);
             }
             else
             {

@@ -69,13 +69,12 @@ public class ValueQuery : Query
             System.IntPtr* param = null;
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Current_Public_Virtual_Final_XPathNavigator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref value);
             Il2CppException.RaiseExceptionIfNecessary(value);
-            IntPtr intPtr2 = intPtr;
             Il2CppSystem.Xml.XPath.XPathNavigator xpathNav;
             // A zero pointer means no navigator, so null is returned rather than a wrapper around
             // nothing.
             if (intPtr != System.IntPtr.Zero)
             {
-                xpathNav = new global::Il2CppSystem.Xml.XPath.XPathNavigator(intPtr2);
+                xpathNav = new global::Il2CppSystem.Xml.XPath.XPathNavigator(intPtr);
             }
             else
             {
@@ -98,7 +97,7 @@ public class ValueQuery : Query
             Il2CppException.RaiseExceptionIfNecessary(value);
             // The native getter returns a boxed int. Unboxing gives a pointer to its payload,
             // which is read as an int.
-            return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
     }
     
@@ -113,7 +112,7 @@ public class ValueQuery : Query
             System.IntPtr* param = null;
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Count_Public_Virtual_Final_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref value);
             Il2CppException.RaiseExceptionIfNecessary(value);
-            return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
     }
     
@@ -127,12 +126,11 @@ public class ValueQuery : Query
         System.IntPtr* param = null;
         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Advance_Public_Virtual_Final_XPathNavigator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref value);
         Il2CppException.RaiseExceptionIfNecessary(value);
-        IntPtr intPtr2 = intPtr;
         Il2CppSystem.Xml.XPath.XPathNavigator xpathNav;
         // A zero result from Advance gives null, not a wrapper.
         if (intPtr != System.IntPtr.Zero)
         {
-            xpathNav = new global::Il2CppSystem.Xml.XPath.XPathNavigator(intPtr2);
+            xpathNav = new global::Il2CppSystem.Xml.XPath.XPathNavigator(intPtr);
         }
         else
         {

@@ -43,7 +43,7 @@ public class XPathChildIterator : XPathAxisIterator
 		*ptr = (void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(nav);
 		ptr[1] = (void*)global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(name);
 		ptr[2] = (void*)global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(namespaceURI);
-		global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(XPathChildIterator.NativeMethodInfoPtr__ctor_Public_Void_XPathNavigator_String_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+		global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(XPathChildIterator.NativeMethodInfoPtr__ctor_Public_Void_XPathNavigator_String_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 
@@ -57,7 +57,7 @@ public class XPathChildIterator : XPathAxisIterator
 		global::System.IntPtr zero = global::System.IntPtr.Zero;
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(it);
-		global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(XPathChildIterator.NativeMethodInfoPtr__ctor_Public_Void_XPathChildIterator_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+		global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(XPathChildIterator.NativeMethodInfoPtr__ctor_Public_Void_XPathChildIterator_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 
@@ -72,10 +72,9 @@ public class XPathChildIterator : XPathAxisIterator
 		global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		global::System.IntPtr zero = global::System.IntPtr.Zero;
 		void** args = null;
-		global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), XPathChildIterator.NativeMethodInfoPtr_Clone_Public_Virtual_XPathNodeIterator_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref zero);
+		global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), XPathChildIterator.NativeMethodInfoPtr_Clone_Public_Virtual_XPathNodeIterator_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref zero);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
-		global::System.IntPtr value = intPtr;
-		XPathNodeIterator result = ((value == global::System.IntPtr.Zero) ? null : new XPathNodeIterator(value));
+		XPathNodeIterator result = ((intPtr == global::System.IntPtr.Zero) ? null : new XPathNodeIterator(intPtr));
 		return result;
 	}
 
@@ -90,9 +89,9 @@ public class XPathChildIterator : XPathAxisIterator
 		global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		global::System.IntPtr zero = global::System.IntPtr.Zero;
 		void** args = null;
-		global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), XPathChildIterator.NativeMethodInfoPtr_MoveNext_Public_Virtual_Boolean_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref zero);
+		global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), XPathChildIterator.NativeMethodInfoPtr_MoveNext_Public_Virtual_Boolean_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref zero);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
-		bool result = *(byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr) != 0;
+		bool result = *(byte*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr) != 0;
 		return result;
 	}
 

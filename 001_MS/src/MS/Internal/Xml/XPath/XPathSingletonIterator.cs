@@ -58,14 +58,13 @@ public class XPathSingletonIterator : ResetableIterator
         // runs instead of this class's.
         IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), XPathSingletonIterator.NativeMethodInfoPtr_Clone_Public_Virtual_XPathNodeIterator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
-        IntPtr intPtr3 = intPtr2;
         XPathNodeIterator xPathNodeIterator;
         // A zero pointer from native code maps to null rather than to a wrapper around nothing.
         if (intPtr2 != IntPtr.Zero)
         {
             // The result is wrapped as the base iterator type even when the native clone is more
             // derived, so a cast to a subclass wrapper is not available here.
-            xPathNodeIterator = new XPathNodeIterator(intPtr3);
+            xPathNodeIterator = new XPathNodeIterator(intPtr2);
         }
         else
         {
@@ -85,12 +84,11 @@ public class XPathSingletonIterator : ResetableIterator
             // Virtual dispatch, as in Clone, so native overrides are honoured.
             IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), XPathSingletonIterator.NativeMethodInfoPtr_get_Current_Public_Virtual_XPathNavigator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            IntPtr intPtr3 = intPtr2;
             XPathNavigator xPathNavigator;
             // A zero result maps to null.
             if (intPtr2 != IntPtr.Zero)
             {
-                xPathNavigator = new XPathNavigator(intPtr3);
+                xPathNavigator = new XPathNavigator(intPtr2);
             }
             else
             {
@@ -113,7 +111,7 @@ public class XPathSingletonIterator : ResetableIterator
             // The int comes back boxed, so it is unboxed before reading. Reading an unboxed
             // pointer from a null result would fault, so this relies on native code always
             // returning a box.
-            return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+            return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
         }
     }
 
@@ -128,7 +126,7 @@ public class XPathSingletonIterator : ResetableIterator
             IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), XPathSingletonIterator.NativeMethodInfoPtr_get_Count_Public_Virtual_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // Same unboxing rule as CurrentPosition.
-            return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+            return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
         }
     }
 
@@ -141,7 +139,7 @@ public class XPathSingletonIterator : ResetableIterator
         IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), XPathSingletonIterator.NativeMethodInfoPtr_MoveNext_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         // The bool comes back boxed and is unboxed the same way.
-        return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
     }
 
     [CallerCount(0)]
@@ -213,7 +211,7 @@ public class XPathSingletonIterator : ResetableIterator
         {
             // Field address is the object base plus the native field offset. Reading goes straight
             // to memory with no call and no exception check.
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(XPathSingletonIterator.NativeFieldInfoPtr_nav));
+            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(XPathSingletonIterator.NativeFieldInfoPtr_nav));
             IntPtr intPtr2 = *(IntPtr*)intPtr;
             XPathNavigator xPathNavigator;
             if (intPtr2 != IntPtr.Zero)
@@ -231,7 +229,7 @@ public class XPathSingletonIterator : ResetableIterator
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
             // Reference stores go through the garbage collector's write barrier. A raw pointer
             // write here could let the collector miss the reference.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(XPathSingletonIterator.NativeFieldInfoPtr_nav)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(XPathSingletonIterator.NativeFieldInfoPtr_nav)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
         }
     }
 
@@ -239,13 +237,13 @@ public class XPathSingletonIterator : ResetableIterator
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(XPathSingletonIterator.NativeFieldInfoPtr_position));
+            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(XPathSingletonIterator.NativeFieldInfoPtr_position));
             // A plain int, so it is read and written directly with no barrier.
-            return *(int*)(void*)intPtr;
+            return *(int*)intPtr;
         }
         set
         {
-            *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(XPathSingletonIterator.NativeFieldInfoPtr_position)) = value;
+            *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(XPathSingletonIterator.NativeFieldInfoPtr_position)) = value;
         }
     }
 
