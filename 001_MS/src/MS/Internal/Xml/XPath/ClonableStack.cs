@@ -50,7 +50,7 @@ namespace MS.Internal.Xml.XPath
 			// intPtr.
 			void** ptr = stackalloc void*[1];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(collection);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ClonableStack<T>.NativeMethodInfoPtr__ctor_Private_Void_IEnumerable_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ClonableStack<T>.NativeMethodInfoPtr__ctor_Private_Void_IEnumerable_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -86,7 +86,6 @@ namespace MS.Internal.Xml.XPath
 			IntPtr intPtr = default(IntPtr);
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ClonableStack<T>.NativeMethodInfoPtr_Clone_Public_ClonableStack_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			IntPtr intPtr3 = intPtr2;
 			// A zero pointer from the native Clone becomes null instead of a wrapper around
 			// nothing.
 			if (intPtr2 == IntPtr.Zero)
@@ -95,7 +94,7 @@ namespace MS.Internal.Xml.XPath
 			}
 			// The returned stack is a separate native object wrapped anew; changes to it do not
 			// appear through this wrapper.
-			return new ClonableStack<T>(intPtr3);
+			return new ClonableStack<T>(intPtr2);
 		}
 
 		static ClonableStack()

@@ -34,7 +34,7 @@ public sealed class FollowingQuery : BaseAxisQuery
 		{
 			// The field's address is the native object's base pointer plus the offset that the
 			// runtime reports for the field. The offset is looked up again on every access.
-			IntPtr num = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(FollowingQuery.NativeFieldInfoPtr_input));
+			IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(FollowingQuery.NativeFieldInfoPtr_input));
 			IntPtr intPtr = *(nint*)num;
 			// A zero pointer in the field comes back as null instead of being wrapped.
 			return (intPtr == (IntPtr)0) ? null : new Il2CppSystem.Xml.XPath.XPathNavigator(intPtr);
@@ -44,7 +44,7 @@ public sealed class FollowingQuery : BaseAxisQuery
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			// Store through the runtime's GC write barrier rather than a plain pointer write, so
 			// the collector keeps track of the new reference held by this object.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)(uint)IL2CPP.il2cpp_field_get_offset(FollowingQuery.NativeFieldInfoPtr_input)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(FollowingQuery.NativeFieldInfoPtr_input)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
 		}
 	}
 
@@ -52,14 +52,14 @@ public sealed class FollowingQuery : BaseAxisQuery
 	{
 		get
 		{
-			IntPtr num = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(FollowingQuery.NativeFieldInfoPtr_iterator));
+			IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(FollowingQuery.NativeFieldInfoPtr_iterator));
 			IntPtr intPtr = *(nint*)num;
 			return (intPtr == (IntPtr)0) ? null : new Il2CppSystem.Xml.XPath.XPathNodeIterator(intPtr);
 		}
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)(uint)IL2CPP.il2cpp_field_get_offset(FollowingQuery.NativeFieldInfoPtr_iterator)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(FollowingQuery.NativeFieldInfoPtr_iterator)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
 		}
 	}
 
@@ -94,10 +94,9 @@ public sealed class FollowingQuery : BaseAxisQuery
 		IntPtr exc = default(IntPtr);
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(FollowingQuery.NativeMethodInfoPtr_Advance_Public_Virtual_XPathNavigator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		IntPtr intPtr2 = intPtr;
 		// A zero pointer from the native call gives null; otherwise the result is wrapped as a
 		// navigator.
-		return (intPtr == (IntPtr)0) ? null : new Il2CppSystem.Xml.XPath.XPathNavigator(intPtr2);
+		return (intPtr == (IntPtr)0) ? null : new Il2CppSystem.Xml.XPath.XPathNavigator(intPtr);
 	}
 
 	[CallerCount(0)]
@@ -108,10 +107,9 @@ public sealed class FollowingQuery : BaseAxisQuery
 		IntPtr exc = default(IntPtr);
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(FollowingQuery.NativeMethodInfoPtr_Clone_Public_Virtual_XPathNodeIterator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		IntPtr intPtr2 = intPtr;
 		// A zero pointer from the native call gives null; otherwise the result is wrapped as an
 		// iterator.
-		return (intPtr == (IntPtr)0) ? null : new Il2CppSystem.Xml.XPath.XPathNodeIterator(intPtr2);
+		return (intPtr == (IntPtr)0) ? null : new Il2CppSystem.Xml.XPath.XPathNodeIterator(intPtr);
 	}
 
 	/// <summary>

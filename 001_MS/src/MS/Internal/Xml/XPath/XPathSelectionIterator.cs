@@ -21,10 +21,9 @@ namespace MS.Internal.Xml.XPath
 			// exception slot is filled instead of throwing across the native boundary, so a
 			// non-zero value must be rethrown here or the failure is lost.
 			IL2CPP.il2cpp_runtime_invoke(MethodInfoPtrXPathSelectionIteratorXPathSelectionIteratorIt, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-			IntPtr intPtr2 = intPtr;
-			if (intPtr2 != IntPtr.Zero)
+			if (intPtr != IntPtr.Zero)
 			{
-				Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return;
 			}
 		}
@@ -40,10 +39,9 @@ namespace MS.Internal.Xml.XPath
 			*ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(nav);
 			ptr[1] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(query);
 			IL2CPP.il2cpp_runtime_invoke(MethodInfoPtrXPathSelectionIteratorXPathNavigatorQuery, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-			IntPtr intPtr2 = intPtr;
-			if (intPtr2 != IntPtr.Zero)
+			if (intPtr != IntPtr.Zero)
 			{
-				Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return;
 			}
 		}
@@ -56,11 +54,10 @@ namespace MS.Internal.Xml.XPath
 			void** ptr = null;
 			// The method is looked up on the runtime object's own class, so a native subclass
 			// override of Reset runs rather than this class's version.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), MethodInfoPtrReset), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-			IntPtr intPtr3 = intPtr;
-			if (intPtr3 != IntPtr.Zero)
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), MethodInfoPtrReset), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+			if (intPtr != IntPtr.Zero)
 			{
-				Il2CppException.RaiseExceptionIfNecessary(intPtr3);
+				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return;
 			}
 		}
@@ -73,15 +70,14 @@ namespace MS.Internal.Xml.XPath
 			void** ptr = null;
 			// Dispatches virtually like Reset; the boxed native bool is unboxed below, so the
 			// result is only read after any native exception has been raised.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), MethodInfoPtrMoveNext), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-			IntPtr intPtr3 = intPtr;
-			if (intPtr3 != IntPtr.Zero)
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), MethodInfoPtrMoveNext), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+			if (intPtr != IntPtr.Zero)
 			{
-				Il2CppException.RaiseExceptionIfNecessary(intPtr3);
+				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 			// Reads the return through the unbox pointer; a zero return pointer is not guarded, so
 			// this relies on the exception check above having thrown first.
-			return *(bool*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 
 		public override unsafe int Count
@@ -92,15 +88,14 @@ namespace MS.Internal.Xml.XPath
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
 				void** ptr = null;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), MethodInfoPtrCount), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-				IntPtr intPtr3 = intPtr;
-				if (intPtr3 != IntPtr.Zero)
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), MethodInfoPtrCount), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+				if (intPtr != IntPtr.Zero)
 				{
-					Il2CppException.RaiseExceptionIfNecessary(intPtr3);
+					Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				}
 				// Count comes back boxed as a native int and is copied out of the box before
 				// returning.
-				return *(int*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr2);
+				return *(int*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr2);
 			}
 		}
 
@@ -112,13 +107,11 @@ namespace MS.Internal.Xml.XPath
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
 				void** ptr = null;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), MethodInfoPtrCurrent), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-				IntPtr intPtr3 = intPtr;
-				if (intPtr3 != IntPtr.Zero)
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), MethodInfoPtrCurrent), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+				if (intPtr != IntPtr.Zero)
 				{
-					Il2CppException.RaiseExceptionIfNecessary(intPtr3);
+					Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				}
-				IntPtr intPtr4 = intPtr2;
 				XPathNavigator result;
 				// A zero native reference maps to null rather than a wrapper around address zero,
 				// so callers can test for the end of iteration with a null check.
@@ -130,7 +123,7 @@ namespace MS.Internal.Xml.XPath
 				{
 					// Wraps the native object in the base navigator type; the wrapper carries no
 					// managed state of its own, so each call yields a new managed wrapper.
-					result = new XPathNavigator(intPtr4);
+					result = new XPathNavigator(intPtr2);
 				}
 				return result;
 			}
@@ -144,13 +137,12 @@ namespace MS.Internal.Xml.XPath
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
 				void** ptr = null;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), MethodInfoPtrCurrentPosition), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-				IntPtr intPtr3 = intPtr;
-				if (intPtr3 != IntPtr.Zero)
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), MethodInfoPtrCurrentPosition), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+				if (intPtr != IntPtr.Zero)
 				{
-					Il2CppException.RaiseExceptionIfNecessary(intPtr3);
+					Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				}
-				return *(int*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr2);
+				return *(int*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr2);
 			}
 		}
 
@@ -161,13 +153,11 @@ namespace MS.Internal.Xml.XPath
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			void** ptr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), MethodInfoPtrClone), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-			IntPtr intPtr3 = intPtr;
-			if (intPtr3 != IntPtr.Zero)
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), MethodInfoPtrClone), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+			if (intPtr != IntPtr.Zero)
 			{
-				Il2CppException.RaiseExceptionIfNecessary(intPtr3);
+				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
-			IntPtr intPtr4 = intPtr2;
 			XPathNodeIterator result;
 			if (intPtr2 == IntPtr.Zero)
 			{
@@ -177,7 +167,7 @@ namespace MS.Internal.Xml.XPath
 			{
 				// The clone is wrapped as the base iterator type, not this class; callers needing
 				// the selection-specific members must rewrap the pointer.
-				result = new XPathNodeIterator(intPtr4);
+				result = new XPathNodeIterator(intPtr2);
 			}
 			return result;
 		}
