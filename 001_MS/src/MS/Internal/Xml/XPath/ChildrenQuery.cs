@@ -33,7 +33,7 @@ namespace MS.Internal.Xml.XPath
 			{
 				// Reads the raw reference straight from the native object at the field offset the
 				// runtime reports, so the value is always the native one and never a managed copy.
-				IntPtr intPtr = *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ChildrenQuery.NativeFieldInfoPtr_iterator));
+				IntPtr intPtr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ChildrenQuery.NativeFieldInfoPtr_iterator));
 				// A zero reference maps to null instead of a wrapper around a null pointer.
 				if (intPtr == IntPtr.Zero)
 				{
@@ -61,7 +61,7 @@ namespace MS.Internal.Xml.XPath
 			IntPtr intPtr = default(IntPtr);
 			void** ptr = stackalloc void*[1];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(other);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ChildrenQuery.NativeMethodInfoPtr__ctor_Protected_Void_ChildrenQuery_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ChildrenQuery.NativeMethodInfoPtr__ctor_Protected_Void_ChildrenQuery_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
 			// A native exception is reported through intPtr, not thrown, so it must be raised here
 			// or it would be lost.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -75,7 +75,7 @@ namespace MS.Internal.Xml.XPath
 			IntPtr intPtr = default(IntPtr);
 			// Looks up the virtual slot on the object's own native class, so a native subclass
 			// override runs instead of this class's body.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ChildrenQuery.NativeMethodInfoPtr_Reset_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ChildrenQuery.NativeMethodInfoPtr_Reset_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -85,15 +85,14 @@ namespace MS.Internal.Xml.XPath
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ChildrenQuery.NativeMethodInfoPtr_Advance_Public_Virtual_XPathNavigator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ChildrenQuery.NativeMethodInfoPtr_Advance_Public_Virtual_XPathNavigator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			IntPtr intPtr3 = intPtr2;
 			// A zero result means the native query returned no node, which is passed on as null.
 			if (intPtr2 == IntPtr.Zero)
 			{
 				return null;
 			}
-			return new XPathNavigator(intPtr3);
+			return new XPathNavigator(intPtr2);
 		}
 
 		[CallerCount(0)]
@@ -102,14 +101,13 @@ namespace MS.Internal.Xml.XPath
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ChildrenQuery.NativeMethodInfoPtr_Clone_Public_Virtual_XPathNodeIterator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ChildrenQuery.NativeMethodInfoPtr_Clone_Public_Virtual_XPathNodeIterator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			IntPtr intPtr3 = intPtr2;
 			if (intPtr2 == IntPtr.Zero)
 			{
 				return null;
 			}
-			return new XPathNodeIterator(intPtr3);
+			return new XPathNodeIterator(intPtr2);
 		}
 
 		static ChildrenQuery()

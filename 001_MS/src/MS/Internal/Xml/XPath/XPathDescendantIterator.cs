@@ -36,7 +36,6 @@ namespace MS.Internal.Xml.XPath
 			// is the one invoked.
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), XPathDescendantIterator.NativeMethodInfoPtr_Clone_Public_Virtual_XPathNodeIterator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			IntPtr intPtr3 = intPtr2;
 			XPathNodeIterator result;
 			// A zero native result maps to null instead of wrapping a zero pointer.
 			if (intPtr2 == IntPtr.Zero)
@@ -47,7 +46,7 @@ namespace MS.Internal.Xml.XPath
 			{
 				// The clone is wrapped as the base XPathNodeIterator type, not as
 				// XPathDescendantIterator.
-				result = new XPathNodeIterator(intPtr3);
+				result = new XPathNodeIterator(intPtr2);
 			}
 			return result;
 		}
@@ -61,7 +60,7 @@ namespace MS.Internal.Xml.XPath
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), XPathDescendantIterator.NativeMethodInfoPtr_MoveNext_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The native call returns a boxed bool; unboxing reads the value in place.
-			return *(bool*)((IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2)).ToPointer();
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2).ToPointer();
 		}
 
 		/// <summary>
@@ -106,11 +105,11 @@ namespace MS.Internal.Xml.XPath
 			{
 				// Reads the native field at its runtime offset; the write below goes straight into
 				// native memory without any check.
-				return *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(XPathDescendantIterator.NativeFieldInfoPtr_level));
+				return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(XPathDescendantIterator.NativeFieldInfoPtr_level));
 			}
 			set
 			{
-				*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(XPathDescendantIterator.NativeFieldInfoPtr_level)) = value;
+				*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(XPathDescendantIterator.NativeFieldInfoPtr_level)) = value;
 			}
 		}
 

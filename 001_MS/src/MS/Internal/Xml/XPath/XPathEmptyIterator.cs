@@ -30,7 +30,6 @@ namespace MS.Internal.Xml.XPath
 			// virtual lookup, which the sealed class allows.
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(XPathEmptyIterator.NativeMethodInfoPtr_Clone_Public_Virtual_XPathNodeIterator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			IntPtr intPtr3 = intPtr2;
 			XPathNodeIterator result;
 			// A zero pointer comes back as null, never as a wrapper around zero.
 			if (intPtr2 == IntPtr.Zero)
@@ -40,7 +39,7 @@ namespace MS.Internal.Xml.XPath
 			else
 			{
 				// The clone is wrapped as the base XPathNodeIterator type.
-				result = new XPathNodeIterator(intPtr3);
+				result = new XPathNodeIterator(intPtr2);
 			}
 			return result;
 		}
@@ -54,7 +53,6 @@ namespace MS.Internal.Xml.XPath
 				IntPtr intPtr = default(IntPtr);
 				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(XPathEmptyIterator.NativeMethodInfoPtr_get_Current_Public_Virtual_XPathNavigator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				IntPtr intPtr3 = intPtr2;
 				XPathNavigator result;
 				// Current may be zero natively; the caller then gets null.
 				if (intPtr2 == IntPtr.Zero)
@@ -63,7 +61,7 @@ namespace MS.Internal.Xml.XPath
 				}
 				else
 				{
-					result = new XPathNavigator(intPtr3);
+					result = new XPathNavigator(intPtr2);
 				}
 				return result;
 			}
@@ -79,7 +77,7 @@ namespace MS.Internal.Xml.XPath
 				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(XPathEmptyIterator.NativeMethodInfoPtr_get_CurrentPosition_Public_Virtual_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				// The int result comes back boxed and is read out of the box.
-				return *(int*)((IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2)).ToPointer();
+				return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2).ToPointer();
 			}
 		}
 
@@ -92,7 +90,7 @@ namespace MS.Internal.Xml.XPath
 				IntPtr intPtr = default(IntPtr);
 				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(XPathEmptyIterator.NativeMethodInfoPtr_get_Count_Public_Virtual_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				return *(int*)((IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2)).ToPointer();
+				return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2).ToPointer();
 			}
 		}
 
@@ -104,7 +102,7 @@ namespace MS.Internal.Xml.XPath
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(XPathEmptyIterator.NativeMethodInfoPtr_MoveNext_Public_Virtual_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The result is read from a boxed native bool.
-			return *(bool*)((IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2)).ToPointer();
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2).ToPointer();
 		}
 
 		/// <summary>
@@ -155,7 +153,6 @@ namespace MS.Internal.Xml.XPath
 				IntPtr intPtr;
 				// Copies the native static field's object pointer into intPtr.
 				IL2CPP.il2cpp_field_static_get_value(XPathEmptyIterator.NativeFieldInfoPtr_Instance, (void*)(&intPtr));
-				IntPtr intPtr2 = intPtr;
 				XPathEmptyIterator result;
 				// An unset native field yields null.
 				if (intPtr == IntPtr.Zero)
@@ -166,7 +163,7 @@ namespace MS.Internal.Xml.XPath
 				{
 					// Each read makes a new wrapper, so two reads of the same native object do not
 					// give reference-equal wrappers.
-					result = new XPathEmptyIterator(intPtr2);
+					result = new XPathEmptyIterator(intPtr);
 				}
 				return result;
 			}
