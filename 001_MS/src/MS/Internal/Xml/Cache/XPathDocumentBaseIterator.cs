@@ -48,12 +48,11 @@ public class XPathDocumentBaseIterator : Il2CppSystem.Xml.XPath.XPathNodeIterato
             // Virtual dispatch, so the concrete native iterator's Current is used.
             IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), XPathDocumentBaseIterator.NativeMethodInfoPtr_get_Current_Public_Virtual_XPathNavigator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            IntPtr intPtr3 = intPtr2;
             Il2CppSystem.Xml.XPath.XPathNavigator xPathNavigator;
             // A zero result maps to null.
             if (intPtr2 != IntPtr.Zero)
             {
-                xPathNavigator = new Il2CppSystem.Xml.XPath.XPathNavigator(intPtr3);
+                xPathNavigator = new Il2CppSystem.Xml.XPath.XPathNavigator(intPtr2);
             }
             else
             {
@@ -74,7 +73,7 @@ public class XPathDocumentBaseIterator : Il2CppSystem.Xml.XPath.XPathNodeIterato
             IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), XPathDocumentBaseIterator.NativeMethodInfoPtr_get_CurrentPosition_Public_Virtual_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // Unboxed like the other int getters, which assumes a non-null boxed result.
-            return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+            return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
         }
     }
 
@@ -113,7 +112,7 @@ public class XPathDocumentBaseIterator : Il2CppSystem.Xml.XPath.XPathNodeIterato
         get
         {
             // Direct field read at the native offset. A zero pointer maps to null below.
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(XPathDocumentBaseIterator.NativeFieldInfoPtr_ctxt));
+            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(XPathDocumentBaseIterator.NativeFieldInfoPtr_ctxt));
             IntPtr intPtr2 = *(IntPtr*)intPtr;
             XPathDocumentNavigator xPathDocumentNavigator;
             if (intPtr2 != IntPtr.Zero)
@@ -130,7 +129,7 @@ public class XPathDocumentBaseIterator : Il2CppSystem.Xml.XPath.XPathNodeIterato
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
             // The write barrier is needed for reference fields. Passing a null value stores zero.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(XPathDocumentBaseIterator.NativeFieldInfoPtr_ctxt)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(XPathDocumentBaseIterator.NativeFieldInfoPtr_ctxt)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
         }
     }
 
@@ -139,12 +138,12 @@ public class XPathDocumentBaseIterator : Il2CppSystem.Xml.XPath.XPathNodeIterato
         get
         {
             // Int field accessed directly with no native call, so no exception check is needed.
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(XPathDocumentBaseIterator.NativeFieldInfoPtr_pos));
-            return *(int*)(void*)intPtr;
+            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(XPathDocumentBaseIterator.NativeFieldInfoPtr_pos));
+            return *(int*)intPtr;
         }
         set
         {
-            *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(XPathDocumentBaseIterator.NativeFieldInfoPtr_pos)) = value;
+            *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(XPathDocumentBaseIterator.NativeFieldInfoPtr_pos)) = value;
         }
     }
 

@@ -66,7 +66,6 @@ namespace MS.Internal.Xml.Cache
 			// native subclass is the one that runs.
 			IntPtr invokeResult = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), XPathDocumentElementChildIterator.NativeMethodInfoPtr_Clone_Public_Virtual_XPathNodeIterator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			IntPtr value = invokeResult;
 			Il2CppSystem.Xml.XPath.XPathNodeIterator result;
 			// A zero result maps to null rather than to a wrapper around a zero pointer.
 			if (invokeResult == IntPtr.Zero)
@@ -77,7 +76,7 @@ namespace MS.Internal.Xml.Cache
 			{
 				// The result is wrapped as the base iterator type. Callers must cast to reach
 				// subclass members.
-				result = new Il2CppSystem.Xml.XPath.XPathNodeIterator(value);
+				result = new Il2CppSystem.Xml.XPath.XPathNodeIterator(invokeResult);
 			}
 			return result;
 		}
@@ -93,7 +92,7 @@ namespace MS.Internal.Xml.Cache
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), XPathDocumentElementChildIterator.NativeMethodInfoPtr_MoveNext_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// Unboxing assumes a non-zero result, which holds once no exception was raised.
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 
 		static XPathDocumentElementChildIterator()
@@ -134,7 +133,7 @@ namespace MS.Internal.Xml.Cache
 			{
 				// The field offset is queried on every access instead of being cached.
 				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XPathDocumentElementChildIterator.NativeFieldInfoPtr_localName));
-				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)intPtr);
+				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)intPtr);
 			}
 			set
 			{
@@ -150,7 +149,7 @@ namespace MS.Internal.Xml.Cache
 			get
 			{
 				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XPathDocumentElementChildIterator.NativeFieldInfoPtr_namespaceUri));
-				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)intPtr);
+				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)intPtr);
 			}
 			set
 			{

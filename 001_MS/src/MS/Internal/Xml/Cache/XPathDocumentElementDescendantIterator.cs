@@ -36,9 +36,8 @@ namespace MS.Internal.Xml.Cache
 			IntPtr intPtr = default(IntPtr);
 			// The method is looked up on the object's runtime class so that a native override is
 			// the one that runs.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), XPathDocumentElementDescendantIterator.NativeMethodInfoPtr_Clone_Public_Virtual_XPathNodeIterator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), XPathDocumentElementDescendantIterator.NativeMethodInfoPtr_Clone_Public_Virtual_XPathNodeIterator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			IntPtr intPtr3 = intPtr2;
 			XPathNodeIterator result;
 			// A zero native result becomes null. Otherwise the result is wrapped as the base
 			// XPathNodeIterator, not as this class.
@@ -48,7 +47,7 @@ namespace MS.Internal.Xml.Cache
 			}
 			else
 			{
-				result = new XPathNodeIterator(intPtr3);
+				result = new XPathNodeIterator(intPtr2);
 			}
 			return result;
 		}
@@ -59,11 +58,11 @@ namespace MS.Internal.Xml.Cache
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), XPathDocumentElementDescendantIterator.NativeMethodInfoPtr_MoveNext_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), XPathDocumentElementDescendantIterator.NativeMethodInfoPtr_MoveNext_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// runtime_invoke returns the bool boxed, so it has to be unboxed before it can be
 			// read.
-			return *(bool*)((IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2));
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 
 		static XPathDocumentElementDescendantIterator()

@@ -48,7 +48,6 @@ namespace MS.Internal.Xml.Cache
 			// of this class's method.
 			IntPtr invokeResult = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), XPathDocumentKindChildIterator.NativeMethodInfoPtr_Clone_Public_Virtual_XPathNodeIterator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			IntPtr value = invokeResult;
 			Il2CppSystem.Xml.XPath.XPathNodeIterator result;
 			// A zero native result is returned as null.
 			if (invokeResult == IntPtr.Zero)
@@ -57,7 +56,7 @@ namespace MS.Internal.Xml.Cache
 			}
 			else
 			{
-				result = new Il2CppSystem.Xml.XPath.XPathNodeIterator(value);
+				result = new Il2CppSystem.Xml.XPath.XPathNodeIterator(invokeResult);
 			}
 			return result;
 		}
@@ -72,7 +71,7 @@ namespace MS.Internal.Xml.Cache
 			// result is unboxed.
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), XPathDocumentKindChildIterator.NativeMethodInfoPtr_MoveNext_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 
 		static XPathDocumentKindChildIterator()
@@ -111,11 +110,11 @@ namespace MS.Internal.Xml.Cache
 			{
 				IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XPathDocumentKindChildIterator.NativeFieldInfoPtr_typ));
 				// The value is copied out directly, with no string or object conversion involved.
-				return *(Il2CppSystem.Xml.XPath.XPathNodeType*)(void*)ptr;
+				return *(Il2CppSystem.Xml.XPath.XPathNodeType*)ptr;
 			}
 			set
 			{
-				*(Il2CppSystem.Xml.XPath.XPathNodeType*)(void*)((IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XPathDocumentKindChildIterator.NativeFieldInfoPtr_typ))) = value;
+				*(Il2CppSystem.Xml.XPath.XPathNodeType*)((IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XPathDocumentKindChildIterator.NativeFieldInfoPtr_typ))) = value;
 			}
 		}
 	}
