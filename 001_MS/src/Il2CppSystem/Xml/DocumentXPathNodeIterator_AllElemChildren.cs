@@ -65,12 +65,11 @@ public class DocumentXPathNodeIterator_AllElemChildren : DocumentXPathNodeIterat
         void** ptr = null;
         // The method is resolved on the object's actual native class, so a native override runs
         // instead of this class's version.
-        IntPtr ptr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Clone_Public_Virtual_XPathNodeIterator_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+        IntPtr ptr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Clone_Public_Virtual_XPathNodeIterator_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
-        IntPtr intPtr2 = ptr2;
         // A zero pointer becomes null. The result is wrapped as the base XPathNodeIterator proxy,
         // so a plain C# cast to this class will not succeed.
-        return (ptr2 != IntPtr.Zero) ? new Il2CppSystem.Xml.XPath.XPathNodeIterator(intPtr2) : null;
+        return (ptr2 != IntPtr.Zero) ? new Il2CppSystem.Xml.XPath.XPathNodeIterator(ptr2) : null;
     }
 
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -84,7 +83,7 @@ public class DocumentXPathNodeIterator_AllElemChildren : DocumentXPathNodeIterat
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
         // Native value-type results come back boxed, so the bool is read through the unboxed
         // pointer.
-        return *(bool*)(IntPtr)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ptr2);
+        return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ptr2);
     }
 
     static DocumentXPathNodeIterator_AllElemChildren()

@@ -66,12 +66,11 @@ public sealed class DocumentXPathNodeIterator_AllElemChildren_AndSelf : Document
         void** ptr = null;
         // Unlike the base class, this invokes the stored pointer directly with no virtual lookup,
         // so this class's native Clone always runs.
-        IntPtr ptr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clone_Public_Virtual_XPathNodeIterator_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+        IntPtr ptr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clone_Public_Virtual_XPathNodeIterator_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
-        IntPtr intPtr2 = ptr2;
         // A zero pointer becomes null. The wrapper is the base XPathNodeIterator proxy, not this
         // sealed class.
-        return (ptr2 != IntPtr.Zero) ? new Il2CppSystem.Xml.XPath.XPathNodeIterator(intPtr2) : null;
+        return (ptr2 != IntPtr.Zero) ? new Il2CppSystem.Xml.XPath.XPathNodeIterator(ptr2) : null;
     }
 
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -85,7 +84,7 @@ public sealed class DocumentXPathNodeIterator_AllElemChildren_AndSelf : Document
         IntPtr ptr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Public_Virtual_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
         // The native bool arrives boxed and is read through the unboxed pointer.
-        return *(bool*)(IntPtr)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ptr2);
+        return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ptr2);
     }
 
     static DocumentXPathNodeIterator_AllElemChildren_AndSelf()

@@ -26,7 +26,7 @@ namespace Il2CppSystem.Xml {
                 // The receiver uses the NotNull conversion because a constructor needs a live
                 // native instance. The return value is unused because the native constructor
                 // returns void.
-                global::System.IntPtr ___ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DocumentXPathNodeIterator_ElemChildren_AndSelf_NoLocalName.NativeMethodInfoPtr__ctor_Internal_Void_DocumentXPathNavigator_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(nint) ___ParamsPtr, ref __exception);
+                global::System.IntPtr ___ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DocumentXPathNodeIterator_ElemChildren_AndSelf_NoLocalName.NativeMethodInfoPtr__ctor_Internal_Void_DocumentXPathNavigator_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___ParamsPtr, ref __exception);
                 // Rethrows a native exception as a managed one, so the managed constructor throws
                 // and no caller receives a wrapper whose native constructor failed.
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
@@ -44,7 +44,7 @@ namespace Il2CppSystem.Xml {
                 global::System.IntPtr* VirtualInvokeData = stackalloc global::System.IntPtr[1];
                 VirtualInvokeData[0] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(other);
                 global::System.IntPtr ___ParamsPtr = new global::System.IntPtr(VirtualInvokeData);
-                global::System.IntPtr ___ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DocumentXPathNodeIterator_ElemChildren_AndSelf_NoLocalName.NativeMethodInfoPtr__ctor_Internal_Void_DocumentXPathNodeIterator_ElemChildren_AndSelf_NoLocalName_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(nint) ___ParamsPtr, ref __exception);
+                global::System.IntPtr ___ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DocumentXPathNodeIterator_ElemChildren_AndSelf_NoLocalName.NativeMethodInfoPtr__ctor_Internal_Void_DocumentXPathNodeIterator_ElemChildren_AndSelf_NoLocalName_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___ParamsPtr, ref __exception);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
             }
         }
@@ -60,7 +60,6 @@ namespace Il2CppSystem.Xml {
             void** __args = null;
             global::System.IntPtr __ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DocumentXPathNodeIterator_ElemChildren_AndSelf_NoLocalName.NativeMethodInfoPtr_Clone_Public_Virtual_XPathNodeIterator_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref __exception);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
-            global::System.IntPtr __result0 = __ret;
             global::Il2CppSystem.Xml.XPath.XPathNodeIterator __result1;
             // A zero pointer is a native null and maps to C# null instead of to a wrapper around
             // zero.
@@ -71,7 +70,7 @@ namespace Il2CppSystem.Xml {
                 // The wrapper is typed as the base XPathNodeIterator, so a managed type test
                 // against this class fails on the clone even when the native object is of this
                 // class.
-                __result1 = new global::Il2CppSystem.Xml.XPath.XPathNodeIterator(__result0);
+                __result1 = new global::Il2CppSystem.Xml.XPath.XPathNodeIterator(__ret);
             }
             return __result1;
         }
@@ -87,7 +86,7 @@ namespace Il2CppSystem.Xml {
             // il2cpp_runtime_invoke returns value-type results boxed, so the bool is read from the
             // unboxed payload. This read must follow the exception check, because a failed call
             // leaves no result to unbox.
-            return *(bool*)(nint) global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(__ret);
+            return *(bool*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(__ret);
         }
         
         /// <summary>
@@ -149,7 +148,7 @@ namespace Il2CppSystem.Xml {
                 VirtualInvokeData[1] = global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(localNameAtom);
                 VirtualInvokeData[2] = global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(nsAtom);
                 global::System.IntPtr ___ParamsPtr = new global::System.IntPtr(VirtualInvokeData);
-                global::System.IntPtr ___ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DocumentXPathNodeIterator_ElemChildren_AndSelf.NativeMethodInfoPtr__ctor_Internal_Void_DocumentXPathNavigator_String_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(nint) ___ParamsPtr, ref __exception);
+                global::System.IntPtr ___ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DocumentXPathNodeIterator_ElemChildren_AndSelf.NativeMethodInfoPtr__ctor_Internal_Void_DocumentXPathNavigator_String_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___ParamsPtr, ref __exception);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
             }
         }
@@ -161,7 +160,7 @@ namespace Il2CppSystem.Xml {
                 global::System.IntPtr* VirtualInvokeData = stackalloc global::System.IntPtr[1];
                 VirtualInvokeData[0] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(other);
                 global::System.IntPtr ___ParamsPtr = new global::System.IntPtr(VirtualInvokeData);
-                global::System.IntPtr ___ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DocumentXPathNodeIterator_ElemChildren_AndSelf.NativeMethodInfoPtr__ctor_Internal_Void_DocumentXPathNodeIterator_ElemChildren_AndSelf_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(nint) ___ParamsPtr, ref __exception);
+                global::System.IntPtr ___ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DocumentXPathNodeIterator_ElemChildren_AndSelf.NativeMethodInfoPtr__ctor_Internal_Void_DocumentXPathNodeIterator_ElemChildren_AndSelf_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___ParamsPtr, ref __exception);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
             }
         }
@@ -174,7 +173,6 @@ namespace Il2CppSystem.Xml {
             void** __args = null;
             global::System.IntPtr __ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DocumentXPathNodeIterator_ElemChildren_AndSelf.NativeMethodInfoPtr_Clone_Public_Virtual_XPathNodeIterator_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref __exception);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
-            global::System.IntPtr __result0 = __ret;
             global::Il2CppSystem.Xml.XPath.XPathNodeIterator __result1;
             if (__ret == global::System.IntPtr.Zero) {
                 __result1 = null;
@@ -182,7 +180,7 @@ namespace Il2CppSystem.Xml {
             else {
                 // Same base-typed wrapping as the other Clone, so a type test against this class
                 // fails on the result.
-                __result1 = new global::Il2CppSystem.Xml.XPath.XPathNodeIterator(__result0);
+                __result1 = new global::Il2CppSystem.Xml.XPath.XPathNodeIterator(__ret);
             }
             return __result1;
         }
@@ -197,7 +195,7 @@ namespace Il2CppSystem.Xml {
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
             // The bool comes back boxed and is read from the unboxed payload, only after the
             // exception check.
-            return *(bool*)(nint) global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(__ret);
+            return *(bool*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(__ret);
         }
         
         /// <summary>
