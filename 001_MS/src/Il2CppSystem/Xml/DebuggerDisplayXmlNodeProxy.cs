@@ -64,10 +64,9 @@ public sealed class DebuggerDisplayXmlNodeProxy : Il2CppSystem.ValueType
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint zero = 0;
-		nint nativeMethodInfoPtr_ToString_Public_Virtual_String_ = NativeMethodInfoPtr_ToString_Public_Virtual_String_0;
 		nint obj2 = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
 		void** obj = null;
-		nint result = IL2CPP.il2cpp_runtime_invoke(nativeMethodInfoPtr_ToString_Public_Virtual_String_, obj2, obj, ref zero);
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToString_Public_Virtual_String_0, obj2, obj, ref zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 		return IL2CPP.Il2CppStringToManaged(result);
 	}

@@ -38,9 +38,8 @@ namespace Il2CppSystem.Xml
             void** __args = null;
             // The abstract interface method is resolved against the object's runtime class first,
             // so the call reaches the implementing type's override.
-            IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetNode_Public_Abstract_Virtual_New_XmlNode_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, ref arg1);
+            IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetNode_Public_Abstract_Virtual_New_XmlNode_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref arg1);
             Il2CppException.RaiseExceptionIfNecessary(arg1);
-            IntPtr intPtr = returnValue;
             Il2CppSystem.Xml.XmlNode le;
             // An implementation returning no node gives null here, not a wrapper over zero.
             if (returnValue == IntPtr.Zero)
@@ -49,7 +48,7 @@ namespace Il2CppSystem.Xml
             }
             else
             {
-                le = new Il2CppSystem.Xml.XmlNode(intPtr);
+                le = new Il2CppSystem.Xml.XmlNode(returnValue);
             }
             return le;
         }

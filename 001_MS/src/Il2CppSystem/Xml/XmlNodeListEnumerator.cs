@@ -27,7 +27,7 @@ namespace Il2CppSystem.Xml
             {
                 // The stored reference is read straight from the native field. Each read builds a
                 // fresh wrapper, so two reads are never the same managed object.
-                IntPtr num = *(IntPtr*) (void *) (((IntPtr) (void *) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) +  (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_list));
+                IntPtr num = *(IntPtr*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +  (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_list));
                 bool flag = num == IntPtr.Zero;
                 Il2CppSystem.Xml.XPath.XPathNodeList le;
                 // A zero pointer means the field holds no list, and it comes back as null rather
@@ -48,7 +48,7 @@ namespace Il2CppSystem.Xml
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // A reference field is written through the GC write barrier so the native
                 // collector sees the new reference. A plain pointer store would skip that.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, ((IntPtr) (void *) intPtr) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_list), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_list), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -56,15 +56,15 @@ namespace Il2CppSystem.Xml
         {
             get
             {
-                IntPtr intPtr = ((IntPtr) (void *) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_index);
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_index);
                 // Value-type fields such as this int are read and written in place, with no
                 // barrier and no wrapper.
-                return *(int*) (void *) intPtr;
+                return *(int*) intPtr;
             }
             
             set
             {
-                *(int*)((IntPtr) (void *) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_index)) = value;
+                *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_index)) = value;
             }
         }
         
@@ -72,14 +72,14 @@ namespace Il2CppSystem.Xml
         {
             get
             {
-                IntPtr intPtr = ((IntPtr) (void *) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_valid);
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_valid);
                 // The field is read as a single-byte bool at its native offset.
-                return *(bool*) (void *) intPtr;
+                return *(bool*) intPtr;
             }
             
             set
             {
-                *(bool*)((IntPtr) (void *) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_valid)) = value;
+                *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_valid)) = value;
             }
         }
         private static readonly IntPtr NativeFieldInfoPtr_list;
@@ -139,7 +139,7 @@ namespace Il2CppSystem.Xml
             IntPtr arg1 = default(IntPtr);
             // Reset takes no arguments, so a null argument array is passed.
             void** __args = null;
-            IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, ref arg1);
+            IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref arg1);
             Il2CppException.RaiseExceptionIfNecessary(arg1);
         }
 
@@ -151,10 +151,10 @@ namespace Il2CppSystem.Xml
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr arg1 = default(IntPtr);
             void** __args = null;
-            IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Public_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, ref arg1);
+            IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Public_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref arg1);
             Il2CppException.RaiseExceptionIfNecessary(arg1);
             // The native call returns the bool boxed, so it is unboxed and read as a byte.
-            return *(bool*) (void *) IL2CPP.il2cpp_object_unbox(returnValue);
+            return *(bool*) IL2CPP.il2cpp_object_unbox(returnValue);
         }
 
         // System.Object System.Xml.XmlNodeListEnumerator::get_Current()
@@ -166,9 +166,8 @@ namespace Il2CppSystem.Xml
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr arg1 = default(IntPtr);
                 void** __args = null;
-                IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Current_Public_Virtual_Final_New_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, ref arg1);
+                IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Current_Public_Virtual_Final_New_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref arg1);
                 Il2CppException.RaiseExceptionIfNecessary(arg1);
-                IntPtr intPtr = returnValue;
                 Il2CppSystem.Object le;
                 // Current is typed only as the base object wrapper. Callers must convert it to the
                 // node type they expect. A zero result comes back as null.
@@ -178,7 +177,7 @@ namespace Il2CppSystem.Xml
                 }
                 else
                 {
-                    le = new Il2CppSystem.Object(intPtr);
+                    le = new Il2CppSystem.Object(returnValue);
                 }
                 return le;
             }

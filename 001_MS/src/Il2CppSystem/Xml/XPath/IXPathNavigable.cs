@@ -39,9 +39,8 @@ namespace Il2CppSystem.Xml.XPath
             // CreateNavigator is abstract, so the concrete method is found from the object's
             // runtime class before it is invoked. Invoking the interface slot directly would not
             // reach an implementation.
-            IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CreateNavigator_Public_Abstract_Virtual_New_XPathNavigator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, ref arg1);
+            IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CreateNavigator_Public_Abstract_Virtual_New_XPathNavigator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref arg1);
             Il2CppException.RaiseExceptionIfNecessary(arg1);
-            IntPtr intPtr = returnValue;
             Il2CppSystem.Xml.XPath.XPathNavigator le;
             // A zero result maps to null. Otherwise every call returns a new navigator wrapper.
             if (returnValue == IntPtr.Zero)
@@ -50,7 +49,7 @@ namespace Il2CppSystem.Xml.XPath
             }
             else
             {
-                le = new Il2CppSystem.Xml.XPath.XPathNavigator(intPtr);
+                le = new Il2CppSystem.Xml.XPath.XPathNavigator(returnValue);
             }
             return le;
         }
