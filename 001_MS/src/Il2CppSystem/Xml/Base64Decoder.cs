@@ -54,7 +54,7 @@ public class Base64Decoder : IncrementalReadDecoder
 		{
 			// Field offsets are looked up at run time from the field handle, so the native layout
 			// is never hard-coded here. Throws if this wrapper has no native object.
-			nint value = *(nint*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_buffer));
+			nint value = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_buffer));
 			// A zero pointer becomes null. Otherwise the managed wrapper comes from the object
 			// pool, so the same native array maps to a pooled wrapper.
 			return (value != 0) ? Il2CppObjectPool.Get<Il2CppStructArray<byte>>(value) : null;
@@ -64,7 +64,7 @@ public class Base64Decoder : IncrementalReadDecoder
 			// Reference fields are written through the garbage collector's write barrier, not with
 			// a plain store, so the collector keeps track of the new array. A null value stores a
 			// zero pointer.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_buffer)), value?.Pointer ?? IntPtr.Zero);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_buffer)), value?.Pointer ?? IntPtr.Zero);
 		}
 	}
 
@@ -74,11 +74,11 @@ public class Base64Decoder : IncrementalReadDecoder
 		{
 			// The int fields read and write native memory directly with no barrier, since they
 			// hold no references.
-			return *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_startIndex));
+			return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_startIndex));
 		}
 		set
 		{
-			*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_startIndex)) = value;
+			*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_startIndex)) = value;
 		}
 	}
 
@@ -86,11 +86,11 @@ public class Base64Decoder : IncrementalReadDecoder
 	{
 		get
 		{
-			return *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_curIndex));
+			return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_curIndex));
 		}
 		set
 		{
-			*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_curIndex)) = value;
+			*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_curIndex)) = value;
 		}
 	}
 
@@ -98,11 +98,11 @@ public class Base64Decoder : IncrementalReadDecoder
 	{
 		get
 		{
-			return *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_endIndex));
+			return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_endIndex));
 		}
 		set
 		{
-			*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_endIndex)) = value;
+			*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_endIndex)) = value;
 		}
 	}
 
@@ -110,11 +110,11 @@ public class Base64Decoder : IncrementalReadDecoder
 	{
 		get
 		{
-			return *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bits));
+			return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bits));
 		}
 		set
 		{
-			*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bits)) = value;
+			*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bits)) = value;
 		}
 	}
 
@@ -122,11 +122,11 @@ public class Base64Decoder : IncrementalReadDecoder
 	{
 		get
 		{
-			return *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bitsFilled));
+			return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bitsFilled));
 		}
 		set
 		{
-			*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bitsFilled)) = value;
+			*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bitsFilled)) = value;
 		}
 	}
 
@@ -145,7 +145,7 @@ public class Base64Decoder : IncrementalReadDecoder
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The result comes back boxed. The int is read through the unboxed pointer, so it must
 			// not be treated as an object reference.
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(num);
+			return *(int*)IL2CPP.il2cpp_object_unbox(num);
 		}
 	}
 
@@ -159,7 +159,7 @@ public class Base64Decoder : IncrementalReadDecoder
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The runtime returns the result as a boxed value. Any nonzero byte counts as true, so
 			// only the first byte of the unboxed value is read.
-			return *(byte*)(void*)IL2CPP.il2cpp_object_unbox(num) != 0;
+			return *(byte*)IL2CPP.il2cpp_object_unbox(num) != 0;
 		}
 	}
 

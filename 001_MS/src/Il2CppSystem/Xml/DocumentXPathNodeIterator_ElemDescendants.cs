@@ -46,11 +46,11 @@ namespace Il2CppSystem.Xml
                 // level and position are plain ints inside the native object. They are read and
                 // written in place without a barrier, since they hold no references. Writing them
                 // bypasses any bookkeeping the native methods would do.
-                return *(int*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(DocumentXPathNodeIterator_ElemDescendants.NativeFieldInfoPtr_level));
+                return *(int*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(DocumentXPathNodeIterator_ElemDescendants.NativeFieldInfoPtr_level));
             }
             set
             {
-                *(int*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(DocumentXPathNodeIterator_ElemDescendants.NativeFieldInfoPtr_level)) = value;
+                *(int*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(DocumentXPathNodeIterator_ElemDescendants.NativeFieldInfoPtr_level)) = value;
             }
         }
 
@@ -59,11 +59,11 @@ namespace Il2CppSystem.Xml
         {
             get
             {
-                return *(int*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(DocumentXPathNodeIterator_ElemDescendants.NativeFieldInfoPtr_position));
+                return *(int*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(DocumentXPathNodeIterator_ElemDescendants.NativeFieldInfoPtr_position));
             }
             set
             {
-                *(int*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(DocumentXPathNodeIterator_ElemDescendants.NativeFieldInfoPtr_position)) = value;
+                *(int*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(DocumentXPathNodeIterator_ElemDescendants.NativeFieldInfoPtr_position)) = value;
             }
         }
 
@@ -160,7 +160,7 @@ namespace Il2CppSystem.Xml
                 IntPtr ptr = IntPtr.Zero;
                 // Dispatches virtually so that subclass overrides of Current are honoured. A zero
                 // result is returned as null.
-                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), DocumentXPathNodeIterator_ElemDescendants.NativeMethodInfoPtr_get_Current_Public_Virtual_XPathNavigator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref ptr);
+                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), DocumentXPathNodeIterator_ElemDescendants.NativeMethodInfoPtr_get_Current_Public_Virtual_XPathNavigator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
                 return obj == IntPtr.Zero ? (Il2CppSystem.Xml.XPath.XPathNavigator) null : new Il2CppSystem.Xml.XPath.XPathNavigator(obj);
             }
@@ -175,7 +175,7 @@ namespace Il2CppSystem.Xml
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
                 IntPtr ptr = IntPtr.Zero;
                 // The position comes back as a boxed int and is unboxed in place.
-                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), DocumentXPathNodeIterator_ElemDescendants.NativeMethodInfoPtr_get_CurrentPosition_Public_Virtual_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref ptr);
+                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), DocumentXPathNodeIterator_ElemDescendants.NativeMethodInfoPtr_get_CurrentPosition_Public_Virtual_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
                 return *(int*) IL2CPP.il2cpp_object_unbox(obj);
             }
@@ -193,7 +193,7 @@ namespace Il2CppSystem.Xml
             // MoveNext also dispatches through the vtable, so a subclass's traversal and Match
             // decide which nodes are produced. The boxed bool is false once the descendants are
             // exhausted.
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), DocumentXPathNodeIterator_ElemDescendants.NativeMethodInfoPtr_MoveNext_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref ptr);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), DocumentXPathNodeIterator_ElemDescendants.NativeMethodInfoPtr_MoveNext_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             return *(bool*) IL2CPP.il2cpp_object_unbox(obj);
         }

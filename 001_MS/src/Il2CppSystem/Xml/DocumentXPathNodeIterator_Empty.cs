@@ -120,7 +120,7 @@ namespace Il2CppSystem.Xml
             IntPtr ptr = IntPtr.Zero;
             // Invoked directly rather than through the vtable, because the class is sealed and no
             // override can exist.
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(DocumentXPathNodeIterator_Empty.NativeMethodInfoPtr_Clone_Public_Virtual_XPathNodeIterator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref ptr);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(DocumentXPathNodeIterator_Empty.NativeMethodInfoPtr_Clone_Public_Virtual_XPathNodeIterator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             // The result is wrapped as the base iterator type, not as this class. Callers that
             // need the concrete type must cast on the native side.
@@ -135,7 +135,7 @@ namespace Il2CppSystem.Xml
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
                 IntPtr ptr = IntPtr.Zero;
-                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(DocumentXPathNodeIterator_Empty.NativeMethodInfoPtr_get_Current_Public_Virtual_XPathNavigator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref ptr);
+                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(DocumentXPathNodeIterator_Empty.NativeMethodInfoPtr_get_Current_Public_Virtual_XPathNavigator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
                 return obj == IntPtr.Zero ? (Il2CppSystem.Xml.XPath.XPathNavigator) null : new Il2CppSystem.Xml.XPath.XPathNavigator(obj);
             }
@@ -149,7 +149,7 @@ namespace Il2CppSystem.Xml
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
                 IntPtr ptr = IntPtr.Zero;
-                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(DocumentXPathNodeIterator_Empty.NativeMethodInfoPtr_get_CurrentPosition_Public_Virtual_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref ptr);
+                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(DocumentXPathNodeIterator_Empty.NativeMethodInfoPtr_get_CurrentPosition_Public_Virtual_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
                 // Value-type results come back boxed, so the int is read from the unboxed payload.
                 // This assumes a non-null box, which the runtime returns for value types.
@@ -165,7 +165,7 @@ namespace Il2CppSystem.Xml
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
                 IntPtr ptr = IntPtr.Zero;
-                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(DocumentXPathNodeIterator_Empty.NativeMethodInfoPtr_get_Count_Public_Virtual_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref ptr);
+                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(DocumentXPathNodeIterator_Empty.NativeMethodInfoPtr_get_Count_Public_Virtual_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
                 return *(int*) IL2CPP.il2cpp_object_unbox(obj);
             }
@@ -177,7 +177,7 @@ namespace Il2CppSystem.Xml
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
             IntPtr ptr = IntPtr.Zero;
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(DocumentXPathNodeIterator_Empty.NativeMethodInfoPtr_MoveNext_Public_Virtual_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref ptr);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(DocumentXPathNodeIterator_Empty.NativeMethodInfoPtr_MoveNext_Public_Virtual_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             // The boxed bool is unboxed the same way. For this iterator the native side is
             // expected to report no items.
