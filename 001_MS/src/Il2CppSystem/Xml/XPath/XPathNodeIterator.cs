@@ -67,7 +67,7 @@ public partial class XPathNodeIterator : Object
 			Il2CppException.RaiseExceptionIfNecessary(val);
 			// The invoke result is a boxed int; unboxing yields a pointer to its payload, which is
 			// read directly.
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
+			return *(int*)IL2CPP.il2cpp_object_unbox(ptr);
 		}
 	}
 
@@ -81,7 +81,7 @@ public partial class XPathNodeIterator : Object
 			nint* param = null;
 			nint ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_get_Count_Public_Virtual_New_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)param, ref val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
+			return *(int*)IL2CPP.il2cpp_object_unbox(ptr);
 		}
 	}
 
@@ -91,11 +91,11 @@ public partial class XPathNodeIterator : Object
 		{
 			// Direct field access with no runtime call, so no native getter or exception check
 			// runs; writes skip any logic the native Count getter might apply.
-			return *(int*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_count));
+			return *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_count));
 		}
 		set
 		{
-			*(int*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_count)) = value;
+			*(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_count)) = value;
 		}
 	}
 
@@ -144,7 +144,7 @@ public partial class XPathNodeIterator : Object
 		Il2CppException.RaiseExceptionIfNecessary(val);
 		// The boxed bool is unboxed and read in place; a failed call has already thrown above, so
 		// ptr is only unboxed after success.
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(ptr);
 	}
 
 	[CallerCount(0)]

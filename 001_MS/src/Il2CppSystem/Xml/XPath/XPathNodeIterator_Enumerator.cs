@@ -53,9 +53,9 @@ public partial class XPathNodeIterator : Object
 		{
 			get
 			{
-				nint fieldOffset = (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_original);
+				nint fieldOffset = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_original);
 				// The field holds a raw object reference; zero means null and yields no wrapper.
-				nint val = *(nint*)(void*)fieldOffset;
+				nint val = *(nint*)fieldOffset;
 				if (val != 0)
 				{
 					return new XPathNodeIterator(val);
@@ -67,7 +67,7 @@ public partial class XPathNodeIterator : Object
 				nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 				// Reference fields are written through the GC write barrier instead of a plain
 				// store so the native collector tracks the new reference.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_original)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_original)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
 			}
 		}
 
@@ -75,8 +75,8 @@ public partial class XPathNodeIterator : Object
 		{
 			get
 			{
-				nint fieldOffset = (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_current);
-				nint val = *(nint*)(void*)fieldOffset;
+				nint fieldOffset = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_current);
+				nint val = *(nint*)fieldOffset;
 				if (val != 0)
 				{
 					return new XPathNodeIterator(val);
@@ -86,7 +86,7 @@ public partial class XPathNodeIterator : Object
 			set
 			{
 				nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_current)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_current)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
 			}
 		}
 
@@ -95,11 +95,11 @@ public partial class XPathNodeIterator : Object
 			get
 			{
 				// The bool is stored as one byte; any nonzero byte reads as true.
-				return *(byte*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_iterationStarted)) != 0;
+				return *(byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_iterationStarted)) != 0;
 			}
 			set
 			{
-				*(sbyte*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_iterationStarted)) = (sbyte)(value ? 1 : 0);
+				*(sbyte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_iterationStarted)) = (sbyte)(value ? 1 : 0);
 			}
 		}
 
@@ -125,7 +125,7 @@ public partial class XPathNodeIterator : Object
 			nint* param = null;
 			nint ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_MoveNext_Public_Virtual_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)param, ref val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(ptr);
 		}
 
 		[CallerCount(0)]

@@ -40,13 +40,13 @@ namespace MS.Internal.Xml.XPath
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default;
-                void** param = (void**)null;
+                void** param = null;
                 // The handle is resolved against the object's runtime type, so a native subclass's
                 // override runs instead of the abstract base method.
-                IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ResetableIterator.NativeMethodInfoPtr_get_CurrentPosition_Public_Abstract_Virtual_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exc);
+                IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ResetableIterator.NativeMethodInfoPtr_get_CurrentPosition_Public_Abstract_Virtual_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The runtime returns the int boxed, so it is unboxed and read as a 32-bit value.
-                return *(int*) (void*) IL2CPP.il2cpp_object_unbox(returnValue);
+                return *(int*) IL2CPP.il2cpp_object_unbox(returnValue);
             }
         }
 
@@ -54,8 +54,8 @@ namespace MS.Internal.Xml.XPath
         public unsafe ResetableIterator() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ResetableIterator>.NativeClassPtr))
         {
             IntPtr exc = default;
-            void** param = (void**)null;
-                IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(ResetableIterator.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exc);
+            void** param = null;
+                IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(ResetableIterator.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -66,10 +66,10 @@ namespace MS.Internal.Xml.XPath
             // not needed.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default;
-            void** param = (void**)null;
+            void** param = null;
                 // Resolved per instance, like CurrentPosition, because the native method is
                 // abstract.
-                IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ResetableIterator.NativeMethodInfoPtr_Reset_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exc);
+                IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ResetableIterator.NativeMethodInfoPtr_Reset_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -79,9 +79,9 @@ namespace MS.Internal.Xml.XPath
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default;
-            void** param = (void**)null;
+            void** param = null;
                 // Invoked directly, without virtual lookup, since this method is not virtual.
-                IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(ResetableIterator.NativeMethodInfoPtr_ResetCount_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exc);
+                IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(ResetableIterator.NativeMethodInfoPtr_ResetCount_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -90,8 +90,8 @@ namespace MS.Internal.Xml.XPath
         {
             IntPtr exc = default;
             void** param = stackalloc void*[1];
-            *(void**)param = (void*) IL2CPP.Il2CppObjectBaseToPtr(other);
-                IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(ResetableIterator.NativeMethodInfoPtr__ctor_Protected_Void_ResetableIterator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exc);
+            *param = (void*) IL2CPP.Il2CppObjectBaseToPtr(other);
+                IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(ResetableIterator.NativeMethodInfoPtr__ctor_Protected_Void_ResetableIterator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 

@@ -24,7 +24,7 @@ namespace MS.Internal.Xml.XPath
 			IntPtr exception = default(IntPtr);
 			void** args = stackalloc void*[1];
 			*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(input);
-			IL2CPP.il2cpp_runtime_invoke(ReversePositionQuery.NativeMethodInfoPtr__ctor_Public_Void_Query_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(ReversePositionQuery.NativeMethodInfoPtr__ctor_Public_Void_Query_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
 			// Turns any exception raised by the native constructor into a managed exception, so a
 			// half-built object is never returned silently.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -37,7 +37,7 @@ namespace MS.Internal.Xml.XPath
 			IntPtr exception = default(IntPtr);
 			void** args = stackalloc void*[1];
 			*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(other);
-			IL2CPP.il2cpp_runtime_invoke(ReversePositionQuery.NativeMethodInfoPtr__ctor_Private_Void_ReversePositionQuery_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(ReversePositionQuery.NativeMethodInfoPtr__ctor_Private_Void_ReversePositionQuery_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -47,7 +47,7 @@ namespace MS.Internal.Xml.XPath
 		{
 			IntPtr exception = default(IntPtr);
 			void** args = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ReversePositionQuery.NativeMethodInfoPtr_Clone_Public_Virtual_XPathNodeIterator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ReversePositionQuery.NativeMethodInfoPtr_Clone_Public_Virtual_XPathNodeIterator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// A native null result maps to a managed null; otherwise the pointer is wrapped as the
 			// base XPathNodeIterator type, not as ReversePositionQuery, so callers needing the
@@ -63,11 +63,11 @@ namespace MS.Internal.Xml.XPath
 			{
 				IntPtr exception = default(IntPtr);
 				void** args = null;
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(ReversePositionQuery.NativeMethodInfoPtr_get_CurrentPosition_Public_Virtual_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(ReversePositionQuery.NativeMethodInfoPtr_get_CurrentPosition_Public_Virtual_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// The native call returns a boxed Int32; unboxing yields a pointer to the raw
 				// value, read here as int.
-				return *(int*)((void*)IL2CPP.il2cpp_object_unbox(result));
+				return *(int*)IL2CPP.il2cpp_object_unbox(result);
 			}
 		}
 
@@ -78,11 +78,11 @@ namespace MS.Internal.Xml.XPath
 			{
 				IntPtr exception = default(IntPtr);
 				void** args = null;
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(ReversePositionQuery.NativeMethodInfoPtr_get_Properties_Public_Virtual_QueryProps_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(ReversePositionQuery.NativeMethodInfoPtr_get_Properties_Public_Virtual_QueryProps_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// QueryProps comes back boxed, so the unboxed storage is read directly as the enum
 				// value.
-				return *(QueryProps*)((void*)IL2CPP.il2cpp_object_unbox(result));
+				return *(QueryProps*)IL2CPP.il2cpp_object_unbox(result);
 			}
 		}
 
