@@ -32,7 +32,7 @@ namespace MS.Internal.Xml.XPath
             IntPtr exception = IntPtr.Zero;
             // The native object from il2cpp_object_new is only allocated; this call runs its
             // constructor body, so both steps are needed before the wrapper is usable.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
             // A native exception comes back through the ref argument and is raised here as a
             // managed exception.
             Il2CppException.RaiseExceptionIfNecessary(exception);
