@@ -231,7 +231,7 @@ public sealed class ImmutableDictionaryCreator<TElement, TCollection> : Immutabl
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The runtime returns value-type results boxed, so the bool is read from the unboxed
 			// payload of the returned object, not from the pointer itself.
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 
 		/// <summary>

@@ -381,7 +381,7 @@ public class JsonPropertyInfoCommon<TClass, TDeclaredProperty, TRuntimeProperty,
 			// The bool comes back boxed, so it is unboxed and read through a bool pointer. A
 			// nonzero exc is raised before this line, so the unbox only runs after a successful
 			// call.
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 
 		/// <summary>

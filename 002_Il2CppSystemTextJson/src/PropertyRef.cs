@@ -30,13 +30,13 @@ public sealed class PropertyRef : ValueType
 		{
 			// The field's address is the object's native base address plus the offset the runtime
 			// reports for the Key field handle.
-			nint fieldPtr = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(PropertyRef.NativeFieldInfoPtr_Key));
-			return *(ulong*)(void*)fieldPtr;
+			nint fieldPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(PropertyRef.NativeFieldInfoPtr_Key));
+			return *(ulong*)fieldPtr;
 		}
 		[param: MarshalAs(UnmanagedType.U8)]
 		set
 		{
-			*(ulong*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(PropertyRef.NativeFieldInfoPtr_Key)) = value;
+			*(ulong*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(PropertyRef.NativeFieldInfoPtr_Key)) = value;
 		}
 	}
 
@@ -44,8 +44,8 @@ public sealed class PropertyRef : ValueType
 	{
 		get
 		{
-			nint fieldPtr = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(PropertyRef.NativeFieldInfoPtr_Info));
-			nint objectPtr = *(nint*)(void*)fieldPtr;
+			nint fieldPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(PropertyRef.NativeFieldInfoPtr_Info));
+			nint objectPtr = *(nint*)fieldPtr;
 			// A zero pointer becomes null; otherwise the object pool supplies a managed wrapper
 			// for the native object.
 			return ((objectPtr != 0) ? Il2CppObjectPool.Get<JsonPropertyInfo>(objectPtr) : null);
@@ -55,7 +55,7 @@ public sealed class PropertyRef : ValueType
 			nint il2CppObjectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			// The reference is stored through the garbage collector's write barrier, so the
 			// collector sees the new pointer held inside this object.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(il2CppObjectPtr, (nint)((byte*)(void*)il2CppObjectPtr + IL2CPP.il2cpp_field_get_offset(PropertyRef.NativeFieldInfoPtr_Info)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(il2CppObjectPtr, (nint)((byte*)il2CppObjectPtr + IL2CPP.il2cpp_field_get_offset(PropertyRef.NativeFieldInfoPtr_Info)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
 		}
 	}
 

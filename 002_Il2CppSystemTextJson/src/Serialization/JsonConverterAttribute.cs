@@ -76,7 +76,7 @@ public class JsonConverterAttribute : JsonAttribute
         {
             var ptr = (nint) ((byte*) Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ConverterType_k__BackingField));
             // Reads the raw object reference stored in the field, and zero maps to null.
-            var intPtr = *(nint*) (void*) ptr;
+            var intPtr = *(nint*) ptr;
             return (intPtr == 0) ? null : Il2CppObjectPool.Get<Type>(intPtr);
         }
         set

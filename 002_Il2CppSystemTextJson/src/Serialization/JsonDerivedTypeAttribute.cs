@@ -35,7 +35,7 @@ public class JsonDerivedTypeAttribute : JsonAttribute
         get
         {
             var ptr = (nint) ((byte*) Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__DerivedType_k__BackingField));
-            var intPtr = *(nint*) (void*) ptr;
+            var intPtr = *(nint*) ptr;
             return (intPtr == 0) ? null : Il2CppObjectPool.Get<Type>(intPtr);
         }
         set
@@ -55,7 +55,7 @@ public class JsonDerivedTypeAttribute : JsonAttribute
         {
             var ptr = (nint) ((byte*) Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__TypeDiscriminator_k__BackingField));
             // Zero means no discriminator is set and maps to null.
-            var intPtr = *(nint*) (void*) ptr;
+            var intPtr = *(nint*) ptr;
             return (intPtr == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr);
         }
         set

@@ -39,7 +39,7 @@ public sealed class JsonIgnoreAttribute : JsonAttribute
             var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Condition_Public_get_JsonIgnoreCondition_0, Il2CppObjectBaseToPtrNotNull(this), (void**) null, out il2cppException);
             Il2CppException.RaiseExceptionIfNecessary(il2cppException);
             // The invoke returns the enum boxed, so it is unboxed and read as JsonIgnoreCondition.
-            return *(JsonIgnoreCondition*) (void*) IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(JsonIgnoreCondition*) IL2CPP.il2cpp_object_unbox(intPtr);
         }
     }
 

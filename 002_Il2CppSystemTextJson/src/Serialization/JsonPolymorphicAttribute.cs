@@ -34,7 +34,7 @@ public sealed class JsonPolymorphicAttribute : JsonAttribute
         get
         {
             var ptr = (nint) ((byte*) Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__TypeDiscriminatorPropertyName_k__BackingField));
-            return IL2CPP.Il2CppStringToManaged(*(nint*) (void*) ptr);
+            return IL2CPP.Il2CppStringToManaged(*(nint*) ptr);
         }
         set
         {

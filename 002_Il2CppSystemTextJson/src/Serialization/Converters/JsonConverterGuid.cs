@@ -48,7 +48,7 @@ public sealed class JsonConverterGuid : JsonConverter<Il2CppSystem.Guid>
         // This check comes before unboxing, because a failed native call gives no result box that
         // can be read.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
-        return *(Il2CppSystem.Guid*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+        return *(Il2CppSystem.Guid*)IL2CPP.il2cpp_object_unbox(intPtr2);
     }
 
     [CallerCount(0)]

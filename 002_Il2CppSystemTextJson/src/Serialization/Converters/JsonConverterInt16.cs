@@ -37,7 +37,7 @@ public sealed class JsonConverterInt16 : JsonConverter<short>
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         // The result arrives as a boxed object. Unboxing gives a pointer to its data, and the
         // 16-bit value is read from there.
-        return *(short*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+        return *(short*)IL2CPP.il2cpp_object_unbox(intPtr2);
     }
 
     /// <summary>

@@ -45,7 +45,7 @@ public sealed class JsonConverterInt32 : JsonConverter<int>
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         // The unboxed data pointer is read as a 4-byte int. For example, a boxed 42 yields 42
         // here.
-        return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+        return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
     }
 
     [CallerCount(0)]
