@@ -113,14 +113,14 @@ public sealed class ReferenceEqualityComparer : Il2CppSystem.Object
     /// </summary>
     static ReferenceEqualityComparer()
     {
-        Il2CppInterop.Runtime.Il2CppClassPointerStore<ReferenceEqualityComparer>.NativeClassPtr = (IntPtr)Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("System.Text.Json.dll", "System.Collections.Generic", "ReferenceEqualityComparer");
+        Il2CppInterop.Runtime.Il2CppClassPointerStore<ReferenceEqualityComparer>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("System.Text.Json.dll", "System.Collections.Generic", "ReferenceEqualityComparer");
         Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReferenceEqualityComparer>.NativeClassPtr);
-        ReferenceEqualityComparer.NativeFieldInfoPtr__Instance_k__BackingField = (IntPtr)Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReferenceEqualityComparer>.NativeClassPtr, "<Instance>k__BackingField");
+        ReferenceEqualityComparer.NativeFieldInfoPtr__Instance_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReferenceEqualityComparer>.NativeClassPtr, "<Instance>k__BackingField");
         // Methods are found by metadata token, not by name, so each token must match the loaded
         // assembly.
-        ReferenceEqualityComparer.NativeMethodInfoPtr__ctor_Private_Void_0 = (IntPtr)Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReferenceEqualityComparer>.NativeClassPtr, 100663408);
-        ReferenceEqualityComparer.NativeMethodInfoPtr_Equals_Public_Virtual_Final_New_Boolean_Object_Object_0 = (IntPtr)Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReferenceEqualityComparer>.NativeClassPtr, 100663409);
-        ReferenceEqualityComparer.NativeMethodInfoPtr_GetHashCode_Public_Virtual_Final_New_Int32_Object_0 = (IntPtr)Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReferenceEqualityComparer>.NativeClassPtr, 100663410);
+        ReferenceEqualityComparer.NativeMethodInfoPtr__ctor_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReferenceEqualityComparer>.NativeClassPtr, 100663408);
+        ReferenceEqualityComparer.NativeMethodInfoPtr_Equals_Public_Virtual_Final_New_Boolean_Object_Object_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReferenceEqualityComparer>.NativeClassPtr, 100663409);
+        ReferenceEqualityComparer.NativeMethodInfoPtr_GetHashCode_Public_Virtual_Final_New_Int32_Object_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReferenceEqualityComparer>.NativeClassPtr, 100663410);
     }
 
 }

@@ -16,7 +16,7 @@ public abstract class IsExternalInit : Il2CppSystem.Object
     /// </summary>
     static IsExternalInit()
     {
-        Il2CppInterop.Runtime.Il2CppClassPointerStore<IsExternalInit>.NativeClassPtr = (IntPtr)Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("System.Text.Json.dll", "System.Runtime.CompilerServices", "IsExternalInit");
+        Il2CppInterop.Runtime.Il2CppClassPointerStore<IsExternalInit>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("System.Text.Json.dll", "System.Runtime.CompilerServices", "IsExternalInit");
         Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<IsExternalInit>.NativeClassPtr);
     }
 }
