@@ -297,12 +297,11 @@ public class JsonPropertyInfoCommon<TClass, TDeclaredProperty, TRuntimeProperty,
 				nint exc;
 				nint intPtr = IL2CPP.il2cpp_runtime_invoke(_CreateGenericTDeclaredPropertyIEnumerable_d__26.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				nint obj = intPtr;
 				Il2CppSystem.Object result;
 				// A zero return gives null here rather than a wrapper around address zero.
 				if (intPtr != 0)
 				{
-					result = Il2CppObjectPool.Get<Il2CppSystem.Object>(obj);
+					result = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr);
 					return result;
 				}
 				result = null;
@@ -422,11 +421,10 @@ public class JsonPropertyInfoCommon<TClass, TDeclaredProperty, TRuntimeProperty,
 			nint exc;
 			nint intPtr = IL2CPP.il2cpp_runtime_invoke(_CreateGenericTDeclaredPropertyIEnumerable_d__26.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_TDeclaredProperty__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_TDeclaredProperty_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			nint obj = intPtr;
 			Il2CppSystem.Collections.Generic.IEnumerator<TDeclaredProperty> result;
 			if (intPtr != 0)
 			{
-				result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<TDeclaredProperty>>(obj);
+				result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<TDeclaredProperty>>(intPtr);
 				return result;
 			}
 			result = null;
@@ -445,11 +443,10 @@ public class JsonPropertyInfoCommon<TClass, TDeclaredProperty, TRuntimeProperty,
 			nint exc;
 			nint intPtr = IL2CPP.il2cpp_runtime_invoke(_CreateGenericTDeclaredPropertyIEnumerable_d__26.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			nint obj = intPtr;
 			Il2CppSystem.Collections.IEnumerator result;
 			if (intPtr != 0)
 			{
-				result = Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(obj);
+				result = Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr);
 				return result;
 			}
 			result = null;
@@ -554,12 +551,11 @@ public class JsonPropertyInfoCommon<TClass, TDeclaredProperty, TRuntimeProperty,
 			// Invoked with a null argument array because the native getter takes no arguments.
 			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Get_Public_get_Func_2_Object_TDeclaredProperty_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			nint obj = intPtr;
 			Il2CppSystem.Func<Il2CppSystem.Object, TDeclaredProperty> result;
 			// Zero means the native getter returned null, so no wrapper is created.
 			if (intPtr != 0)
 			{
-				result = Il2CppObjectPool.Get<Il2CppSystem.Func<Il2CppSystem.Object, TDeclaredProperty>>(obj);
+				result = Il2CppObjectPool.Get<Il2CppSystem.Func<Il2CppSystem.Object, TDeclaredProperty>>(intPtr);
 				return result;
 			}
 			result = null;
@@ -623,11 +619,10 @@ public class JsonPropertyInfoCommon<TClass, TDeclaredProperty, TRuntimeProperty,
 			nint exc;
 			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Set_Public_get_Action_2_Object_TDeclaredProperty_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			nint obj = intPtr;
 			Il2CppSystem.Action<Il2CppSystem.Object, TDeclaredProperty> result;
 			if (intPtr != 0)
 			{
-				result = Il2CppObjectPool.Get<Il2CppSystem.Action<Il2CppSystem.Object, TDeclaredProperty>>(obj);
+				result = Il2CppObjectPool.Get<Il2CppSystem.Action<Il2CppSystem.Object, TDeclaredProperty>>(intPtr);
 				return result;
 			}
 			result = null;
@@ -683,11 +678,10 @@ public class JsonPropertyInfoCommon<TClass, TDeclaredProperty, TRuntimeProperty,
 			nint exc;
 			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Converter_Public_get_JsonConverter_1_TConverter_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			nint obj = intPtr;
 			Il2CppSystem.Text.Json.Serialization.JsonConverter<TConverter> result;
 			if (intPtr != 0)
 			{
-				result = Il2CppObjectPool.Get<Il2CppSystem.Text.Json.Serialization.JsonConverter<TConverter>>(obj);
+				result = Il2CppObjectPool.Get<Il2CppSystem.Text.Json.Serialization.JsonConverter<TConverter>>(intPtr);
 				return result;
 			}
 			result = null;
@@ -777,11 +771,10 @@ public class JsonPropertyInfoCommon<TClass, TDeclaredProperty, TRuntimeProperty,
 			// override the getter.
 			nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), JsonPropertyInfoCommon<TClass, TDeclaredProperty, TRuntimeProperty, TConverter>.NativeMethodInfoPtr_get_ConverterBase_Public_Virtual_get_JsonConverter_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			nint obj = intPtr;
 			Il2CppSystem.Text.Json.Serialization.JsonConverter result;
 			if (intPtr != 0)
 			{
-				result = Il2CppObjectPool.Get<Il2CppSystem.Text.Json.Serialization.JsonConverter>(obj);
+				result = Il2CppObjectPool.Get<Il2CppSystem.Text.Json.Serialization.JsonConverter>(intPtr);
 				return result;
 			}
 			result = null;
@@ -814,11 +807,10 @@ public class JsonPropertyInfoCommon<TClass, TDeclaredProperty, TRuntimeProperty,
 		nint exc;
 		nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), JsonPropertyInfoCommon<TClass, TDeclaredProperty, TRuntimeProperty, TConverter>.NativeMethodInfoPtr_GetValueAsObject_Public_Virtual_Object_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		nint obj2 = intPtr;
 		Il2CppSystem.Object result;
 		if (intPtr != 0)
 		{
-			result = Il2CppObjectPool.Get<Il2CppSystem.Object>(obj2);
+			result = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr);
 			return result;
 		}
 		result = null;
@@ -855,11 +847,10 @@ public class JsonPropertyInfoCommon<TClass, TDeclaredProperty, TRuntimeProperty,
 		// returned wrapper go into that native list.
 		nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), JsonPropertyInfoCommon<TClass, TDeclaredProperty, TRuntimeProperty, TConverter>.NativeMethodInfoPtr_CreateConverterList_Public_Virtual_IList_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		nint obj = intPtr;
 		Il2CppSystem.Collections.IList result;
 		if (intPtr != 0)
 		{
-			result = Il2CppObjectPool.Get<Il2CppSystem.Collections.IList>(obj);
+			result = Il2CppObjectPool.Get<Il2CppSystem.Collections.IList>(intPtr);
 			return result;
 		}
 		result = null;
@@ -880,11 +871,10 @@ public class JsonPropertyInfoCommon<TClass, TDeclaredProperty, TRuntimeProperty,
 		nint exc;
 		nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), JsonPropertyInfoCommon<TClass, TDeclaredProperty, TRuntimeProperty, TConverter>.NativeMethodInfoPtr_GetConcreteType_Public_Virtual_Type_Type_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		nint obj = intPtr;
 		Il2CppSystem.Type result;
 		if (intPtr != 0)
 		{
-			result = Il2CppObjectPool.Get<Il2CppSystem.Type>(obj);
+			result = Il2CppObjectPool.Get<Il2CppSystem.Type>(intPtr);
 			return result;
 		}
 		result = null;
@@ -915,13 +905,12 @@ public class JsonPropertyInfoCommon<TClass, TDeclaredProperty, TRuntimeProperty,
 		// cached, so the wrapper follows whatever class the native object really has.
 		nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), JsonPropertyInfoCommon<TClass, TDeclaredProperty, TRuntimeProperty, TConverter>.NativeMethodInfoPtr_CreateDerivedEnumerableInstance_Public_Virtual_IEnumerable_byref_ReadStack_JsonPropertyInfo_IList_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		nint obj = intPtr;
 		Il2CppSystem.Collections.IEnumerable result;
-		if (obj != 0)
+		if (intPtr != 0)
 		{
 			// A nonzero result is wrapped as the non-generic IEnumerable, whatever more specific
 			// collection the native object may be.
-			result = Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerable>(obj);
+			result = Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerable>(intPtr);
 			return result;
 		}
 		result = null;
@@ -943,11 +932,10 @@ public class JsonPropertyInfoCommon<TClass, TDeclaredProperty, TRuntimeProperty,
 		ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(sourceDictionary);
 		nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), JsonPropertyInfoCommon<TClass, TDeclaredProperty, TRuntimeProperty, TConverter>.NativeMethodInfoPtr_CreateDerivedDictionaryInstance_Public_Virtual_Object_byref_ReadStack_JsonPropertyInfo_IDictionary_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		nint obj = intPtr;
 		Il2CppSystem.Object result;
-		if (obj != 0)
+		if (intPtr != 0)
 		{
-			result = Il2CppObjectPool.Get<Il2CppSystem.Object>(obj);
+			result = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr);
 			return result;
 		}
 		result = null;
@@ -970,11 +958,10 @@ public class JsonPropertyInfoCommon<TClass, TDeclaredProperty, TRuntimeProperty,
 		ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(sourceList);
 		nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), JsonPropertyInfoCommon<TClass, TDeclaredProperty, TRuntimeProperty, TConverter>.NativeMethodInfoPtr_CreateIEnumerableInstance_Public_Virtual_IEnumerable_byref_ReadStack_Type_IList_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		nint obj = intPtr;
 		Il2CppSystem.Collections.IEnumerable result;
-		if (obj != 0)
+		if (intPtr != 0)
 		{
-			result = Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerable>(obj);
+			result = Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerable>(intPtr);
 			return result;
 		}
 		result = null;
@@ -996,11 +983,10 @@ public class JsonPropertyInfoCommon<TClass, TDeclaredProperty, TRuntimeProperty,
 		ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(sourceDictionary);
 		nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), JsonPropertyInfoCommon<TClass, TDeclaredProperty, TRuntimeProperty, TConverter>.NativeMethodInfoPtr_CreateIDictionaryInstance_Public_Virtual_IDictionary_byref_ReadStack_Type_IDictionary_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		nint obj = intPtr;
 		Il2CppSystem.Collections.IDictionary result;
-		if (obj != 0)
+		if (intPtr != 0)
 		{
-			result = Il2CppObjectPool.Get<Il2CppSystem.Collections.IDictionary>(obj);
+			result = Il2CppObjectPool.Get<Il2CppSystem.Collections.IDictionary>(intPtr);
 			return result;
 		}
 		result = null;
@@ -1028,11 +1014,10 @@ public class JsonPropertyInfoCommon<TClass, TDeclaredProperty, TRuntimeProperty,
 		// invoked.
 		nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), JsonPropertyInfoCommon<TClass, TDeclaredProperty, TRuntimeProperty, TConverter>.NativeMethodInfoPtr_CreateImmutableCollectionInstance_Public_Virtual_IEnumerable_byref_ReadStack_Type_String_IList_JsonSerializerOptions_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		nint obj = intPtr;
 		Il2CppSystem.Collections.IEnumerable result;
-		if (obj != 0)
+		if (intPtr != 0)
 		{
-			result = Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerable>(obj);
+			result = Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerable>(intPtr);
 			return result;
 		}
 		result = null;
@@ -1056,11 +1041,10 @@ public class JsonPropertyInfoCommon<TClass, TDeclaredProperty, TRuntimeProperty,
 		ptr[4] = IL2CPP.Il2CppObjectBaseToPtr(options);
 		nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), JsonPropertyInfoCommon<TClass, TDeclaredProperty, TRuntimeProperty, TConverter>.NativeMethodInfoPtr_CreateImmutableDictionaryInstance_Public_Virtual_IDictionary_byref_ReadStack_Type_String_IDictionary_JsonSerializerOptions_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		nint obj = intPtr;
 		Il2CppSystem.Collections.IDictionary result;
-		if (obj != 0)
+		if (intPtr != 0)
 		{
-			result = Il2CppObjectPool.Get<Il2CppSystem.Collections.IDictionary>(obj);
+			result = Il2CppObjectPool.Get<Il2CppSystem.Collections.IDictionary>(intPtr);
 			return result;
 		}
 		result = null;
@@ -1082,11 +1066,10 @@ public class JsonPropertyInfoCommon<TClass, TDeclaredProperty, TRuntimeProperty,
 		nint exc;
 		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateGenericTDeclaredPropertyIEnumerable_Private_IEnumerable_1_TDeclaredProperty_IList_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		nint obj = intPtr;
 		Il2CppSystem.Collections.Generic.IEnumerable<TDeclaredProperty> result;
 		if (intPtr != 0)
 		{
-			result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<TDeclaredProperty>>(obj);
+			result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<TDeclaredProperty>>(intPtr);
 			return result;
 		}
 		result = null;
