@@ -214,7 +214,6 @@ namespace Il2CppSystem.Text.Json
                     nint intPtr;
                     nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                    nint intPtr2 = ptr;
                     global::Il2CppSystem.Object result;
                     // A zero pointer from native code becomes null. Any other pointer is wrapped
                     // through the object pool, so repeated calls can hand back an existing
@@ -222,7 +221,7 @@ namespace Il2CppSystem.Text.Json
                     if (ptr == 0) {
                         result = null;
                     } else {
-                        result = Il2CppObjectPool.Get<global::Il2CppSystem.Object>(intPtr2);
+                        result = Il2CppObjectPool.Get<global::Il2CppSystem.Object>(ptr);
                     }
                     return result;
                 }
@@ -239,12 +238,11 @@ namespace Il2CppSystem.Text.Json
                 nint intPtr;
                 nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_TElement__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_TElement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                nint intPtr2 = ptr;
                 global::Il2CppSystem.Collections.Generic.IEnumerator<TElement> result;
                 if (ptr == 0) {
                     result = null;
                 } else {
-                    result = Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.IEnumerator<TElement>>(intPtr2);
+                    result = Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.IEnumerator<TElement>>(ptr);
                 }
                 return result;
             }
@@ -257,12 +255,11 @@ namespace Il2CppSystem.Text.Json
                 // interface method and wraps the result as the non-generic enumerator type.
                 nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                nint intPtr2 = ptr;
                 global::Il2CppSystem.Collections.IEnumerator result;
                 if (ptr == 0) {
                     result = null;
                 } else {
-                    result = Il2CppObjectPool.Get<global::Il2CppSystem.Collections.IEnumerator>(intPtr2);
+                    result = Il2CppObjectPool.Get<global::Il2CppSystem.Collections.IEnumerator>(ptr);
                 }
                 return result;
             }
@@ -440,12 +437,11 @@ namespace Il2CppSystem.Text.Json
             *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)sourceList);
             nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateGenericTElementIEnumerable_Private_IEnumerable_1_TElement_IList_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            nint intPtr3 = intPtr2;
             global::Il2CppSystem.Collections.Generic.IEnumerable<TElement> result;
             if (intPtr2 == 0) {
                 result = null;
             } else {
-                result = Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.IEnumerable<TElement>>(intPtr3);
+                result = Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.IEnumerable<TElement>>(intPtr2);
             }
             return result;
         }

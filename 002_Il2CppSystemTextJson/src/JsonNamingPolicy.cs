@@ -81,10 +81,9 @@ public class JsonNamingPolicy : Il2CppSystem.Object
         {
             IntPtr value;
             IL2CPP.il2cpp_field_static_get_value(JsonNamingPolicy.NativeFieldInfoPtr__CamelCase_k__BackingField, &value);
-            IntPtr intPtr = value;
             // A zero pointer means the field is unset and maps to null. Otherwise the pool
             // supplies the wrapper.
-            return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<JsonNamingPolicy>(intPtr);
+            return (value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<JsonNamingPolicy>(value);
         }
         set
         {
@@ -100,8 +99,7 @@ public class JsonNamingPolicy : Il2CppSystem.Object
         {
             IntPtr value;
             IL2CPP.il2cpp_field_static_get_value(JsonNamingPolicy.NativeFieldInfoPtr__SnakeCaseLower_k__BackingField, &value);
-            IntPtr intPtr = value;
-            return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<JsonNamingPolicy>(intPtr);
+            return (value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<JsonNamingPolicy>(value);
         }
         set
         {
@@ -117,8 +115,7 @@ public class JsonNamingPolicy : Il2CppSystem.Object
         {
             IntPtr value;
             IL2CPP.il2cpp_field_static_get_value(JsonNamingPolicy.NativeFieldInfoPtr__SnakeCaseUpper_k__BackingField, &value);
-            IntPtr intPtr = value;
-            return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<JsonNamingPolicy>(intPtr);
+            return (value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<JsonNamingPolicy>(value);
         }
         set
         {
@@ -134,8 +131,7 @@ public class JsonNamingPolicy : Il2CppSystem.Object
         {
             IntPtr value;
             IL2CPP.il2cpp_field_static_get_value(JsonNamingPolicy.NativeFieldInfoPtr__KebabCaseLower_k__BackingField, &value);
-            IntPtr intPtr = value;
-            return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<JsonNamingPolicy>(intPtr);
+            return (value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<JsonNamingPolicy>(value);
         }
         set
         {
@@ -151,8 +147,7 @@ public class JsonNamingPolicy : Il2CppSystem.Object
         {
             IntPtr value;
             IL2CPP.il2cpp_field_static_get_value(JsonNamingPolicy.NativeFieldInfoPtr__KebabCaseUpper_k__BackingField, &value);
-            IntPtr intPtr = value;
-            return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<JsonNamingPolicy>(intPtr);
+            return (value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<JsonNamingPolicy>(value);
         }
         set
         {

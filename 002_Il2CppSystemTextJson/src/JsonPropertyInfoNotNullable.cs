@@ -78,13 +78,12 @@ public sealed class JsonPropertyInfoNotNullable<TClass, TDeclaredProperty, TRunt
 		nint* intPtr3 = null;
 		nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetDictionaryConcreteType_Public_Virtual_Type_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr3, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
-		nint intPtr4 = intPtr2;
 		Type result;
 		// A zero pointer is native null and is returned as null; any other pointer is handed to
 		// the pool for a managed Type wrapper.
 		if (!(intPtr2 == 0))
 		{
-			result = Il2CppObjectPool.Get<Type>(intPtr4);
+			result = Il2CppObjectPool.Get<Type>(intPtr2);
 		}
 		else
 		{

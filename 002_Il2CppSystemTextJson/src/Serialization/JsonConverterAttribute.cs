@@ -45,10 +45,9 @@ public class JsonConverterAttribute : JsonAttribute
         // runs instead of the base one.
         var intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CreateConverter_Public_Virtual_New_JsonConverter_Type_0), Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, out il2cppException);
         Il2CppException.RaiseExceptionIfNecessary(il2cppException);
-        var intPtr3 = intPtr2;
         // Zero means the native method returned null. Otherwise the pool hands back a wrapper for
         // that pointer.
-        return (intPtr3 == 0) ? null : Il2CppObjectPool.Get<JsonConverter>(intPtr3);
+        return (intPtr2 == 0) ? null : Il2CppObjectPool.Get<JsonConverter>(intPtr2);
     }
 
     /// <summary>

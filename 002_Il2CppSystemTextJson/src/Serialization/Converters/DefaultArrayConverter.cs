@@ -53,12 +53,11 @@ public sealed class DefaultArrayConverter : JsonEnumerableConverter
 		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateFromList_Public_Virtual_IEnumerable_byref_ReadStack_IList_JsonSerializerOptions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out value);
 		// A native exception is rethrown here, before any return value is used.
 		Il2CppException.RaiseExceptionIfNecessary(value);
-		nint intPtr2 = intPtr;
 		IEnumerable obj;
 		// Zero maps to null; any other pointer is wrapped through the object pool.
 		if (intPtr != 0)
 		{
-			obj = Il2CppObjectPool.Get<IEnumerable>(intPtr2);
+			obj = Il2CppObjectPool.Get<IEnumerable>(intPtr);
 			return obj;
 		}
 		obj = null;

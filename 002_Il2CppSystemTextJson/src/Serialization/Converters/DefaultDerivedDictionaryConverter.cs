@@ -56,13 +56,12 @@ public sealed class DefaultDerivedDictionaryConverter : JsonDictionaryConverter
 		// A nonzero value means the native call raised, and it is thrown here before the result is
 		// read.
 		Il2CppException.RaiseExceptionIfNecessary(value);
-		nint intPtr2 = intPtr;
 		Object obj;
 		// A zero return maps to null; otherwise the pool supplies the managed wrapper for that
 		// native object.
 		if (intPtr != 0)
 		{
-			obj = Il2CppObjectPool.Get<Object>(intPtr2);
+			obj = Il2CppObjectPool.Get<Object>(intPtr);
 			return obj;
 		}
 		obj = null;

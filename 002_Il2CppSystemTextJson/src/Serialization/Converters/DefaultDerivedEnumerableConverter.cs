@@ -55,12 +55,11 @@ public sealed class DefaultDerivedEnumerableConverter : JsonEnumerableConverter
 		// Converts a native exception reported through value into a managed throw, so a failed
 		// call never returns a result.
 		Il2CppException.RaiseExceptionIfNecessary(value);
-		nint intPtr2 = intPtr;
 		IEnumerable obj;
 		// A zero pointer from the native method returns null instead of a wrapper.
 		if (intPtr != 0)
 		{
-			obj = Il2CppObjectPool.Get<IEnumerable>(intPtr2);
+			obj = Il2CppObjectPool.Get<IEnumerable>(intPtr);
 			return obj;
 		}
 		obj = null;

@@ -49,10 +49,9 @@ public sealed class DefaultICollectionConverter : JsonEnumerableConverter
         // A native exception is rethrown before the result is read, so a failed call never returns
         // a value.
         Il2CppException.RaiseExceptionIfNecessary(__exception);
-        var __returnValue = __result;
         // A zero pointer becomes null. Otherwise the pool supplies a managed wrapper for the
         // native collection.
-        return __returnValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerable>(__returnValue);
+        return __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerable>(__result);
     }
     [CallerCount(287)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 287, XrefRangeStart = 0, XrefRangeEnd = 287, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

@@ -48,10 +48,9 @@ public sealed class DefaultIDictionaryConverter : JsonDictionaryConverter
         var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateFromDictionary_Public_Virtual_Object_byref_ReadStack_IDictionary_JsonSerializerOptions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, out var __exception);
         // Any native exception is rethrown here, before the result is used.
         Il2CppException.RaiseExceptionIfNecessary(__exception);
-        var __returnValue = __result;
         // A zero pointer becomes null. Otherwise the pool returns a managed wrapper typed only as
         // a general object.
-        return __returnValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(__returnValue);
+        return __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(__result);
     }
     [CallerCount(287)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 287, XrefRangeStart = 0, XrefRangeEnd = 287, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

@@ -47,11 +47,10 @@ public sealed unsafe class JsonConverterByteArray : JsonConverter<Il2CppStructAr
         nint __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Read_Public_Virtual_Il2CppStructArray_1_Byte_byref_Utf8JsonReader_Type_JsonSerializerOptions_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out nint __exception);
         // Raised before the result is inspected, so a failed read never yields a wrapper.
         Il2CppException.RaiseExceptionIfNecessary(__exception);
-        var __resultPointer = __result;
         // A zero pointer means the native method returned null and maps to null. Any other pointer
         // is mapped to its managed wrapper through the object pool, typed as a struct array of
         // bytes.
-        return __resultPointer == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppStructArray<byte>>(__resultPointer);
+        return __result == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppStructArray<byte>>(__result);
     }
     
     /// <summary>

@@ -39,10 +39,9 @@ public sealed class JsonConverterUri : JsonConverter<Il2CppSystem.Uri>
         // This runs before the result is examined, since a failed call gives no meaningful object
         // pointer.
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
-        nint obj = intPtr;
         // A zero pointer means the native Read returned null, so null is returned. Otherwise the
         // object pool supplies the managed Uri wrapper for that pointer.
-        return (obj == 0) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Uri>(obj);
+        return (intPtr == 0) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Uri>(intPtr);
     }
 
     [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]

@@ -71,10 +71,9 @@ public sealed unsafe class JsonKeyValuePairConverter : JsonConverterFactory
         
         nint __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateConverter_Public_Virtual_JsonConverter_Type_JsonSerializerOptions_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out nint __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
-        var __resultPointer = __result;
         // A zero pointer means the native factory returned null; any other pointer is mapped to
         // its managed wrapper through the object pool, typed only as the base JsonConverter.
-        return __resultPointer == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<JsonConverter>(__resultPointer);
+        return __result == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<JsonConverter>(__result);
     }
     
     /// <summary>

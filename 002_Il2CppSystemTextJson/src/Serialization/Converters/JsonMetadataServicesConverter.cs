@@ -34,13 +34,12 @@ public sealed class JsonMetadataServicesConverter<T> : JsonResumableConverter<T>
             nint* intPtr = null;
             nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Converter_Internal_get_JsonConverter_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            nint val = intPtr2;
             // A null native result maps to null, not to a wrapper.
             if (intPtr2 == 0)
             {
                 return null;
             }
-            return Il2CppObjectPool.Get<JsonConverter<T>>(val);
+            return Il2CppObjectPool.Get<JsonConverter<T>>(intPtr2);
         }
     }
 

@@ -50,14 +50,13 @@ public sealed class MemoryConverterFactory : JsonConverterFactory
         *(nint*)((nuint)intPtr + (nuint)1 * (nuint)sizeof(nint)) = IL2CPP.Il2CppObjectBaseToPtr(options);
         nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateConverter_Public_Virtual_JsonConverter_Type_JsonSerializerOptions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        nint val = intPtr2;
         // A null native result maps to null, not to a wrapper around address zero.
         if (intPtr2 == 0)
         {
             return null;
         }
         // Returns a managed wrapper for the native converter.
-        return Il2CppObjectPool.Get<JsonConverter>(val);
+        return Il2CppObjectPool.Get<JsonConverter>(intPtr2);
     }
 
     [global::Il2CppInterop.Common.Attributes.CallerCount(0)]

@@ -83,11 +83,10 @@ public sealed class ReferenceEqualityComparer : Il2CppSystem.Object
         {
             IntPtr ptr;
             Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(ReferenceEqualityComparer.NativeFieldInfoPtr__Instance_k__BackingField, &ptr);
-            IntPtr intPtr = ptr;
             ReferenceEqualityComparer referenceEqualityComparer;
             // A zero pointer means the field is unset, so null is returned instead of a wrapper
             // around nothing.
-            if (intPtr == (System.IntPtr)0)
+            if (ptr == (System.IntPtr)0)
             {
                 referenceEqualityComparer = null;
             }
@@ -95,7 +94,7 @@ public sealed class ReferenceEqualityComparer : Il2CppSystem.Object
             {
                 // Wraps the pointer through the object pool rather than constructing a wrapper
                 // directly.
-                referenceEqualityComparer = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<ReferenceEqualityComparer>(intPtr);
+                referenceEqualityComparer = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<ReferenceEqualityComparer>(ptr);
             }
             return referenceEqualityComparer;
         }
