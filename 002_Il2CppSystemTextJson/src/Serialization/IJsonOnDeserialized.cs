@@ -15,13 +15,12 @@ namespace Il2CppSystem.Text.Json.Serialization
         // Returns: Void
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
         public virtual void OnDeserialized() {
-            var __this = this;
             // Fails before any native call if the wrapper has no native object behind it.
-            var __thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(__this);
+            var __thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr __exc;
             // Resolved against the object's runtime class so the implementing type's method runs
             // rather than the abstract declaration.
-            var __method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(__this), NativeMethodInfoPtr_OnDeserialized_Public_Abstract_Virtual_New_Void_0);
+            var __method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnDeserialized_Public_Abstract_Virtual_New_Void_0);
             IL2CPP.il2cpp_runtime_invoke(__method, __thisPtr, (void**) null, out __exc);
             // A native exception comes back in __exc and is rethrown here as a managed exception.
             Il2CppException.RaiseExceptionIfNecessary(__exc);

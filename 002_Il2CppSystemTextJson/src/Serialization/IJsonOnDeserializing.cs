@@ -15,10 +15,9 @@ namespace Il2CppSystem.Text.Json.Serialization
         // Returns: Void
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
         public virtual void OnDeserializing() {
-            var __this = this;
-            var __thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(__this);
+            var __thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr __exc;
-            var __method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(__this), NativeMethodInfoPtr_OnDeserializing_Public_Abstract_Virtual_New_Void_0);
+            var __method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnDeserializing_Public_Abstract_Virtual_New_Void_0);
             // The callback takes no arguments, so the argument array is null.
             IL2CPP.il2cpp_runtime_invoke(__method, __thisPtr, (void**) null, out __exc);
             // Without this check a native exception would be dropped and the call would appear to

@@ -15,12 +15,11 @@ namespace Il2CppSystem.Text.Json.Serialization
         // Returns: Void
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
         public virtual void OnSerialized() {
-            var __this = this;
-            var __thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(__this);
+            var __thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr __exc;
             // Looked up per call on the object's own class, so each implementer's override is the
             // one invoked.
-            var __method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(__this), NativeMethodInfoPtr_OnSerialized_Public_Abstract_Virtual_New_Void_0);
+            var __method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnSerialized_Public_Abstract_Virtual_New_Void_0);
             // The instance pointer is passed as the receiver with no arguments; any native
             // exception lands in __exc.
             IL2CPP.il2cpp_runtime_invoke(__method, __thisPtr, (void**) null, out __exc);

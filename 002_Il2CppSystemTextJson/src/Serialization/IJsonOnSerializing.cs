@@ -15,12 +15,11 @@ namespace Il2CppSystem.Text.Json.Serialization
         // Returns: Void
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
         public virtual void OnSerializing() {
-            var __this = this;
-            var __thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(__this);
+            var __thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr __exc;
             // Virtual lookup on the runtime class is required, because the abstract declaration
             // has no body of its own to run.
-            var __method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(__this), NativeMethodInfoPtr_OnSerializing_Public_Abstract_Virtual_New_Void_0);
+            var __method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnSerializing_Public_Abstract_Virtual_New_Void_0);
             IL2CPP.il2cpp_runtime_invoke(__method, __thisPtr, (void**) null, out __exc);
             // Turns a native exception into a managed one so callers can catch it.
             Il2CppException.RaiseExceptionIfNecessary(__exc);
