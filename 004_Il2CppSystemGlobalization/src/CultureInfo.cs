@@ -28,9 +28,8 @@ namespace Il2CppSystem.Globalization
                 var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_InvariantCulture_Public_Static_get_CultureInfo_0, IntPtr.Zero, null, ref exc);
                 // Must precede using the result, since a failed call leaves it undefined.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
-                var __resultValue = __result;
                 // A null native pointer maps to null instead of a proxy.
-                return __resultValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Globalization.CultureInfo>(__resultValue);
+                return __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Globalization.CultureInfo>(__result);
             }
         }
 
