@@ -29,7 +29,7 @@ public sealed class SafePipeHandle : SafeHandleZeroOrMinusOneIsInvalid
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The runtime hands back the bool boxed, so it is unboxed here. This is reached only when
         // no native exception was raised.
-        return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
     }
 
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 597252, XrefRangeEnd = 597254, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

@@ -24,7 +24,7 @@ public sealed class MemoryMappedViewStream : UnmanagedMemoryStream
             nint num = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_view);
             // Reads the raw object reference stored at the field's offset inside the native
             // object; a zero pointer means the native field holds null.
-            nint objectPointer = *(IntPtr*)(void*)num;
+            nint objectPointer = *(IntPtr*)num;
             // Goes through the object pool rather than constructing a wrapper, so the same native
             // object maps to a consistent managed wrapper.
             return (objectPointer == IntPtr.Zero) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<MemoryMappedView>(objectPointer);
@@ -35,7 +35,7 @@ public sealed class MemoryMappedViewStream : UnmanagedMemoryStream
             // The store must go through the GC write barrier so the native collector sees the new
             // reference; writing the pointer directly could let the view be collected while still
             // referenced. A null value stores a zero pointer.
-            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(encapsulator: intPtr, target: (IntPtr)((byte*)(void*)intPtr + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_view)), fieldValue: global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(encapsulator: intPtr, target: (IntPtr)((byte*)intPtr + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_view)), fieldValue: global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -62,7 +62,7 @@ public sealed class MemoryMappedViewStream : UnmanagedMemoryStream
         nint exc;
         // One-slot argument array for the runtime invoke; a null view is passed as a zero pointer.
         IntPtr* intPtr = stackalloc IntPtr[1];
-        *(IntPtr*)intPtr = (IntPtr)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)view);
+        *intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)view);
         global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_MemoryMappedView_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
         // Any exception thrown natively is rethrown here as a managed exception.
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
