@@ -18,7 +18,7 @@ public class NestedContainer : Container
             var offset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__owner);
             // This reads the native field directly at its runtime offset, with no native call and
             // no managed checks. The offset is fetched on every access rather than cached.
-            var value = *(IntPtr*)((byte*)(void*)ptr + (int)offset);
+            var value = *(IntPtr*)((byte*)ptr + (int)offset);
             IComponent obj;
             if (value == IntPtr.Zero)
                 obj = null;
@@ -34,7 +34,7 @@ public class NestedContainer : Container
             // A null managed value becomes IntPtr.Zero, which clears the native reference. The
             // non-null variant is used only for the object whose field is written.
             var value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-            *(IntPtr*)((byte*)(void*)ptr + (int)offset) = value2;
+            *(IntPtr*)((byte*)ptr + (int)offset) = value2;
         }
     }
 
@@ -207,7 +207,7 @@ public class NestedContainer : Container
 				var offset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_component);
 				// As with _owner, this pointer arithmetic assumes the wrapper still refers to a
 				// live native object.
-				var value = *(IntPtr*)((byte*)(void*)ptr + (int)offset);
+				var value = *(IntPtr*)((byte*)ptr + (int)offset);
 
 				IComponent obj;
 
@@ -223,7 +223,7 @@ public class NestedContainer : Container
 				var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				var offset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_component);
 				var value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-				*(IntPtr*)((byte*)(void*)ptr + (int)offset) = value2;
+				*(IntPtr*)((byte*)ptr + (int)offset) = value2;
 			}
 		}
 
@@ -234,7 +234,7 @@ public class NestedContainer : Container
 			{
 				var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				var offset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_container);
-				var value = *(IntPtr*)((byte*)(void*)ptr + (int)offset);
+				var value = *(IntPtr*)((byte*)ptr + (int)offset);
 
 				// The NestedContainer wrapper is built over the existing native pointer. No new
 				// native container is created.
@@ -252,7 +252,7 @@ public class NestedContainer : Container
 				var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				var offset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_container);
 				var value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-				*(IntPtr*)((byte*)(void*)ptr + (int)offset) = value2;
+				*(IntPtr*)((byte*)ptr + (int)offset) = value2;
 			}
 		}
 
@@ -264,7 +264,7 @@ public class NestedContainer : Container
 				var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				var offset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_name);
 
-				var value = *(IntPtr*)((byte*)(void*)ptr + (int)offset);
+				var value = *(IntPtr*)((byte*)ptr + (int)offset);
 
 				// This returns the raw field. Name instead goes through the native getter, which
 				// an override may change.
@@ -275,7 +275,7 @@ public class NestedContainer : Container
 				var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				var offset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_name);
 				var value2 = IL2CPP.ManagedStringToIl2Cpp(value);
-				*(IntPtr*)((byte*)(void*)ptr + (int)offset) = value2;
+				*(IntPtr*)((byte*)ptr + (int)offset) = value2;
 			}
 		}
 
@@ -398,7 +398,7 @@ public class NestedContainer : Container
 				// The native call returns the boolean boxed, so it is unboxed and read as one
 				// byte. This assumes a non-null result. A null pointer here would be dereferenced,
 				// because the null check used for the reference-returning getters is not done.
-				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
+				return *(bool*)IL2CPP.il2cpp_object_unbox(ptr);
 			}
 		}
 

@@ -24,7 +24,7 @@ namespace Il2CppSystem.Configuration
             
             // The chained constructor has already allocated the object; this runs the native
             // parameterless constructor on it.
-            IL2CPP.il2cpp_runtime_invoke(NoSettingsVersionUpgradeAttribute.NativeMethodInfoPtr_Method_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) __args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NoSettingsVersionUpgradeAttribute.NativeMethodInfoPtr_Method_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), __args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         

@@ -36,7 +36,7 @@ namespace Il2CppSystem.Configuration
             
             // The chained constructor allocates the native object first, so the native constructor
             // runs on an already bound wrapper; a native exception is rethrown as managed.
-            IL2CPP.il2cpp_runtime_invoke(SchemeSettingElementCollection.NativeMethodInfoPtr_Method_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) __args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(SchemeSettingElementCollection.NativeMethodInfoPtr_Method_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), __args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -54,7 +54,7 @@ namespace Il2CppSystem.Configuration
                 
                 // The method is resolved against the object's runtime class, so an override in the
                 // native object's actual type is the one that runs.
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), SchemeSettingElementCollection.NativeMethodInfoPtr_get_CollectionType_Public_Virtual_get_ConfigurationElementCollectionType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) __args, ref exception);
+                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), SchemeSettingElementCollection.NativeMethodInfoPtr_get_CollectionType_Public_Virtual_get_ConfigurationElementCollectionType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), __args, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 
                 // The native result comes back boxed, so the enum value is read out of the box
@@ -75,7 +75,7 @@ namespace Il2CppSystem.Configuration
                 
                 // The managed name is first converted to a native string, since the native getter
                 // cannot read a managed one.
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(SchemeSettingElementCollection.NativeMethodInfoPtr_get_Item_Public_get_SchemeSettingElement_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) __args, ref exception);
+                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(SchemeSettingElementCollection.NativeMethodInfoPtr_get_Item_Public_get_SchemeSettingElement_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), __args, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 
                 IntPtr handle = ptr;
@@ -93,7 +93,7 @@ namespace Il2CppSystem.Configuration
             void** __args = null;
             
             // Dispatched through the object's runtime class, like CollectionType.
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), SchemeSettingElementCollection.NativeMethodInfoPtr_CreateNewElement_Protected_Virtual_ConfigurationElement_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) __args, ref exception);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), SchemeSettingElementCollection.NativeMethodInfoPtr_CreateNewElement_Protected_Virtual_ConfigurationElement_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), __args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             
             IntPtr handle = ptr;
@@ -109,7 +109,7 @@ namespace Il2CppSystem.Configuration
             void** __args = stackalloc void*[1];
             *__args = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) element);
             
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), SchemeSettingElementCollection.NativeMethodInfoPtr_GetElementKey_Protected_Virtual_Object_ConfigurationElement_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) __args, ref exception);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), SchemeSettingElementCollection.NativeMethodInfoPtr_GetElementKey_Protected_Virtual_Object_ConfigurationElement_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), __args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             
             IntPtr handle = ptr;
@@ -125,7 +125,7 @@ namespace Il2CppSystem.Configuration
             *__args = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) element);
             
             // Called directly rather than through the runtime class, so no override is looked up.
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(SchemeSettingElementCollection.NativeMethodInfoPtr_IndexOf_Public_Int32_SchemeSettingElement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) __args, ref exception);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(SchemeSettingElementCollection.NativeMethodInfoPtr_IndexOf_Public_Int32_SchemeSettingElement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), __args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             
             // The int comes back boxed and is read from inside the box.

@@ -248,7 +248,7 @@ public class WebConnectionData : Object
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The native getter returns the enum boxed, so the result is unboxed and read as a
 			// ReadState; a null box here would be dereferenced without a check.
-			return *(ReadState*)(nint)IL2CPP.il2cpp_object_unbox(result);
+			return *(ReadState*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 

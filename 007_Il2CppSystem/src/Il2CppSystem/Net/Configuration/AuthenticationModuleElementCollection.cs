@@ -40,7 +40,7 @@ namespace Il2CppSystem.Net.Configuration {
 
                 nint exc = default;
                 nint* args = stackalloc nint[1];
-                *(nint*)(args + 0) = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(name);
+                *(args + 0) = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(name);
 
                 nint ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(AuthenticationModuleElementCollection.NativeMethodInfoPtr_get_Item_Public_get_AuthenticationModuleElement_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -56,8 +56,8 @@ namespace Il2CppSystem.Net.Configuration {
                 // Slots follow the native parameter order: the name first, then the element.
                 // Swapping them would pass a string where an element is expected.
                 nint* args = stackalloc nint[2];
-                *(nint*)(args + 0) = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(name);
-                *(nint*)(args + 1) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
+                *(args + 0) = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(name);
+                *(args + 1) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
 
                 nint ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(AuthenticationModuleElementCollection.NativeMethodInfoPtr_set_Item_Public_set_Void_String_AuthenticationModuleElement_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -70,7 +70,7 @@ namespace Il2CppSystem.Net.Configuration {
 
             nint exc = default;
             nint* args = stackalloc nint[1];
-            *(nint*)(args + 0) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(element);
+            *(args + 0) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(element);
 
             nint ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(AuthenticationModuleElementCollection.NativeMethodInfoPtr_Add_Public_Void_AuthenticationModuleElement_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -111,7 +111,7 @@ namespace Il2CppSystem.Net.Configuration {
 
             nint exc = default;
             nint* args = stackalloc nint[1];
-            *(nint*)(args + 0) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(element);
+            *(args + 0) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(element);
 
             // Resolved virtually like CreateNewElement, so a subclass's key rule applies. The key
             // comes back as a plain Object wrapper, not a string.
@@ -126,7 +126,7 @@ namespace Il2CppSystem.Net.Configuration {
 
             nint exc = default;
             nint* args = stackalloc nint[1];
-            *(nint*)(args + 0) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(element);
+            *(args + 0) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(element);
 
             nint ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(AuthenticationModuleElementCollection.NativeMethodInfoPtr_IndexOf_Public_Int32_AuthenticationModuleElement_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -141,7 +141,7 @@ namespace Il2CppSystem.Net.Configuration {
 
             nint exc = default;
             nint* args = stackalloc nint[1];
-            *(nint*)(args + 0) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(element);
+            *(args + 0) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(element);
 
             nint ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(AuthenticationModuleElementCollection.NativeMethodInfoPtr_Remove_Public_Void_AuthenticationModuleElement_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -153,7 +153,7 @@ namespace Il2CppSystem.Net.Configuration {
 
             nint exc = default;
             nint* args = stackalloc nint[1];
-            *(nint*)(args + 0) = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(name);
+            *(args + 0) = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(name);
 
             nint ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(AuthenticationModuleElementCollection.NativeMethodInfoPtr_Remove_Public_Void_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
