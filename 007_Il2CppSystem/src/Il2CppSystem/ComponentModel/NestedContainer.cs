@@ -70,8 +70,6 @@ public class NestedContainer : Container
 
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 
-			IntPtr value = ptr;
-
 			IComponent result;
             
 			if (ptr == IntPtr.Zero)
@@ -80,7 +78,7 @@ public class NestedContainer : Container
 			}
 			else
 			{
-				result = new IComponent(value);
+				result = new IComponent(ptr);
 			}
 
 			return result;
@@ -123,8 +121,6 @@ public class NestedContainer : Container
 
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 
-		IntPtr value = ptr;
-
 		ISite result;
         
 		if (ptr == IntPtr.Zero)
@@ -133,7 +129,7 @@ public class NestedContainer : Container
 		}
 		else
 		{
-			result = new ISite(value);
+			result = new ISite(ptr);
 		}
 
 		return result;
@@ -153,8 +149,6 @@ public class NestedContainer : Container
 
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 
-		IntPtr value = ptr;
-
 		Il2CppSystem.Object result;
         
 		if (ptr == IntPtr.Zero)
@@ -163,7 +157,7 @@ public class NestedContainer : Container
 		}
 		else
 		{
-			result = new Il2CppSystem.Object(value);
+			result = new Il2CppSystem.Object(ptr);
 		}
 
 		return result;
@@ -308,8 +302,6 @@ public class NestedContainer : Container
 
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 
-				IntPtr value = ptr;
-
 				IComponent result;
 
 				if (ptr == IntPtr.Zero)
@@ -318,7 +310,7 @@ public class NestedContainer : Container
 				}
 				else
 				{
-					result = new IComponent(value);
+					result = new IComponent(ptr);
 				}
 
 				return result;
@@ -337,8 +329,6 @@ public class NestedContainer : Container
 
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 
-				IntPtr value = ptr;
-
 				IContainer result;
 
 				if (ptr == IntPtr.Zero)
@@ -347,7 +337,7 @@ public class NestedContainer : Container
 				}
 				else
 				{
-					result = new IContainer(value);
+					result = new IContainer(ptr);
 				}
 
 				return result;
@@ -366,8 +356,6 @@ public class NestedContainer : Container
 
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 
-			IntPtr value = ptr;
-
 			Il2CppSystem.Object result;
             
 			if (ptr == IntPtr.Zero)
@@ -376,7 +364,7 @@ public class NestedContainer : Container
 			}
 			else
 			{
-				result = new Il2CppSystem.Object(value);
+				result = new Il2CppSystem.Object(ptr);
 			}
 
 			return result;

@@ -36,7 +36,6 @@ namespace Il2CppSystem.Configuration
                 // than to a wrapper around an empty pointer.
                 IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ConfigurationSettings.NativeMethodInfoPtr_get_AppSettings_Public_Static_get_NameValueCollection_0, IntPtr.Zero, (void**)param_, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
-                IntPtr intPtr = ret;
                 Il2CppSystem.Collections.Specialized.NameValueCollection result;
                 if (ret == IntPtr.Zero)
                 {
@@ -44,7 +43,7 @@ namespace Il2CppSystem.Configuration
                 }
                 else
                 {
-                    result = new Il2CppSystem.Collections.Specialized.NameValueCollection(intPtr);
+                    result = new Il2CppSystem.Collections.Specialized.NameValueCollection(ret);
                 }
                 return result;
             }
@@ -58,7 +57,6 @@ namespace Il2CppSystem.Configuration
             *ptr = IL2CPP.ManagedStringToIl2Cpp(sectionName);
             IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ConfigurationSettings.NativeMethodInfoPtr_GetConfig_Public_Static_Object_String_0, IntPtr.Zero, (void**)ptr, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            IntPtr intPtr = ret;
             Il2CppSystem.Object result;
             if (ret == IntPtr.Zero)
             {
@@ -66,7 +64,7 @@ namespace Il2CppSystem.Configuration
             }
             else
             {
-                result = new Il2CppSystem.Object(intPtr);
+                result = new Il2CppSystem.Object(ret);
             }
             return result;
         }

@@ -61,10 +61,9 @@ namespace Il2CppSystem.Configuration
             IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_Object_CancelEventArgs_AsyncCallback_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ret);
             Il2CppException.RaiseExceptionIfNecessary(ret);
             // The asynchronous result stays a native object; this wrapper holds only its pointer.
-            IntPtr num = intPtr2;
             // A zero pointer from the runtime means a null result; only a non-zero pointer is
             // wrapped.
-            return (num == IntPtr.Zero) ? null : new Il2CppSystem.IAsyncResult(num);
+            return (intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.IAsyncResult(intPtr2);
         }
 
         [CallerCount(0)]
@@ -162,10 +161,9 @@ namespace Il2CppSystem.Configuration
             // not virtual.
             IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetValue_Public_Object_String_Type_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ret);
             Il2CppException.RaiseExceptionIfNecessary(ret);
-            IntPtr num = intPtr2;
             // Any value type comes back boxed in a plain native object, so callers must unbox or
             // cast it themselves.
-            return (num == IntPtr.Zero) ? null : new Il2CppSystem.Object(num);
+            return (intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.Object(intPtr2);
         }
 
         static AppSettingsReader()
@@ -211,10 +209,9 @@ namespace Il2CppSystem.Configuration
                 // type is looked up before invoking.
                 IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Properties_Protected_Virtual_get_ConfigurationPropertyCollection_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ret);
                 Il2CppException.RaiseExceptionIfNecessary(ret);
-                IntPtr num = intPtr2;
                 // A fresh wrapper is made on every read, so two reads give distinct managed
                 // objects over the same native collection.
-                return (num == IntPtr.Zero) ? null : new ConfigurationPropertyCollection(num);
+                return (intPtr2 == IntPtr.Zero) ? null : new ConfigurationPropertyCollection(intPtr2);
             }
         }
 
@@ -229,8 +226,7 @@ namespace Il2CppSystem.Configuration
                 // Settings is not virtual, so the stored method pointer is invoked directly.
                 IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Settings_Public_get_SettingElementCollection_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ret);
                 Il2CppException.RaiseExceptionIfNecessary(ret);
-                IntPtr num = intPtr2;
-                return (num == IntPtr.Zero) ? null : new SettingElementCollection(num);
+                return (intPtr2 == IntPtr.Zero) ? null : new SettingElementCollection(intPtr2);
             }
         }
 

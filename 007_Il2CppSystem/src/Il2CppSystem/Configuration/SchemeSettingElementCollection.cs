@@ -78,10 +78,9 @@ namespace Il2CppSystem.Configuration
                 IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(SchemeSettingElementCollection.NativeMethodInfoPtr_get_Item_Public_get_SchemeSettingElement_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), __args, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 
-                IntPtr handle = ptr;
                 // A zero pointer becomes null rather than a wrapper around nothing; callers must
                 // check for null when the name is not found.
-                return ptr == IntPtr.Zero ? null : new SchemeSettingElement(handle);
+                return ptr == IntPtr.Zero ? null : new SchemeSettingElement(ptr);
             }
         }
         
@@ -96,10 +95,9 @@ namespace Il2CppSystem.Configuration
             IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), SchemeSettingElementCollection.NativeMethodInfoPtr_CreateNewElement_Protected_Virtual_ConfigurationElement_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), __args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             
-            IntPtr handle = ptr;
             // The result is wrapped as the base ConfigurationElement; callers needing a
             // SchemeSettingElement must wrap the same pointer themselves.
-            return ptr == IntPtr.Zero ? null : new ConfigurationElement(handle);
+            return ptr == IntPtr.Zero ? null : new ConfigurationElement(ptr);
         }
         
         [CallerCount(0)]
@@ -112,9 +110,8 @@ namespace Il2CppSystem.Configuration
             IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), SchemeSettingElementCollection.NativeMethodInfoPtr_GetElementKey_Protected_Virtual_Object_ConfigurationElement_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), __args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             
-            IntPtr handle = ptr;
             // A zero result is returned as null, not as an empty key object.
-            return ptr == IntPtr.Zero ? null : new Il2CppSystem.Object(handle);
+            return ptr == IntPtr.Zero ? null : new Il2CppSystem.Object(ptr);
         }
         
         [CallerCount(0)]
