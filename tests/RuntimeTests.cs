@@ -4,6 +4,9 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Xunit;
 
+// The host stand-in is one state for the whole process, and each test class registers its bodies into it, so the classes run one after another.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 public unsafe class RuntimeTests
 {
     [Fact]
